@@ -1,0 +1,25 @@
+#!/usr/bin/env bash
+# TalbeFen's one command.
+#   ./run.sh test    builds everything and runs the tests (the databases are made anew)
+#   ./run.sh start   builds everything and starts the program (the databases are kept)
+# Both make sure MariaDB runs and holds the databases of db/, and that the SQL Server stand-in
+# (stubs/SqlServer) listens on 127.0.0.1:1433.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+case "${1:-test}" in
+  test)
+    bash db/load.sh
+    dotnet build TalbeFen.sln
+    if [ -f stubs/SqlServer/start.sh ]; then bash stubs/SqlServer/start.sh; fi
+    xvfb-run -a dotnet test TalbeFen.sln --no-build
+    ;;
+  start)
+    bash db/load.sh --keep
+    dotnet build TalbeFen.sln
+    if [ -f stubs/SqlServer/start.sh ]; then bash stubs/SqlServer/start.sh; fi
+    exe=007_TalbeFen/bin/Debug/net48/TalbeFen.exe
+    if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
+    ;;
+  *) echo "usage: $0 test|start" >&2; exit 2 ;;
+esac
