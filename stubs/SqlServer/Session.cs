@@ -131,7 +131,7 @@ namespace SqlServer
 			catch (Exception e)
 			{
 				Program.Log("log-in to " + database + " failed: " + e.Message);
-				w.Error(4060, 11, "Cannot open database \"" + database + "\" requested by the login. " + e.Message);
+				w.Error(18456, 14, "Cannot open database \"" + database + "\" requested by the login. " + e.Message);
 				w.Done(0xFD, 0x02, 0, 0);
 				return false;
 			}
