@@ -318,32 +318,32 @@ namespace TalbeFen.Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.RptTimeSheetType2RowChanged != null)) {
-                    this.RptTimeSheetType2RowChanged(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
+                if ((this.iq != null)) {
+                    this.iq(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.RptTimeSheetType2RowChanging != null)) {
-                    this.RptTimeSheetType2RowChanging(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
+                if ((this.ip != null)) {
+                    this.ip(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.RptTimeSheetType2RowDeleted != null)) {
-                    this.RptTimeSheetType2RowDeleted(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
+                if ((this.it != null)) {
+                    this.it(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.RptTimeSheetType2RowDeleting != null)) {
-                    this.RptTimeSheetType2RowDeleting(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
+                if ((this.ir != null)) {
+                    this.ir(this, new RptTimeSheetType2RowChangeEvent(((RptTimeSheetType2Row)(e.Row)), e.Action));
                 }
             }
             
