@@ -73,6 +73,8 @@ namespace Stimulsoft.Base.Drawing
 
         public StiBorderSides Side { get; set; }
         public Color Color { get; protected set; }
+
+        internal StiBorder Copy() => (StiBorder)MemberwiseClone();
     }
 
     /// <summary>A border whose sides are given one by one; a side with pen style None is not drawn.</summary>

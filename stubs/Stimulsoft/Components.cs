@@ -239,6 +239,14 @@ namespace Stimulsoft.Report.Components
         /// <summary>The tag of the printed copy.</summary>
         public event StiValueEventHandler GetTag;
 
+        /// <summary>A printed text gets its own border, which its handlers may change.</summary>
+        internal override StiComponent Copy()
+        {
+            var copy = (StiText)base.Copy();
+            copy.Border = Border?.Copy();
+            return copy;
+        }
+
         /// <summary>Excel values only matter to an export, which this stand-in does not do.</summary>
         public void SetExcelText(StiGetExcelValue getValue)
         {
