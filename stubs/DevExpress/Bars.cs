@@ -415,25 +415,24 @@ namespace DevExpress.XtraBars
             }
         }
 
-        /// <summary>Puts a strip on its side, after (inside) the strips already there.</summary>
+        /// <summary>
+        /// Puts a strip on its side, inside the strips already there. The BarDockControl of that
+        /// side only marks the place: the strip takes its place in its parent's docking order and
+        /// the dock control itself is hidden.
+        /// </summary>
         private void Place(ToolStrip strip, DockStyle dock, Dictionary<DockStyle, ToolStrip> last)
         {
             BarDockControl host = null;
             foreach (BarDockControl d in dockControls)
                 if (d.Dock == dock && d.Parent != null) { host = d; break; }
-            Control parent = host ?? form;
             ToolStrip previous;
             last.TryGetValue(dock, out previous);
+            Control before = previous ?? (Control)host;
+            Control parent = before != null ? before.Parent : form;
             parent.Controls.Add(strip);
-            if (previous != null && previous.Parent == parent) parent.Controls.SetChildIndex(strip, parent.Controls.GetChildIndex(previous));
-            else if (host != null) parent.Controls.SetChildIndex(strip, 0);
+            if (before != null) parent.Controls.SetChildIndex(strip, parent.Controls.GetChildIndex(before));
+            if (host != null) host.Visible = false;
             last[dock] = strip;
-            if (host == null) return;
-            int size = 0;
-            foreach (Control c in host.Controls)
-                size += dock == DockStyle.Left || dock == DockStyle.Right ? c.PreferredSize.Width : c.PreferredSize.Height;
-            if (dock == DockStyle.Left || dock == DockStyle.Right) host.Width = size;
-            else host.Height = size;
         }
     }
 
