@@ -473,6 +473,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     for (int i = 0; i < shown.Count; i++)
                         shown[i].DisplayIndex = i;
                 }
+                for (int i = 0; i < grid.Columns.Count && i < newGrid.Columns.Count; i++)
+                    newGrid.Columns[i].Width = grid.Columns[i].Width;
             }
             finally
             {
@@ -503,11 +505,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             newGrid.Visible = editable && cm != null && cm.List is DataView && OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
-            foreach (DataGridView g in new DataGridView[] { grid, newGrid })
-            {
-                g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-                g.DefaultCellStyle.WrapMode = OptionsView.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.False;
-            }
+            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            grid.DefaultCellStyle.WrapMode = OptionsView.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.False;
             grid.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             LayoutColumns();
         }
@@ -583,6 +582,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 g.CurrentCellChanged += delegate { CheckFocus(); };
                 g.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
+                // The new row's columns keep the widths of the rows' columns.
+                g.ColumnWidthChanged += delegate(object s, DataGridViewColumnEventArgs e)
+                {
+                    if (e.Column.Index < newGrid.Columns.Count)
+                        newGrid.Columns[e.Column.Index].Width = e.Column.Width;
+                };
             }
             else
                 g.Leave += delegate { if (!CommitNew()) g.BeginInvoke(new MethodInvoker(delegate { g.Focus(); })); };
