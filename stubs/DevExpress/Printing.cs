@@ -287,16 +287,77 @@ namespace DevExpress.XtraPrinting
             font = grid.Font;
         }
 
+        /// <summary>
+        /// Shows the pages, drawn as on paper, in a preview window whose Print button sends them
+        /// to a printer through a PrintDocument.
+        /// </summary>
         public void ShowPreview()
         {
             if (reportHeader == null) CreateDocument();
-            PrintDocument document = CreatePrintDocument();
-            PrintPreviewDialog dialog = new PrintPreviewDialog();
-            dialog.Document = document;
-            dialog.Width = 900;
-            dialog.Height = 700;
-            dialog.FormClosed += delegate { document.Dispose(); dialog.Dispose(); };
-            dialog.Show();
+            List<Bitmap> pages = RenderPages();
+            Form preview = new Form();
+            preview.Text = "Print Preview";
+            preview.Size = new Size(900, 700);
+            Panel scroller = new Panel();
+            scroller.Dock = DockStyle.Fill;
+            scroller.AutoScroll = true;
+            scroller.BackColor = SystemColors.AppWorkspace;
+            PictureBox picture = new PictureBox();
+            picture.SizeMode = PictureBoxSizeMode.AutoSize;
+            picture.Location = new Point(10, 10);
+            scroller.Controls.Add(picture);
+            ToolStrip tools = new ToolStrip();
+            ToolStripLabel pageLabel = new ToolStripLabel();
+            int current = 0;
+            Action show = delegate
+            {
+                picture.Image = pages[current];
+                pageLabel.Text = string.Format("Page {0} of {1}", current + 1, pages.Count);
+            };
+            tools.Items.Add("Print", null, delegate
+            {
+                using (PrintDialog dialog = new PrintDialog())
+                using (PrintDocument document = CreatePrintDocument())
+                {
+                    dialog.Document = document;
+                    try
+                    {
+                        if (dialog.ShowDialog(preview) == DialogResult.OK) document.Print();
+                    }
+                    catch (InvalidPrinterException ex) { MessageBox.Show(preview, ex.Message, preview.Text); }
+                }
+            });
+            tools.Items.Add("<", null, delegate { if (current > 0) { current--; show(); } });
+            tools.Items.Add(">", null, delegate { if (current < pages.Count - 1) { current++; show(); } });
+            tools.Items.Add(pageLabel);
+            preview.Controls.Add(scroller);
+            preview.Controls.Add(tools);
+            preview.FormClosed += delegate { foreach (Bitmap b in pages) b.Dispose(); preview.Dispose(); };
+            show();
+            preview.Show();
+        }
+
+        /// <summary>Draws every page on a bitmap (96 dots per inch) as it would be printed.</summary>
+        private List<Bitmap> RenderPages()
+        {
+            List<Bitmap> pages = new List<Bitmap>();
+            Size paper = PaperSize;
+            Rectangle bounds = new Rectangle(Margins.Left, Margins.Top, paper.Width - Margins.Left - Margins.Right, paper.Height - Margins.Top - Margins.Bottom);
+            int row = 0;
+            bool more = true;
+            for (int page = 1; more; page++)
+            {
+                Bitmap bitmap = new Bitmap(paper.Width * 96 / 100, paper.Height * 96 / 100);
+                bitmap.SetResolution(96, 96);
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    g.Clear(Color.White);
+                    g.ScaleTransform(0.96f, 0.96f);
+                    more = PrintPage(g, bounds, page, ref row);
+                }
+                pages.Add(bitmap);
+            }
+            return pages;
         }
 
         private PrintDocument CreatePrintDocument()
