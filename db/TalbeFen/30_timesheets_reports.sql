@@ -1,0 +1,520 @@
+-- TalbeFen database, part 3: time sheets and report data (MariaDB dialect).
+-- Tables and every stored procedure called by the data-access classes TimeSheets and Reports:
+-- tasks (the TimeSheet rows the scheduler and the by-hour grid show), expenses per task,
+-- reminders, leave days, the user's employer work hours, the overlap and 24-hour checks, the
+-- handle-by allocation, completion flags, day totals, and the sp_print_* procedures that fill the
+-- DsReport tables the reports read. Reads the tables of parts 1 and 2 (User, UserBelong, Employer,
+-- EmployerWorkHour, PublicHoliday, Stage, Action, Leave, NonProductiveJob, Customer, Job, Title,
+-- Project, ProjectHandleBy, Expense, Dispatch..., loaded before this file).
+-- Conventions as in part 1: @Name is p_Name; p_RETURN_VALUE is the RETURN value (1 = true);
+-- TrackId is a new UUID() on every insert and update, and an update or delete whose TrackId no
+-- longer matches changes no row (every statement that writes depends on the match).
+-- Hours: an entry's length is TotalHour:TotalMinutes (leave entries count no hours). Its normal
+-- part is the part inside the weekday's work window of the user's employer (EmployerWorkHour of
+-- the user's first employer in UserBelong; the lunch break does not count unless the employer's
+-- IncludeLunchAsWorkHour), the rest is overtime. By-hour entries (no times of day) fill the day's
+-- work window in the order they were made. On a public holiday all hours are holiday hours.
+-- A user, job, customer ... id of 0 or -1 in a report filter means all.
+
+-- ---------------------------------------------------------------- tables
+-- One task of a user's day. FillTypeId 0 = by task (scheduler, StartDateTime..EndDateTime),
+-- 1 = by hour (StartDateTime = EndDateTime = the day, length in TotalHour/TotalMinutes).
+-- ProId > 0 = project task, else NPJobId = non-productive job; IsLeave marks a leave day (LeaveId).
+CREATE TABLE TimeSheet (
+  UserId INT NOT NULL,
+  UniqueId VARCHAR(128) NOT NULL,
+  ProId INT NOT NULL DEFAULT 0,
+  NPJobId INT NOT NULL DEFAULT 0,
+  StartDateTime DATETIME NOT NULL,
+  EndDateTime DATETIME NOT NULL,
+  TotalHour INT NOT NULL DEFAULT 0,
+  TotalMinutes INT NOT NULL DEFAULT 0,
+  StageId INT NOT NULL DEFAULT 0,
+  ActionId INT NOT NULL DEFAULT 0,
+  FillTypeId INT NOT NULL DEFAULT 0,
+  Note VARCHAR(1000) NULL,
+  HaveReminder BOOLEAN NOT NULL DEFAULT 0,
+  RemindOn DATETIME NULL,
+  UseRemindType BOOLEAN NOT NULL DEFAULT 0,
+  RemindType INT NOT NULL DEFAULT 0,
+  IsCompletedStage BOOLEAN NOT NULL DEFAULT 0,
+  IsLeave BOOLEAN NOT NULL DEFAULT 0,
+  LeaveId INT NOT NULL DEFAULT 0,
+  IsCompleted BOOLEAN NOT NULL DEFAULT 0,
+  CreateDateTime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  TrackId VARCHAR(128) NOT NULL,
+  PRIMARY KEY (UserId, UniqueId),
+  KEY IX_TimeSheet_Start (UserId, StartDateTime),
+  KEY IX_TimeSheet_ProId (ProId)
+);
+CREATE TABLE TimeSheetExpense (
+  UserId INT NOT NULL,
+  UniqueId VARCHAR(128) NOT NULL,
+  ExpItemNo INT NOT NULL,
+  ExpenseId INT NOT NULL DEFAULT 0,
+  ExpenseDesc VARCHAR(200) NULL,
+  ExpenseNote VARCHAR(1000) NULL,
+  ExpenseCost DECIMAL(18,2) NOT NULL DEFAULT 0,
+  ExpenseBilling DECIMAL(18,2) NOT NULL DEFAULT 0,
+  TrackId VARCHAR(128) NOT NULL,
+  PRIMARY KEY (UserId, UniqueId, ExpItemNo)
+);
+-- FromTimeSheet: made for a task (same UniqueId as the TimeSheet row), else made in frmReminder.
+CREATE TABLE Reminder (
+  UserId INT NOT NULL,
+  UniqueId VARCHAR(128) NOT NULL,
+  FromTimeSheet BOOLEAN NOT NULL DEFAULT 0,
+  ProId INT NOT NULL DEFAULT 0,
+  NPJobId INT NOT NULL DEFAULT 0,
+  StageId INT NOT NULL DEFAULT 0,
+  ActionId INT NOT NULL DEFAULT 0,
+  CustId INT NOT NULL DEFAULT 0,
+  Note VARCHAR(1000) NULL,
+  StartDateTime DATETIME NULL,
+  HaveReminder BOOLEAN NOT NULL DEFAULT 1,
+  RemindOn DATETIME NULL,
+  UseRemindType BOOLEAN NOT NULL DEFAULT 0,
+  RemindType INT NOT NULL DEFAULT 0,
+  IsNoted BOOLEAN NOT NULL DEFAULT 0,
+  TrackId VARCHAR(128) NOT NULL,
+  PRIMARY KEY (UserId, UniqueId)
+);
+
+-- ---------------------------------------------------------------- views of the saved rows
+-- DsTimeSheet.TimeSheet: the row plus what the scheduler and the task panel show.
+CREATE VIEW vw_TimeSheet AS
+SELECT t.UserId, t.UniqueId, t.ProId, t.NPJobId, t.StartDateTime, t.EndDateTime, t.TotalHour, t.TotalMinutes,
+       t.StageId, t.ActionId, t.FillTypeId, COALESCE(t.Note, '') AS Note, t.HaveReminder,
+       COALESCE(t.RemindOn, t.StartDateTime) AS RemindOn, t.UseRemindType, t.RemindType, t.IsCompletedStage,
+       t.IsLeave, t.LeaveId, t.TrackId,
+       CASE WHEN t.IsLeave THEN COALESCE(l.LeaveName, '')
+            WHEN t.ProId > 0 THEN CONCAT_WS(' - ', c.CustName, j.JobName, ti.TitleName)
+            ELSE COALESCE(np.NPJobName, '') END AS Subject,
+       '' AS Location, IF(t.IsLeave, 1, 2) AS StatusId, COALESCE(p.TitleId, 0) AS TitleId,
+       COALESCE(ti.TitleName, '') AS TitleName, COALESCE(p.JobId, 0) AS JobId, IF(t.ProId > 0, 3, 2) AS Label,
+       CASE WHEN t.IsLeave THEN COALESCE(l.LeaveName, '')
+            WHEN t.ProId > 0 THEN COALESCE(j.JobName, '')
+            ELSE COALESCE(np.NPJobName, '') END AS JobName,
+       COALESCE(p.CustId, 0) AS CustId, COALESCE(c.CustName, '') AS CustName, COALESCE(c.ReferenceNo, '') AS CustReferenceNo,
+       COALESCE(s.StageName, '') AS StageName, FALSE AS AllDay, t.IsCompleted, COALESCE(a.ActionName, '') AS ActionName
+  FROM TimeSheet t
+  LEFT JOIN Project p ON p.ProId = t.ProId AND t.ProId > 0
+  LEFT JOIN Customer c ON c.CustId = p.CustId
+  LEFT JOIN Job j ON j.JobId = p.JobId
+  LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+  LEFT JOIN NonProductiveJob np ON np.NPJobId = t.NPJobId AND t.ProId = 0
+  LEFT JOIN Stage s ON s.StageId = t.StageId
+  LEFT JOIN Action a ON a.ActionId = t.ActionId
+  LEFT JOIN `Leave` l ON l.LeaveId = t.LeaveId AND t.IsLeave;
+
+-- DsTimeSheet.Reminder: RemindWord is "customer-note" when a customer is set (as frmReminder builds it).
+CREATE VIEW vw_Reminder AS
+SELECT r.UserId, r.UniqueId, r.FromTimeSheet, r.ProId, r.NPJobId, r.StageId, r.ActionId, COALESCE(r.Note, '') AS Note,
+       r.CustId, COALESCE(r.StartDateTime, r.RemindOn) AS StartDateTime, r.HaveReminder,
+       COALESCE(r.RemindOn, r.StartDateTime) AS RemindOn, r.UseRemindType, r.RemindType, r.IsNoted, r.TrackId,
+       IF(COALESCE(c.CustName, '') = '', COALESCE(r.Note, ''), CONCAT(c.CustName, '-', COALESCE(r.Note, ''))) AS RemindWord,
+       COALESCE(c.CustName, '') AS CustName, COALESCE(c.ReferenceNo, '') AS CustReferenceNo,
+       COALESCE(ti.TitleName, '') AS TitleName,
+       IF(r.ProId > 0, COALESCE(j.JobName, ''), COALESCE(np.NPJobName, '')) AS JobName, COALESCE(s.StageName, '') AS StageName
+  FROM Reminder r
+  LEFT JOIN Project p ON p.ProId = r.ProId AND r.ProId > 0
+  LEFT JOIN Customer c ON c.CustId = IF(r.CustId > 0, r.CustId, p.CustId)
+  LEFT JOIN Job j ON j.JobId = p.JobId
+  LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+  LEFT JOIN NonProductiveJob np ON np.NPJobId = r.NPJobId AND r.ProId = 0
+  LEFT JOIN Stage s ON s.StageId = r.StageId;
+
+-- DsTimeSheet.ProjectHandleAllocate: a handle-by row as an appointment of the allocation scheduler;
+-- a row not allocated yet runs from the project's creation to its due date.
+CREATE VIEW vw_ProjectHandleAllocate AS
+SELECT h.ProId, h.UserId, COALESCE(h.StartDate, p.CreateDateTime, h.CreateDateTime) AS StartDate,
+       COALESCE(h.DueDate, p.DueDate, h.StartDate, p.CreateDateTime, h.CreateDateTime) AS DueDate, h.TrackId,
+       COALESCE(u.Name, '') AS UserName, CONCAT_WS(' - ', c.CustName, j.JobName, ti.TitleName) AS Subject,
+       COALESCE(c.ReferenceNo, '') AS Location, 2 AS StatusId, p.JobId, IF(h.IsLeader, 1, 3) AS Label, 0 AS FillTypeId,
+       COALESCE(j.JobName, '') AS JobName
+  FROM ProjectHandleBy h
+  JOIN Project p ON p.ProId = h.ProId
+  LEFT JOIN `User` u ON u.UserId = h.UserId
+  LEFT JOIN Customer c ON c.CustId = p.CustId
+  LEFT JOIN Job j ON j.JobId = p.JobId
+  LEFT JOIN Title ti ON ti.TitleId = p.TitleId;
+
+DELIMITER //
+
+-- ================================================================ hour helpers
+-- The employer whose work hours apply to a user: the first one in UserBelong (0 = none).
+CREATE FUNCTION tsf_EmpId(p_UserId INT) RETURNS INT READS SQL DATA
+BEGIN
+  RETURN COALESCE((SELECT MIN(EmpId) FROM UserBelong WHERE UserId = p_UserId), 0);
+END//
+
+-- Minutes of [p_Start, p_End] inside the work window of p_Start's weekday, less the lunch break
+-- unless the employer counts lunch as work hour.
+CREATE FUNCTION tsf_WindowMin(p_EmpId INT, p_Start DATETIME, p_End DATETIME) RETURNS INT READS SQL DATA
+BEGIN
+  DECLARE v_Day DATE DEFAULT DATE(p_Start);
+  DECLARE v_WS, v_WE, v_LS, v_LE DATETIME;
+  DECLARE v_Lunch BOOLEAN DEFAULT 0;
+  DECLARE v_Min INT DEFAULT 0;
+  SELECT TIMESTAMP(v_Day, TIME(FromWorkHour)), TIMESTAMP(v_Day, TIME(ToWorkHour)),
+         TIMESTAMP(v_Day, TIME(FromLunchHour)), TIMESTAMP(v_Day, TIME(ToLunchHour))
+    INTO v_WS, v_WE, v_LS, v_LE
+    FROM EmployerWorkHour WHERE EmpId = p_EmpId AND DayId = DAYOFWEEK(v_Day) LIMIT 1;
+  IF v_WS IS NULL OR v_WE IS NULL OR v_WE <= v_WS THEN RETURN 0; END IF;
+  SET v_Min = GREATEST(0, TIMESTAMPDIFF(MINUTE, GREATEST(p_Start, v_WS), LEAST(p_End, v_WE)));
+  SET v_Lunch = COALESCE((SELECT IncludeLunchAsWorkHour FROM Employer WHERE EmpId = p_EmpId), 0);
+  IF NOT v_Lunch AND v_LS IS NOT NULL AND v_LE > v_LS THEN
+    SET v_Min = v_Min - GREATEST(0, TIMESTAMPDIFF(MINUTE, GREATEST(p_Start, v_LS, v_WS), LEAST(p_End, v_LE, v_WE)));
+  END IF;
+  RETURN GREATEST(v_Min, 0);
+END//
+
+CREATE FUNCTION tsf_IsPH(p_Day DATE) RETURNS BOOLEAN READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM PublicHoliday WHERE HolidayDate >= p_Day AND HolidayDate < p_Day + INTERVAL 1 DAY);
+END//
+
+-- Standard work minutes of a day: the whole work window, none on a public holiday.
+CREATE FUNCTION tsf_WorkMin(p_EmpId INT, p_Day DATE) RETURNS INT READS SQL DATA
+BEGIN
+  IF tsf_IsPH(p_Day) THEN RETURN 0; END IF;
+  RETURN tsf_WindowMin(p_EmpId, TIMESTAMP(p_Day), TIMESTAMP(p_Day + INTERVAL 1 DAY));
+END//
+
+-- Fills the temporary table tmp_Hours with one row per entry of the users/project/days asked:
+-- TotalMin, NormalMin (inside the work window), OTMin, IsPH, and the charge rates of the
+-- entry's project handle-by row. Amount = ChargePerHour x (normal hours x normal rate + overtime
+-- hours x overtime rate), where the holiday rates apply on a public holiday when the handle-by
+-- row activates them and the employer's OTRate applies to overtime when activated.
+CREATE PROCEDURE tsr_Hours(IN p_UserId INT, IN p_ProId INT, IN p_FromDate DATETIME, IN p_ToDate DATETIME)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_Hours;
+  CREATE TEMPORARY TABLE tmp_Hours AS
+  SELECT t.UserId, t.UniqueId, t.ProId, t.NPJobId, t.StageId, t.ActionId, t.IsLeave, t.LeaveId, t.FillTypeId,
+         t.StartDateTime, t.EndDateTime, DATE(t.StartDateTime) AS WorkDate, t.CreateDateTime, t.Note,
+         t.EmpId, t.TotalMin, t.PriorMin, CAST(0 AS INT) AS NormalMin, CAST(0 AS INT) AS OTMin,
+         tsf_IsPH(DATE(t.StartDateTime)) AS IsPH,
+         COALESCE(NULLIF(h.ChargePerHour, 0), (SELECT MAX(b.ChargePerHour) FROM UserBelong b WHERE b.UserId = t.UserId), 0) AS ChargePerHour,
+         COALESCE(h.UserLevelId, 0) AS UserLevelId,
+         COALESCE(h.IsActivateOTRate, 0) AS IsActivateOTRate, COALESCE(h.IsActivatePHRate, 0) AS IsActivatePHRate,
+         CAST(COALESCE((SELECT NULLIF(w.Rate, 0) FROM EmployerWorkHour w WHERE w.EmpId = t.EmpId AND w.DayId = DAYOFWEEK(t.StartDateTime)), 1) AS DECIMAL(18,2)) AS NormalRate,
+         CAST(COALESCE((SELECT NULLIF(e.OTRate, 0) FROM Employer e WHERE e.EmpId = t.EmpId), 1) AS DECIMAL(18,2)) AS OTRate,
+         CAST(COALESCE((SELECT NULLIF(MAX(ph.Rate), 0) FROM PublicHoliday ph WHERE DATE(ph.HolidayDate) = DATE(t.StartDateTime)), 1) AS DECIMAL(18,2)) AS PHRate,
+         CAST(COALESCE((SELECT NULLIF(MAX(ph.OTRate), 0) FROM PublicHoliday ph WHERE DATE(ph.HolidayDate) = DATE(t.StartDateTime)),
+                       (SELECT NULLIF(MAX(ph.Rate), 0) FROM PublicHoliday ph WHERE DATE(ph.HolidayDate) = DATE(t.StartDateTime)), 1) AS DECIMAL(18,2)) AS PHOTRate,
+         CAST(0 AS DECIMAL(18,4)) AS Amount
+    FROM (SELECT x.*, tsf_EmpId(x.UserId) AS EmpId, IF(x.IsLeave, 0, x.TotalHour * 60 + x.TotalMinutes) AS TotalMin,
+                 COALESCE(SUM(IF(x.IsLeave, 0, x.TotalHour * 60 + x.TotalMinutes)) OVER (PARTITION BY x.UserId, DATE(x.StartDateTime)
+                   ORDER BY x.CreateDateTime, x.UniqueId ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS PriorMin
+            FROM TimeSheet x
+           WHERE (COALESCE(p_UserId, 0) <= 0 OR x.UserId = p_UserId)
+             AND (COALESCE(p_ProId, 0) <= 0 OR x.ProId = p_ProId)
+             AND (p_FromDate IS NULL OR x.StartDateTime >= DATE(p_FromDate))
+             AND (p_ToDate IS NULL OR x.StartDateTime < DATE(p_ToDate) + INTERVAL 1 DAY)) t
+    LEFT JOIN ProjectHandleBy h ON h.ProId = t.ProId AND h.UserId = t.UserId AND t.ProId > 0;
+  -- by task: the part of the entry's times inside the window; by hour: what is left of the window
+  UPDATE tmp_Hours SET NormalMin = LEAST(TotalMin, IF(EndDateTime > StartDateTime,
+           tsf_WindowMin(EmpId, StartDateTime, EndDateTime),
+           GREATEST(0, tsf_WindowMin(EmpId, TIMESTAMP(WorkDate), TIMESTAMP(WorkDate + INTERVAL 1 DAY)) - PriorMin)));
+  UPDATE tmp_Hours SET OTMin = TotalMin - NormalMin;
+  UPDATE tmp_Hours SET Amount = ChargePerHour * (NormalMin / 60 * IF(IsPH AND IsActivatePHRate, PHRate, NormalRate)
+           + OTMin / 60 * IF(IsPH AND IsActivatePHRate, PHOTRate, IF(IsActivateOTRate, OTRate, NormalRate)));
+END//
+
+-- Fills tmp_Days with each day of [p_FromDate, p_ToDate] (dates only).
+CREATE PROCEDURE tsr_Days(IN p_FromDate DATE, IN p_ToDate DATE)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_Days;
+  CREATE TEMPORARY TABLE tmp_Days (DayDate DATE PRIMARY KEY);
+  INSERT INTO tmp_Days
+    WITH RECURSIVE d AS (SELECT p_FromDate AS DayDate UNION ALL SELECT DayDate + INTERVAL 1 DAY FROM d WHERE DayDate < p_ToDate)
+    SELECT DayDate FROM d WHERE p_FromDate IS NOT NULL AND p_ToDate IS NOT NULL;
+END//
+
+-- ================================================================ TimeSheets: tasks
+-- GetAll sends the shown interval; GetAll_Test sends only @UserId (all the user's tasks).
+CREATE PROCEDURE sp_get_TimeSheet_by_UserId(IN p_UserId INT, IN p_StartDate DATETIME, IN p_EndDate DATETIME)
+BEGIN
+  SELECT * FROM vw_TimeSheet
+   WHERE UserId = p_UserId
+     AND (p_EndDate IS NULL OR StartDateTime <= p_EndDate)
+     AND (p_StartDate IS NULL OR EndDateTime >= p_StartDate)
+   ORDER BY StartDateTime, UniqueId;
+END//
+
+-- A by-task entry (FillTypeId 0, not leave) takes its length from its times, so a task moved or
+-- resized in the scheduler keeps TotalHour/TotalMinutes right.
+CREATE PROCEDURE sp_add_TimeSheet(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_ProId INT, IN p_NPJobId INT,
+  IN p_StartDateTime DATETIME, IN p_EndDateTime DATETIME, IN p_TotalHour INT, IN p_TotalMinutes INT, IN p_StageId INT,
+  IN p_ActionId INT, IN p_FillTypeId INT, IN p_Note VARCHAR(1000), IN p_HaveReminder BOOLEAN, IN p_RemindOn DATETIME,
+  IN p_UseRemindType BOOLEAN, IN p_RemindType INT, IN p_IsCompletedStage BOOLEAN, IN p_IsLeave BOOLEAN, IN p_LeaveId INT)
+BEGIN
+  DECLARE v_Min INT DEFAULT IF(COALESCE(p_FillTypeId, 0) = 0 AND NOT COALESCE(p_IsLeave, 0) AND p_EndDateTime > p_StartDateTime,
+    TIMESTAMPDIFF(MINUTE, p_StartDateTime, p_EndDateTime), NULL);
+  INSERT INTO TimeSheet (UserId, UniqueId, ProId, NPJobId, StartDateTime, EndDateTime, TotalHour, TotalMinutes, StageId,
+    ActionId, FillTypeId, Note, HaveReminder, RemindOn, UseRemindType, RemindType, IsCompletedStage, IsLeave, LeaveId,
+    IsCompleted, CreateDateTime, TrackId)
+  VALUES (p_UserId, p_UniqueId, COALESCE(p_ProId, 0), COALESCE(p_NPJobId, 0), p_StartDateTime, COALESCE(p_EndDateTime, p_StartDateTime),
+    COALESCE(v_Min DIV 60, p_TotalHour, 0), COALESCE(v_Min MOD 60, p_TotalMinutes, 0), COALESCE(p_StageId, 0),
+    COALESCE(p_ActionId, 0), COALESCE(p_FillTypeId, 0), p_Note, COALESCE(p_HaveReminder, 0), p_RemindOn,
+    COALESCE(p_UseRemindType, 0), COALESCE(p_RemindType, 0), COALESCE(p_IsCompletedStage, 0), COALESCE(p_IsLeave, 0),
+    COALESCE(p_LeaveId, 0),
+    COALESCE((SELECT MAX(IsCompleted) FROM TimeSheet WHERE UserId = p_UserId AND DATE(StartDateTime) = DATE(p_StartDateTime)), 0),
+    NOW(), UUID());
+  SELECT * FROM vw_TimeSheet WHERE UserId = p_UserId AND UniqueId = p_UniqueId;
+END//
+
+CREATE PROCEDURE sp_upd_TimeSheet(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_ProId INT, IN p_NPJobId INT,
+  IN p_StartDateTime DATETIME, IN p_EndDateTime DATETIME, IN p_TotalHour INT, IN p_TotalMinutes INT, IN p_StageId INT,
+  IN p_ActionId INT, IN p_FillTypeId INT, IN p_Note VARCHAR(1000), IN p_HaveReminder BOOLEAN, IN p_RemindOn DATETIME,
+  IN p_UseRemindType BOOLEAN, IN p_RemindType INT, IN p_IsCompletedStage BOOLEAN, IN p_IsLeave BOOLEAN, IN p_LeaveId INT,
+  IN p_TrackId VARCHAR(128))
+BEGIN
+  DECLARE v_Min INT DEFAULT IF(COALESCE(p_FillTypeId, 0) = 0 AND NOT COALESCE(p_IsLeave, 0) AND p_EndDateTime > p_StartDateTime,
+    TIMESTAMPDIFF(MINUTE, p_StartDateTime, p_EndDateTime), NULL);
+  UPDATE TimeSheet SET ProId = COALESCE(p_ProId, 0), NPJobId = COALESCE(p_NPJobId, 0), StartDateTime = p_StartDateTime,
+         EndDateTime = COALESCE(p_EndDateTime, p_StartDateTime), TotalHour = COALESCE(v_Min DIV 60, p_TotalHour, 0),
+         TotalMinutes = COALESCE(v_Min MOD 60, p_TotalMinutes, 0), StageId = COALESCE(p_StageId, 0),
+         ActionId = COALESCE(p_ActionId, 0), FillTypeId = COALESCE(p_FillTypeId, 0), Note = p_Note,
+         HaveReminder = COALESCE(p_HaveReminder, 0), RemindOn = p_RemindOn, UseRemindType = COALESCE(p_UseRemindType, 0),
+         RemindType = COALESCE(p_RemindType, 0), IsCompletedStage = COALESCE(p_IsCompletedStage, 0),
+         IsLeave = COALESCE(p_IsLeave, 0), LeaveId = COALESCE(p_LeaveId, 0), TrackId = UUID()
+   WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND TrackId = p_TrackId;
+  SELECT * FROM vw_TimeSheet WHERE UserId = p_UserId AND UniqueId = p_UniqueId;
+END//
+
+-- The task's expenses go with it (only when the task's TrackId matches).
+CREATE PROCEDURE sp_del_TimeSheet(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_TrackId VARCHAR(128))
+BEGIN
+  DELETE FROM TimeSheetExpense WHERE UserId = p_UserId AND UniqueId = p_UniqueId
+     AND EXISTS(SELECT 1 FROM TimeSheet WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND TrackId = p_TrackId);
+  DELETE FROM TimeSheet WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND TrackId = p_TrackId;
+END//
+
+-- The fill type of the user's day: that of its tasks, else the user's default.
+CREATE PROCEDURE sp_get_TimeSheet_FillTypeId(IN p_UserId INT, IN p_StartDate DATETIME, OUT p_FillTypeId INT)
+BEGIN
+  SET p_FillTypeId = COALESCE(
+    (SELECT FillTypeId FROM TimeSheet WHERE UserId = p_UserId AND StartDateTime >= DATE(p_StartDate)
+        AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY ORDER BY CreateDateTime, UniqueId LIMIT 1),
+    (SELECT FillTypeId FROM `User` WHERE UserId = p_UserId), 0);
+END//
+
+CREATE PROCEDURE sp_get_TimeSheet_TotalTask(IN p_UserId INT, IN p_StartDate DATETIME, OUT p_TotalTask INT)
+BEGIN
+  SET p_TotalTask = (SELECT COUNT(*) FROM TimeSheet WHERE UserId = p_UserId AND StartDateTime >= DATE(p_StartDate)
+                        AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY);
+END//
+
+CREATE PROCEDURE sp_get_TimeSheet_TotalProductiveTask(IN p_UserId INT, IN p_StartDate DATETIME, OUT p_TotalTask INT)
+BEGIN
+  SET p_TotalTask = (SELECT COUNT(*) FROM TimeSheet WHERE UserId = p_UserId AND ProId > 0 AND StartDateTime >= DATE(p_StartDate)
+                        AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY);
+END//
+
+-- The day's total time (minutes carried into hours), e.g. '7 Hour(s) 30 Minute(s)'.
+CREATE PROCEDURE sp_get_TimeSheet_TotalTimeStr(IN p_UserId INT, IN p_StartDate DATETIME, OUT p_TotalTimeStr VARCHAR(100),
+  OUT p_TotalHour INT, OUT p_TotalMinutes INT)
+BEGIN
+  DECLARE v_Min INT DEFAULT COALESCE((SELECT SUM(TotalHour * 60 + TotalMinutes) FROM TimeSheet WHERE UserId = p_UserId
+    AND StartDateTime >= DATE(p_StartDate) AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY), 0);
+  SET p_TotalHour = v_Min DIV 60;
+  SET p_TotalMinutes = v_Min MOD 60;
+  SET p_TotalTimeStr = CONCAT(p_TotalHour, ' Hour(s) ', p_TotalMinutes, ' Minute(s)');
+END//
+
+-- Marks the user's day (all its tasks) completed or not; a day without tasks changes no row. The
+-- tasks keep their TrackId (the flag is not edited through the task rows).
+CREATE PROCEDURE sp_upd_TimeSheet_IsCompleted(IN p_UserId INT, IN p_IsCompleted BOOLEAN, IN p_StartDate DATETIME,
+  OUT p_RETURN_VALUE INT)
+BEGIN
+  UPDATE TimeSheet SET IsCompleted = COALESCE(p_IsCompleted, 0)
+   WHERE UserId = p_UserId AND StartDateTime >= DATE(p_StartDate) AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY;
+  SET p_RETURN_VALUE = EXISTS(SELECT 1 FROM TimeSheet WHERE UserId = p_UserId AND StartDateTime >= DATE(p_StartDate)
+    AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY);
+END//
+
+CREATE PROCEDURE sp_chk_TimeSheet_IsCompleted(IN p_UserId INT, IN p_StartDate DATETIME, OUT p_RETURN_VALUE INT)
+BEGIN
+  SET p_RETURN_VALUE = COALESCE((SELECT MIN(IsCompleted) FROM TimeSheet WHERE UserId = p_UserId
+    AND StartDateTime >= DATE(p_StartDate) AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY), 0);
+END//
+
+-- 1 when the day is a work day of the user's employer (not a public holiday, no leave) and its
+-- tasks add up to less than the day's work hours.
+CREATE PROCEDURE sp_chk_TimeSheet_IsInCompleteDailyWorkHour(IN p_UserId INT, IN p_StartDate DATETIME, OUT p_RETURN_VALUE INT)
+BEGIN
+  DECLARE v_Work INT DEFAULT tsf_WorkMin(tsf_EmpId(p_UserId), DATE(p_StartDate));
+  DECLARE v_Leave INT DEFAULT 0;
+  DECLARE v_Min INT DEFAULT 0;
+  SELECT COALESCE(MAX(IsLeave), 0), COALESCE(SUM(IF(IsLeave, 0, TotalHour * 60 + TotalMinutes)), 0) INTO v_Leave, v_Min
+    FROM TimeSheet WHERE UserId = p_UserId AND StartDateTime >= DATE(p_StartDate)
+     AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY;
+  SET p_RETURN_VALUE = v_Work > 0 AND v_Leave = 0 AND v_Min < v_Work;
+END//
+
+-- 1 when [start, end] meets another task of the user (the task itself, @UniqueId, excluded).
+CREATE PROCEDURE sp_chk_TimeSheet_IsOverlapping(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_StartDateTime DATETIME,
+  IN p_EndDateTime DATETIME, OUT p_RETURN_VALUE INT)
+BEGIN
+  SET p_RETURN_VALUE = EXISTS(SELECT 1 FROM TimeSheet WHERE UserId = p_UserId AND UniqueId <> COALESCE(p_UniqueId, '')
+    AND StartDateTime < p_EndDateTime AND EndDateTime > p_StartDateTime);
+END//
+
+-- 1 when the day's other tasks plus @Hour:@Minutes come to more than 24 hours.
+CREATE PROCEDURE sp_chk_TimeSheet_IsOverTwentyFourHourCmd(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_StartDate DATETIME,
+  IN p_Hour INT, IN p_Minutes INT, OUT p_RETURN_VALUE INT)
+BEGIN
+  SET p_RETURN_VALUE = COALESCE((SELECT SUM(TotalHour * 60 + TotalMinutes) FROM TimeSheet WHERE UserId = p_UserId
+      AND UniqueId <> COALESCE(p_UniqueId, '') AND StartDateTime >= DATE(p_StartDate)
+      AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY), 0)
+    + COALESCE(p_Hour, 0) * 60 + COALESCE(p_Minutes, 0) > 24 * 60;
+END//
+
+-- Work hours of the user's employer, one row per weekday (DayId 1 = Sunday ... 7 = Saturday).
+CREATE PROCEDURE sp_get_User_EmployerWorkHour(IN p_UserId INT)
+BEGIN
+  SELECT EmpId, DayId, ELT(DayId, 'Sunday', 'Monday', 'Tuesday', 'Wednesday', 'Thursday', 'Friday', 'Saturday') AS DayName,
+         FromWorkHour, ToWorkHour, FromLunchHour, ToLunchHour, Rate, TrackId
+    FROM EmployerWorkHour WHERE EmpId = tsf_EmpId(p_UserId) ORDER BY OrderNo, DayId;
+END//
+
+-- Tasks the user can book: the projects the user handles (all open projects with
+-- @IncludeAllOtherProject), filtered by customer name, job and title (0 = all), then the active
+-- non-productive jobs with @IncludeNonProductiveJob; second result: the active stages of the
+-- projects' jobs.
+CREATE PROCEDURE sp_get_Project_By_UserId(IN p_UserId INT, IN p_CustName VARCHAR(100), IN p_sJobId INT, IN p_sTitleId INT,
+  IN p_IncludeAllOtherProject BOOLEAN, IN p_IncludeNonProductiveJob BOOLEAN)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_Task;
+  CREATE TEMPORARY TABLE tmp_Task AS
+  SELECT p_UserId AS UserId, p.ProId, 0 AS NPJobId, p.CustId, p.JobId, p.TitleId, COALESCE(c.CustName, '') AS CustName,
+         COALESCE(c.ReferenceNo, '') AS CustReferenceNo, COALESCE(j.JobName, '') AS JobName,
+         COALESCE(ti.TitleName, '') AS TitleName, COALESCE(p.Note, '') AS Note
+    FROM Project p
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+    LEFT JOIN Job j ON j.JobId = p.JobId
+    LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+   WHERE p.IsProjectEnded = 0
+     AND (COALESCE(p_IncludeAllOtherProject, 0) OR EXISTS(SELECT 1 FROM ProjectHandleBy h WHERE h.ProId = p.ProId AND h.UserId = p_UserId))
+     AND (COALESCE(p_CustName, '') = '' OR c.CustName LIKE CONCAT('%', p_CustName, '%'))
+     AND (COALESCE(p_sJobId, 0) <= 0 OR p.JobId = p_sJobId)
+     AND (COALESCE(p_sTitleId, 0) <= 0 OR p.TitleId = p_sTitleId);
+  SELECT * FROM tmp_Task
+  UNION ALL
+  SELECT p_UserId, 0, NPJobId, 0, 0, 0, '', '', NPJobName, '', COALESCE(NPDescription, '')
+    FROM NonProductiveJob WHERE COALESCE(p_IncludeNonProductiveJob, 0) AND InActive = 0
+  ORDER BY ProId = 0, CustName, JobName, TitleName;
+  SELECT t.ProId, t.JobId, s.StageId, s.OrderNo, st.StageName
+    FROM tmp_Task t JOIN StageInJob s ON s.JobId = t.JobId AND s.IsActive JOIN Stage st ON st.StageId = s.StageId
+   ORDER BY t.ProId, s.OrderNo;
+  DROP TEMPORARY TABLE tmp_Task;
+END//
+
+-- ================================================================ TimeSheets: expenses per task
+CREATE PROCEDURE sp_get_TimeSheetExpense(IN p_UserId INT, IN p_UniqueId VARCHAR(128))
+BEGIN
+  SELECT UserId, UniqueId, ExpItemNo, ExpenseId, ExpenseDesc, ExpenseNote, ExpenseCost, TrackId, ExpenseBilling
+    FROM TimeSheetExpense WHERE UserId = p_UserId AND UniqueId = p_UniqueId ORDER BY ExpItemNo;
+END//
+
+CREATE PROCEDURE sp_add_TimeSheetExpense(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_ExpItemNo INT, IN p_ExpenseId INT,
+  IN p_ExpenseDesc VARCHAR(200), IN p_ExpenseNote VARCHAR(1000), IN p_ExpenseCost DECIMAL(18,2))
+BEGIN
+  DECLARE v_No INT DEFAULT COALESCE(NULLIF(p_ExpItemNo, 0),
+    (SELECT COALESCE(MAX(ExpItemNo), 0) + 1 FROM TimeSheetExpense WHERE UserId = p_UserId AND UniqueId = p_UniqueId));
+  INSERT INTO TimeSheetExpense (UserId, UniqueId, ExpItemNo, ExpenseId, ExpenseDesc, ExpenseNote, ExpenseCost, TrackId)
+  VALUES (p_UserId, p_UniqueId, v_No, COALESCE(p_ExpenseId, 0), p_ExpenseDesc, p_ExpenseNote, COALESCE(p_ExpenseCost, 0), UUID());
+  SELECT UserId, UniqueId, ExpItemNo, ExpenseId, ExpenseDesc, ExpenseNote, ExpenseCost, TrackId, ExpenseBilling
+    FROM TimeSheetExpense WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND ExpItemNo = v_No;
+END//
+
+CREATE PROCEDURE sp_upd_TimeSheetExpense(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_ExpItemNo INT, IN p_ExpenseId INT,
+  IN p_ExpenseDesc VARCHAR(200), IN p_ExpenseNote VARCHAR(1000), IN p_ExpenseCost DECIMAL(18,2), IN p_TrackId VARCHAR(128))
+BEGIN
+  UPDATE TimeSheetExpense SET ExpenseId = COALESCE(p_ExpenseId, 0), ExpenseDesc = p_ExpenseDesc, ExpenseNote = p_ExpenseNote,
+         ExpenseCost = COALESCE(p_ExpenseCost, 0), TrackId = UUID()
+   WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND ExpItemNo = p_ExpItemNo AND TrackId = p_TrackId;
+  SELECT UserId, UniqueId, ExpItemNo, ExpenseId, ExpenseDesc, ExpenseNote, ExpenseCost, TrackId, ExpenseBilling
+    FROM TimeSheetExpense WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND ExpItemNo = p_ExpItemNo;
+END//
+
+CREATE PROCEDURE sp_del_TimeSheetExpense(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_ExpItemNo INT, IN p_TrackId VARCHAR(128))
+BEGIN
+  DELETE FROM TimeSheetExpense WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND ExpItemNo = p_ExpItemNo AND TrackId = p_TrackId;
+END//
+
+-- ================================================================ TimeSheets: reminders
+CREATE PROCEDURE sp_get_Reminder_by_UserId(IN p_UserId INT)
+BEGIN
+  SELECT * FROM vw_Reminder WHERE UserId = p_UserId ORDER BY RemindOn, StartDateTime;
+END//
+
+CREATE PROCEDURE sp_add_Reminder(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_FromTimeSheet BOOLEAN, IN p_ProId INT,
+  IN p_NPJobId INT, IN p_StageId INT, IN p_ActionId INT, IN p_Note VARCHAR(1000), IN p_CustId INT, IN p_StartDateTime DATETIME,
+  IN p_HaveReminder BOOLEAN, IN p_RemindOn DATETIME, IN p_UseRemindType BOOLEAN, IN p_RemindType INT)
+BEGIN
+  INSERT INTO Reminder (UserId, UniqueId, FromTimeSheet, ProId, NPJobId, StageId, ActionId, CustId, Note, StartDateTime,
+    HaveReminder, RemindOn, UseRemindType, RemindType, IsNoted, TrackId)
+  VALUES (p_UserId, p_UniqueId, COALESCE(p_FromTimeSheet, 0), COALESCE(p_ProId, 0), COALESCE(p_NPJobId, 0),
+    COALESCE(p_StageId, 0), COALESCE(p_ActionId, 0), COALESCE(p_CustId, 0), p_Note, p_StartDateTime,
+    COALESCE(p_HaveReminder, 1), p_RemindOn, COALESCE(p_UseRemindType, 0), COALESCE(p_RemindType, 0), 0, UUID());
+  SELECT * FROM vw_Reminder WHERE UserId = p_UserId AND UniqueId = p_UniqueId;
+END//
+
+CREATE PROCEDURE sp_upd_Reminder(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_ProId INT, IN p_NPJobId INT, IN p_StageId INT,
+  IN p_ActionId INT, IN p_Note VARCHAR(1000), IN p_CustId INT, IN p_HaveReminder BOOLEAN, IN p_RemindOn DATETIME,
+  IN p_UseRemindType BOOLEAN, IN p_RemindType INT, IN p_IsNoted BOOLEAN, IN p_TrackId VARCHAR(128))
+BEGIN
+  UPDATE Reminder SET ProId = COALESCE(p_ProId, 0), NPJobId = COALESCE(p_NPJobId, 0), StageId = COALESCE(p_StageId, 0),
+         ActionId = COALESCE(p_ActionId, 0), Note = p_Note, CustId = COALESCE(p_CustId, 0),
+         HaveReminder = COALESCE(p_HaveReminder, 1), RemindOn = p_RemindOn, UseRemindType = COALESCE(p_UseRemindType, 0),
+         RemindType = COALESCE(p_RemindType, 0), IsNoted = COALESCE(p_IsNoted, 0), TrackId = UUID()
+   WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND TrackId = p_TrackId;
+  SELECT * FROM vw_Reminder WHERE UserId = p_UserId AND UniqueId = p_UniqueId;
+END//
+
+CREATE PROCEDURE sp_del_Reminder(IN p_UserId INT, IN p_UniqueId VARCHAR(128), IN p_FromTimeSheet BOOLEAN, IN p_TrackId VARCHAR(128))
+BEGIN
+  DELETE FROM Reminder WHERE UserId = p_UserId AND UniqueId = p_UniqueId AND TrackId = p_TrackId;
+END//
+
+-- ================================================================ TimeSheets: handle-by allocation
+-- Fills tmp_Alloc with the handle-by rows (ProId, UserId, StartDate, DueDate of vw_ProjectHandleAllocate)
+-- of the user (0/-1 = all), job, customer identifier and customer group (0/-1 = all) whose period
+-- meets [@FromDate, @ToDate]; ended projects only with @IncludeIsProjectEnded.
+CREATE PROCEDURE tsr_Alloc(IN p_FromDate DATETIME, IN p_ToDate DATETIME, IN p_UserId INT, IN p_JobId INT,
+  IN p_IdentifierId INT, IN p_CustGrpId INT, IN p_IncludeIsProjectEnded BOOLEAN)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_Alloc;
+  CREATE TEMPORARY TABLE tmp_Alloc AS
+  SELECT a.ProId, a.UserId, a.StartDate, a.DueDate
+    FROM vw_ProjectHandleAllocate a
+    JOIN Project p ON p.ProId = a.ProId
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+   WHERE (COALESCE(p_UserId, 0) <= 0 OR a.UserId = p_UserId)
+     AND (COALESCE(p_JobId, 0) <= 0 OR p.JobId = p_JobId)
+     AND (COALESCE(p_IdentifierId, 0) <= 0 OR c.IdentifierId = p_IdentifierId)
+     AND (COALESCE(p_CustGrpId, 0) <= 0 OR c.CustGrpId = p_CustGrpId)
+     AND (COALESCE(p_IncludeIsProjectEnded, 0) OR p.IsProjectEnded = 0)
+     AND a.StartDate IS NOT NULL
+     AND (p_ToDate IS NULL OR a.StartDate < DATE(p_ToDate) + INTERVAL 1 DAY)
+     AND (p_FromDate IS NULL OR a.DueDate >= DATE(p_FromDate));
+END//
+
+CREATE PROCEDURE sp_get_ProjectHandleBy_for_Allocate(IN p_FromDate DATETIME, IN p_ToDate DATETIME, IN p_UserId INT,
+  IN p_JobId INT, IN p_IdentifierId INT, IN p_CustGrpId INT, IN p_IncludeIsProjectended BOOLEAN)
+BEGIN
+  CALL tsr_Alloc(p_FromDate, p_ToDate, p_UserId, p_JobId, p_IdentifierId, p_CustGrpId, p_IncludeIsProjectended);
+  SELECT a.* FROM vw_ProjectHandleAllocate a JOIN tmp_Alloc t ON t.ProId = a.ProId AND t.UserId = a.UserId
+   ORDER BY a.UserId, a.StartDate, a.ProId;
+  DROP TEMPORARY TABLE tmp_Alloc;
+END//
+
+CREATE PROCEDURE sp_upd_ProjectHandleBy_Allocate(IN p_ProId INT, IN p_UserId INT, IN p_StartDate DATETIME, IN p_DueDate DATETIME,
+  IN p_TrackId VARCHAR(128))
+BEGIN
+  UPDATE ProjectHandleBy SET StartDate = p_StartDate, DueDate = p_DueDate, EditDateTime = NOW(), TrackId = UUID()
+   WHERE ProId = p_ProId AND UserId = p_UserId AND TrackId = p_TrackId;
+  SELECT * FROM vw_ProjectHandleAllocate WHERE ProId = p_ProId AND UserId = p_UserId;
+END//
