@@ -157,25 +157,26 @@ namespace DevExpress.Utils
 
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
 
-        /// <summary>Watches a control (a control that has a ToolTipController property calls this).</summary>
+        /// <summary>
+        /// Watches a control and the controls in it (a control that has a ToolTipController
+        /// property calls this); the handler sees the control and the mouse in its coordinates.
+        /// </summary>
         internal void Attach(Control control)
         {
-            control.MouseMove += OnMouseMove;
-            control.MouseLeave += delegate { Show(control, null); };
+            Hook(control, control);
         }
 
-        internal void Detach(Control control)
+        private void Hook(Control selected, Control source)
         {
-            control.MouseMove -= OnMouseMove;
-            Show(control, null);
-        }
-
-        private void OnMouseMove(object sender, MouseEventArgs e)
-        {
-            Control control = (Control)sender;
-            ToolTipControllerGetActiveObjectInfoEventArgs args = new ToolTipControllerGetActiveObjectInfoEventArgs(control, e.Location);
-            if (GetActiveObjectInfo != null) GetActiveObjectInfo(this, args);
-            Show(control, args.Info == null ? null : args.Info.Text);
+            source.MouseMove += delegate(object sender, MouseEventArgs e)
+            {
+                Point position = selected == source ? e.Location : selected.PointToClient(source.PointToScreen(e.Location));
+                ToolTipControllerGetActiveObjectInfoEventArgs args = new ToolTipControllerGetActiveObjectInfoEventArgs(selected, position);
+                if (GetActiveObjectInfo != null) GetActiveObjectInfo(this, args);
+                Show(source, args.Info == null ? null : args.Info.Text);
+            };
+            source.MouseLeave += delegate { Show(source, null); };
+            foreach (Control child in source.Controls) Hook(selected, child);
         }
 
         private void Show(Control control, string text)
