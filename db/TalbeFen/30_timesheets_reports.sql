@@ -518,3 +518,194 @@ BEGIN
    WHERE ProId = p_ProId AND UserId = p_UserId AND TrackId = p_TrackId;
   SELECT * FROM vw_ProjectHandleAllocate WHERE ProId = p_ProId AND UserId = p_UserId;
 END//
+
+-- ================================================================ Reports: time sheets
+-- RptTimeSheetDetail: one row per task of the days asked (user 0/-1 = all); project hours in
+-- NormalHour/OTHour, other hours in NPNormalHour/NPOTHour (decimal hours; a public holiday's hours
+-- are overtime, a leave day has none). ActivityName is the customer, the non-productive job or the leave.
+CREATE PROCEDURE sp_print_TimeSheetDetail(IN p_UserId INT, IN p_FromDate DATETIME, IN p_ToDate DATETIME)
+BEGIN
+  CALL tsr_Hours(p_UserId, 0, p_FromDate, p_ToDate);
+  SELECT h.UniqueId, h.UserId, TRUE AS IsShow, h.IsLeave, u.Name AS UserName, CAST(h.WorkDate AS DATETIME) AS StartDate,
+         DAYOFWEEK(h.WorkDate) AS DayId, h.StartDateTime, h.EndDateTime, h.ProId, h.NPJobId, COALESCE(p.JobId, 0) AS JobId,
+         COALESCE(j.JobName, '') AS JobName,
+         IF(h.ProId > 0, ROUND(IF(h.IsPH, 0, h.NormalMin) / 60, 2), 0) AS NormalHour,
+         IF(h.ProId > 0, ROUND(IF(h.IsPH, h.TotalMin, h.OTMin) / 60, 2), 0) AS OTHour,
+         IF(h.ProId > 0, 0, ROUND(IF(h.IsPH, 0, h.NormalMin) / 60, 2)) AS NPNormalHour,
+         IF(h.ProId > 0, 0, ROUND(IF(h.IsPH, h.TotalMin, h.OTMin) / 60, 2)) AS NPOTHour,
+         CASE WHEN h.IsLeave THEN COALESCE(l.LeaveName, '') WHEN h.ProId > 0 THEN COALESCE(c.CustName, '')
+              ELSE COALESCE(np.NPJobName, '') END AS ActivityName,
+         h.OTMin = 0 AND NOT h.IsPH AS IsInclusiveWorkHour, COALESCE(p.TitleId, 0) AS TitleId,
+         COALESCE(ti.TitleName, '') AS TitleName, h.StageId, COALESCE(s.StageName, '') AS StageName,
+         COALESCE(h.Note, '') AS Note, h.ActionId, COALESCE(a.ActionName, '') AS ActionName, h.CreateDateTime
+    FROM tmp_Hours h
+    JOIN `User` u ON u.UserId = h.UserId
+    LEFT JOIN Project p ON p.ProId = h.ProId AND h.ProId > 0
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+    LEFT JOIN Job j ON j.JobId = p.JobId
+    LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+    LEFT JOIN NonProductiveJob np ON np.NPJobId = h.NPJobId AND h.ProId = 0
+    LEFT JOIN Stage s ON s.StageId = h.StageId
+    LEFT JOIN Action a ON a.ActionId = h.ActionId
+    LEFT JOIN `Leave` l ON l.LeaveId = h.LeaveId AND h.IsLeave
+   ORDER BY u.Name, h.UserId, h.StartDateTime, h.CreateDateTime;
+  DROP TEMPORARY TABLE tmp_Hours;
+END//
+
+-- RptTimeSheetSummary per user with tasks in the period (or the user asked): hours charged to
+-- projects, non-chargeable hours, their percentages of the total, the standard work hours of the
+-- period (work days of the employer, less public holidays and leave days) and the total less them.
+CREATE PROCEDURE sp_print_TimeSheetSummary(IN p_UserId INT, IN p_sFromDate DATETIME, IN p_sToDate DATETIME)
+BEGIN
+  CALL tsr_Hours(p_UserId, 0, p_sFromDate, p_sToDate);
+  CALL tsr_Days(DATE(p_sFromDate), DATE(p_sToDate));
+  DROP TEMPORARY TABLE IF EXISTS tmp_Sum;
+  CREATE TEMPORARY TABLE tmp_Sum AS
+  SELECT u.UserId, u.Name AS UserName, COALESCE(SUM(IF(h.ProId > 0, h.TotalMin, 0)), 0) AS ChargeMin,
+         COALESCE(SUM(IF(h.ProId > 0, 0, h.TotalMin)), 0) AS NonChargeMin
+    FROM `User` u LEFT JOIN tmp_Hours h ON h.UserId = u.UserId
+   WHERE IF(COALESCE(p_UserId, 0) > 0, u.UserId = p_UserId, h.UserId IS NOT NULL)
+   GROUP BY u.UserId, u.Name;
+  SELECT s.UserId, s.UserName,
+         IF(s.ChargeMin + s.NonChargeMin = 0, 0, ROUND(s.ChargeMin * 100 / (s.ChargeMin + s.NonChargeMin), 2)) AS TotalChargePercent,
+         ROUND(s.ChargeMin / 60, 2) AS TotalCharge,
+         IF(s.ChargeMin + s.NonChargeMin = 0, 0, ROUND(s.NonChargeMin * 100 / (s.ChargeMin + s.NonChargeMin), 2)) AS TotalNonChargePercent,
+         ROUND(s.NonChargeMin / 60, 2) AS TotalNonCharge, ROUND((s.ChargeMin + s.NonChargeMin) / 60, 2) AS TotalAll,
+         ROUND(s.WorkMin / 60, 2) AS TotalWorkHour, ROUND((s.ChargeMin + s.NonChargeMin - s.WorkMin) / 60, 2) AS TotalOverTimeHour
+    FROM (SELECT t.*, COALESCE((SELECT SUM(tsf_WorkMin(tsf_EmpId(t.UserId), d.DayDate)) FROM tmp_Days d
+            WHERE NOT EXISTS(SELECT 1 FROM TimeSheet x WHERE x.UserId = t.UserId AND x.IsLeave
+                               AND x.StartDateTime >= d.DayDate AND x.StartDateTime < d.DayDate + INTERVAL 1 DAY)), 0) AS WorkMin
+            FROM tmp_Sum t) s
+   ORDER BY s.UserName;
+  DROP TEMPORARY TABLE tmp_Sum;
+  DROP TEMPORARY TABLE tmp_Days;
+  DROP TEMPORARY TABLE tmp_Hours;
+END//
+
+-- ShortTimeRpt: the work days (of the user's employer, no public holiday, no leave, up to today)
+-- whose tasks add up to less than the day's work hours: WorkHour:WorkMin and WorkDecimal booked,
+-- WorkingHour due, ShortDecimal missing. User 0/-1 = every active user.
+CREATE PROCEDURE sp_print_TimeSheetShortTime(IN p_UserId INT, IN p_sFromDate DATETIME, IN p_sToDate DATETIME)
+BEGIN
+  CALL tsr_Days(DATE(p_sFromDate), LEAST(DATE(p_sToDate), CURDATE()));
+  SELECT UserId, DayDate AS TimeSheetDate, UserName, FALSE AS IsLeave, Booked DIV 60 AS WorkHour, Booked MOD 60 AS WorkMin,
+         ROUND((Work - Booked) / 60, 2) AS ShortDecimal, ROUND(Booked / 60, 2) AS WorkDecimal, ROUND(Work / 60, 2) AS WorkingHour
+    FROM (SELECT u.UserId, u.Name AS UserName, CAST(d.DayDate AS DATETIME) AS DayDate,
+                 tsf_WorkMin(tsf_EmpId(u.UserId), d.DayDate) AS Work,
+                 COALESCE((SELECT SUM(x.TotalHour * 60 + x.TotalMinutes) FROM TimeSheet x WHERE x.UserId = u.UserId
+                   AND NOT x.IsLeave AND x.StartDateTime >= d.DayDate AND x.StartDateTime < d.DayDate + INTERVAL 1 DAY), 0) AS Booked
+            FROM `User` u JOIN tmp_Days d
+           WHERE IF(COALESCE(p_UserId, 0) > 0, u.UserId = p_UserId, u.IsActive)
+             AND (u.CommencementDate IS NULL OR d.DayDate >= DATE(u.CommencementDate))
+             AND (u.CessationDate IS NULL OR d.DayDate <= DATE(u.CessationDate))
+             AND NOT EXISTS(SELECT 1 FROM TimeSheet y WHERE y.UserId = u.UserId AND y.IsLeave
+                              AND y.StartDateTime >= d.DayDate AND y.StartDateTime < d.DayDate + INTERVAL 1 DAY)) s
+   WHERE Booked < Work
+   ORDER BY UserName, UserId, TimeSheetDate;
+  DROP TEMPORARY TABLE tmp_Days;
+END//
+
+-- The monthly time sheet in half-month periods (1 = days 1-15, 2 = 16 to the month's end), from
+-- @FromYear/@FromMonth/@FromPeriod to @ToYear/@ToMonth/@ToPeriod, per user with tasks there (or the
+-- user asked). Slot n1..n16 is the period's 1st..16th day: nNumber its day of month (0 past the
+-- month's end), nColor 0 work day, 1 day off, 2 public holiday, 3 leave, nTHour/nTMin/nTotal the
+-- time booked. Result sets: RptTimeSheetMaster (user-month totals as in the summary, PublicWord =
+-- the month's public holidays), RptTimeSheetMaster2 (user-month-period), RptTimeSheetType1
+-- (project rows, TypeId 1), RptTimeSheetType2 (non-productive rows, TypeId 2) and
+-- RptTimeSheetPeriodInfo (the period's day totals).
+CREATE PROCEDURE sp_print_TimeSheet(IN p_UserId INT, IN p_FromPeriod INT, IN p_ToPeriod INT, IN p_FromMonth INT,
+  IN p_ToMonth INT, IN p_FromYear INT, IN p_ToYear INT)
+BEGIN
+  DECLARE v_From DATE DEFAULT MAKEDATE(p_FromYear, 1) + INTERVAL (p_FromMonth - 1) MONTH + INTERVAL IF(p_FromPeriod = 2, 15, 0) DAY;
+  DECLARE v_To DATE DEFAULT IF(p_ToPeriod = 1, MAKEDATE(p_ToYear, 1) + INTERVAL (p_ToMonth - 1) MONTH + INTERVAL 14 DAY,
+                                LAST_DAY(MAKEDATE(p_ToYear, 1) + INTERVAL (p_ToMonth - 1) MONTH));
+  DECLARE v_i INT DEFAULT 1;
+  DECLARE v_Slots TEXT DEFAULT '';
+  CALL tsr_Hours(p_UserId, 0, v_From, v_To);
+  CALL tsr_Days(v_From, v_To);
+  -- the users' days with their colour and slot
+  DROP TEMPORARY TABLE IF EXISTS tmp_Slot;
+  CREATE TEMPORARY TABLE tmp_Slot AS
+  SELECT u.UserId, u.Name AS UserName, d.DayDate, YEAR(d.DayDate) AS YearNo, MONTH(d.DayDate) AS MonthNo,
+         IF(DAY(d.DayDate) <= 15, 1, 2) AS Period, IF(DAY(d.DayDate) <= 15, DAY(d.DayDate), DAY(d.DayDate) - 15) AS Slot,
+         DAY(d.DayDate) AS DayNo,
+         CASE WHEN EXISTS(SELECT 1 FROM TimeSheet y WHERE y.UserId = u.UserId AND y.IsLeave AND y.StartDateTime >= d.DayDate
+                            AND y.StartDateTime < d.DayDate + INTERVAL 1 DAY) THEN 3
+              WHEN tsf_IsPH(d.DayDate) THEN 2 WHEN tsf_WorkMin(tsf_EmpId(u.UserId), d.DayDate) = 0 THEN 1 ELSE 0 END AS Color,
+         tsf_WorkMin(tsf_EmpId(u.UserId), d.DayDate) AS WorkMin
+    FROM `User` u JOIN tmp_Days d
+   WHERE IF(COALESCE(p_UserId, 0) > 0, u.UserId = p_UserId,
+            EXISTS(SELECT 1 FROM TimeSheet z WHERE z.UserId = u.UserId AND z.StartDateTime >= v_From
+                     AND z.StartDateTime < v_To + INTERVAL 1 DAY))
+     AND YEAR(d.DayDate) * 24 + MONTH(d.DayDate) * 2 + IF(DAY(d.DayDate) <= 15, 0, 1)
+         BETWEEN p_FromYear * 24 + p_FromMonth * 2 + IF(p_FromPeriod = 2, 1, 0) AND p_ToYear * 24 + p_ToMonth * 2 + IF(p_ToPeriod = 2, 1, 0);
+  -- minutes per user, day and activity (leave counts no time)
+  DROP TEMPORARY TABLE IF EXISTS tmp_Act;
+  CREATE TEMPORARY TABLE tmp_Act AS
+  SELECT UserId, WorkDate, IF(ProId > 0, 1, 2) AS TypeId, ProId, IF(ProId > 0, 0, NPJobId) AS NPJobId, SUM(TotalMin) AS Mins
+    FROM tmp_Hours WHERE NOT IsLeave GROUP BY UserId, WorkDate, IF(ProId > 0, 1, 2), ProId, IF(ProId > 0, 0, NPJobId);
+  DROP TEMPORARY TABLE IF EXISTS tmp_ActPer;
+  CREATE TEMPORARY TABLE tmp_ActPer AS
+  SELECT DISTINCT a.UserId, YEAR(a.WorkDate) AS YearNo, MONTH(a.WorkDate) AS MonthNo, IF(DAY(a.WorkDate) <= 15, 1, 2) AS Period,
+         a.TypeId, a.ProId, a.NPJobId
+    FROM tmp_Act a;
+  WHILE v_i <= 16 DO
+    SET v_Slots = CONCAT(v_Slots, ', MAX(IF(s.Slot = ', v_i, ', s.DayNo, 0)) AS n', v_i, 'Number',
+      ', MAX(IF(s.Slot = ', v_i, ', s.Color, 0)) AS n', v_i, 'Color',
+      ', CAST(SUM(IF(s.Slot = ', v_i, ', COALESCE(x.Mins, 0), 0)) DIV 60 AS INT) AS n', v_i, 'THour',
+      ', CAST(SUM(IF(s.Slot = ', v_i, ', COALESCE(x.Mins, 0), 0)) MOD 60 AS INT) AS n', v_i, 'TMin',
+      ', ROUND(SUM(IF(s.Slot = ', v_i, ', COALESCE(x.Mins, 0), 0)) / 60, 2) AS n', v_i, 'Total');
+    SET v_i = v_i + 1;
+  END WHILE;
+  DROP TEMPORARY TABLE IF EXISTS tmp_Mon;
+  CREATE TEMPORARY TABLE tmp_Mon AS
+  SELECT UserId, YEAR(WorkDate) AS YearNo, MONTH(WorkDate) AS MonthNo, SUM(IF(TypeId = 1, Mins, 0)) AS Charge,
+         SUM(IF(TypeId = 2, Mins, 0)) AS NonCharge
+    FROM tmp_Act GROUP BY UserId, YEAR(WorkDate), MONTH(WorkDate);
+  -- RptTimeSheetMaster
+  SELECT m.UserId, m.YearNo, m.MonthNo, CAST(m.FromDate AS DATETIME) AS FromDate, CAST(m.ToDate AS DATETIME) AS ToDate, m.UserName,
+         COALESCE((SELECT GROUP_CONCAT(CONCAT(DAY(ph.HolidayDate), ' - ', ph.HolidayName) ORDER BY ph.HolidayDate SEPARATOR ', ')
+                     FROM PublicHoliday ph WHERE YEAR(ph.HolidayDate) = m.YearNo AND MONTH(ph.HolidayDate) = m.MonthNo), '') AS PublicWord,
+         IF(m.Charge + m.NonCharge = 0, 0, ROUND(m.Charge * 100 / (m.Charge + m.NonCharge), 2)) AS TotalChargePercent,
+         ROUND(m.Charge / 60, 2) AS TotalCharge,
+         IF(m.Charge + m.NonCharge = 0, 0, ROUND(m.NonCharge * 100 / (m.Charge + m.NonCharge), 2)) AS TotalNonChargePercent,
+         ROUND(m.NonCharge / 60, 2) AS TotalNonCharge, ROUND((m.Charge + m.NonCharge) / 60, 2) AS TotalAll,
+         ROUND(m.WorkMin / 60, 2) AS TotalWorkHour, ROUND((m.Charge + m.NonCharge - m.WorkMin) / 60, 2) AS TotalOverTimeHour
+    FROM (SELECT s.UserId, s.UserName, s.YearNo, s.MonthNo, MIN(s.DayDate) AS FromDate, MAX(s.DayDate) AS ToDate,
+                 SUM(IF(s.Color = 3, 0, s.WorkMin)) AS WorkMin, COALESCE(MAX(c.Charge), 0) AS Charge,
+                 COALESCE(MAX(c.NonCharge), 0) AS NonCharge
+            FROM tmp_Slot s LEFT JOIN tmp_Mon c ON c.UserId = s.UserId AND c.YearNo = s.YearNo AND c.MonthNo = s.MonthNo
+           GROUP BY s.UserId, s.UserName, s.YearNo, s.MonthNo) m
+   ORDER BY m.UserName, m.UserId, m.YearNo, m.MonthNo;
+  -- RptTimeSheetMaster2
+  SELECT DISTINCT UserId, YearNo, MonthNo, Period, UserName FROM tmp_Slot ORDER BY UserName, UserId, YearNo, MonthNo, Period;
+  -- RptTimeSheetType1 and RptTimeSheetType2
+  SET v_i = 1;
+  WHILE v_i <= 2 DO
+    EXECUTE IMMEDIATE CONCAT('SELECT a.UserId, MAX(s.UserName) AS UserName, a.TypeId, a.ProId, a.NPJobId, a.YearNo, a.MonthNo, a.Period,',
+      ' MAX(IF(a.TypeId = 1, COALESCE(c.CustName, \'\'), COALESCE(np.NPJobName, \'\'))) AS ActivityName,',
+      ' COALESCE(MAX(p.JobId), 0) AS JobId, COALESCE(MAX(j.JobName), \'\') AS JobName, COALESCE(MAX(p.TitleId), 0) AS TitleId,',
+      ' COALESCE(MAX(ti.TitleName), \'\') AS TitleName', v_Slots,
+      ' FROM tmp_ActPer a JOIN tmp_Slot s ON s.UserId = a.UserId AND s.YearNo = a.YearNo AND s.MonthNo = a.MonthNo AND s.Period = a.Period',
+      ' LEFT JOIN tmp_Act x ON x.UserId = a.UserId AND x.WorkDate = s.DayDate AND x.TypeId = a.TypeId AND x.ProId = a.ProId AND x.NPJobId = a.NPJobId',
+      ' LEFT JOIN Project p ON p.ProId = a.ProId AND a.ProId > 0 LEFT JOIN Customer c ON c.CustId = p.CustId',
+      ' LEFT JOIN Job j ON j.JobId = p.JobId LEFT JOIN Title ti ON ti.TitleId = p.TitleId',
+      ' LEFT JOIN NonProductiveJob np ON np.NPJobId = a.NPJobId AND a.ProId = 0',
+      ' WHERE a.TypeId = ', v_i,
+      ' GROUP BY a.UserId, a.YearNo, a.MonthNo, a.Period, a.TypeId, a.ProId, a.NPJobId',
+      ' ORDER BY UserName, a.UserId, a.YearNo, a.MonthNo, a.Period, ActivityName, JobName, TitleName');
+    SET v_i = v_i + 1;
+  END WHILE;
+  -- RptTimeSheetPeriodInfo
+  EXECUTE IMMEDIATE CONCAT('SELECT s.UserId, MAX(s.UserName) AS UserName, 0 AS TypeId, 0 AS ProId, \'\' AS ActivityName, 0 AS JobId,',
+    ' 0 AS NPJobId, \'\' AS JobName, 0 AS TitleId, \'\' AS TitleName, s.YearNo, s.MonthNo, s.Period', v_Slots,
+    ' FROM tmp_Slot s LEFT JOIN (SELECT UserId, WorkDate, SUM(Mins) AS Mins FROM tmp_Act GROUP BY UserId, WorkDate) x',
+    ' ON x.UserId = s.UserId AND x.WorkDate = s.DayDate',
+    ' GROUP BY s.UserId, s.YearNo, s.MonthNo, s.Period ORDER BY UserName, s.UserId, s.YearNo, s.MonthNo, s.Period');
+  DROP TEMPORARY TABLE tmp_Mon;
+  DROP TEMPORARY TABLE tmp_ActPer;
+  DROP TEMPORARY TABLE tmp_Act;
+  DROP TEMPORARY TABLE tmp_Slot;
+  DROP TEMPORARY TABLE tmp_Days;
+  DROP TEMPORARY TABLE tmp_Hours;
+END//
