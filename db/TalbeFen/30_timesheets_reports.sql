@@ -709,3 +709,271 @@ BEGIN
   DROP TEMPORARY TABLE tmp_Days;
   DROP TEMPORARY TABLE tmp_Hours;
 END//
+
+-- ================================================================ Reports: expenses and billing
+-- The expense lines of the users' tasks in the period (RptExpensesClaimForm, UniqueId = line
+-- number), their totals per user and expense (RptExpensesClaimFormSummary) and one header row per
+-- user (RptExpensesClaimFormHeader). TypeId 1 = project task, 2 = other.
+CREATE PROCEDURE sp_print_ExpensesClaimForm(IN p_UserId INT, IN p_sFromDate DATETIME, IN p_sToDate DATETIME)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_Claim;
+  CREATE TEMPORARY TABLE tmp_Claim AS
+  SELECT CAST(ROW_NUMBER() OVER (ORDER BY u.Name, t.UserId, t.StartDateTime, t.UniqueId, e.ExpItemNo) AS INT) AS UniqueId,
+         t.UserId, IF(t.ProId > 0, 1, 2) AS TypeId, t.FillTypeId, t.ProId, COALESCE(p.JobId, 0) AS JobId,
+         COALESCE(p.TitleId, 0) AS TitleId, t.NPJobId, e.ExpenseId, e.ExpenseCost, COALESCE(ti.TitleName, '') AS TitleName,
+         u.Name AS UserName, COALESCE(j.JobName, '') AS JobName, COALESCE(x.ExpenseName, '') AS ExpenseName,
+         COALESCE(e.ExpenseDesc, '') AS ExpenseDesc, COALESCE(e.ExpenseNote, '') AS ExpenseNote,
+         IF(t.ProId > 0, COALESCE(c.CustName, ''), COALESCE(np.NPJobName, '')) AS ActivityName, t.CreateDateTime,
+         t.EndDateTime, t.StartDateTime, CAST(DATE(t.StartDateTime) AS DATETIME) AS TimeSheetDate
+    FROM TimeSheetExpense e
+    JOIN TimeSheet t ON t.UserId = e.UserId AND t.UniqueId = e.UniqueId
+    JOIN `User` u ON u.UserId = t.UserId
+    LEFT JOIN Expense x ON x.ExpenseId = e.ExpenseId
+    LEFT JOIN Project p ON p.ProId = t.ProId AND t.ProId > 0
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+    LEFT JOIN Job j ON j.JobId = p.JobId
+    LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+    LEFT JOIN NonProductiveJob np ON np.NPJobId = t.NPJobId AND t.ProId = 0
+   WHERE (COALESCE(p_UserId, 0) <= 0 OR t.UserId = p_UserId)
+     AND (p_sFromDate IS NULL OR t.StartDateTime >= DATE(p_sFromDate))
+     AND (p_sToDate IS NULL OR t.StartDateTime < DATE(p_sToDate) + INTERVAL 1 DAY);
+  SELECT * FROM tmp_Claim ORDER BY UniqueId;
+  SELECT UserId, ExpenseId, SUM(ExpenseCost) AS ExpenseCost, MAX(ExpenseName) AS ExpenseName
+    FROM tmp_Claim GROUP BY UserId, ExpenseId ORDER BY UserId, ExpenseName;
+  SELECT DISTINCT UserId FROM tmp_Claim ORDER BY UserId;
+  DROP TEMPORARY TABLE tmp_Claim;
+END//
+
+-- DsReport.ProjectInfo of a project, after tsr_Hours for it: RecoveryPercent = billing amount as a
+-- percentage of the time's amount (0 when no time is booked).
+CREATE PROCEDURE tsr_ProjectInfo(IN p_ProId INT)
+BEGIN
+  DECLARE v_Amount DECIMAL(18,2) DEFAULT (SELECT ROUND(COALESCE(SUM(Amount), 0), 2) FROM tmp_Hours WHERE ProId = p_ProId);
+  SELECT p.ProId, p.CreateDateTime AS CreateDate, p.DueDate, p.BillAmt, p.CustId, COALESCE(c.CustName, '') AS CustName,
+         p.JobId, COALESCE(j.JobName, '') AS JobName, p.TitleId, COALESCE(ti.TitleName, '') AS TitleName,
+         CAST(IF(v_Amount = 0, 0, ROUND(p.BillAmt * 100 / v_Amount, 2)) AS DECIMAL(18,2)) AS RecoveryPercent
+    FROM Project p
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+    LEFT JOIN Job j ON j.JobId = p.JobId
+    LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+   WHERE p.ProId = p_ProId;
+END//
+
+-- ProjectInfo and the expenses booked on the project's tasks (RptExpense).
+CREATE PROCEDURE sp_print_ExpenseSchedule(IN p_ProId INT)
+BEGIN
+  CALL tsr_Hours(0, p_ProId, NULL, NULL);
+  CALL tsr_ProjectInfo(p_ProId);
+  SELECT t.ProId, t.UserId, u.LoginName AS UserLoginName, u.Name AS UserName, CAST(DATE(t.StartDateTime) AS DATETIME) AS ExpenseDate,
+         e.ExpenseId, COALESCE(x.ExpenseName, '') AS ExpenseName, COALESCE(e.ExpenseDesc, '') AS ExpenseDesc,
+         COALESCE(e.ExpenseNote, '') AS ExpenseNote, e.ExpenseCost
+    FROM TimeSheetExpense e
+    JOIN TimeSheet t ON t.UserId = e.UserId AND t.UniqueId = e.UniqueId
+    JOIN `User` u ON u.UserId = t.UserId
+    LEFT JOIN Expense x ON x.ExpenseId = e.ExpenseId
+   WHERE t.ProId = p_ProId AND p_ProId > 0
+   ORDER BY ExpenseName, t.StartDateTime, u.Name, e.ExpItemNo;
+  DROP TEMPORARY TABLE tmp_Hours;
+END//
+
+-- The project's billing: ProjectInfo; per user the hours and their amount (RptTalbeFenBill);
+-- per user and day the normal and overtime hours with the rates applied (RptTalbeFenBillDetail);
+-- per user, day and stage the hours and amount (RptTalbeFenBillDetail2). Both billing reports
+-- (summary and detail, @ReportType) read the same four tables.
+CREATE PROCEDURE sp_print_TalbeFenBilling(IN p_ProId INT, IN p_ReportType INT)
+BEGIN
+  CALL tsr_Hours(0, p_ProId, NULL, NULL);
+  DELETE FROM tmp_Hours WHERE ProId <> p_ProId OR p_ProId IS NULL OR p_ProId <= 0;
+  CALL tsr_ProjectInfo(p_ProId);
+  SELECT MAX(h.ChargePerHour) AS ChargePerHour, ROUND(SUM(h.TotalMin) / 60, 2) AS HourUsed, ROUND(SUM(h.Amount), 2) AS Amount,
+         h.ProId, h.UserId, MAX(u.Name) AS UserName, MAX(h.UserLevelId) AS UserLevelId, COALESCE(MAX(l.UserLevelName), '') AS UserLevelName
+    FROM tmp_Hours h JOIN `User` u ON u.UserId = h.UserId LEFT JOIN UserLevel l ON l.UserLevelId = h.UserLevelId
+   GROUP BY h.ProId, h.UserId ORDER BY UserName, h.UserId;
+  SELECT h.ProId, h.UserId, DAY(h.WorkDate) AS StartDay, DATE_FORMAT(h.WorkDate, '%b') AS StartMonth,
+         DAYOFWEEK(h.WorkDate) AS StartDayNo, YEAR(h.WorkDate) AS StartYear, CAST(h.WorkDate AS DATETIME) AS StartDate,
+         MAX(u.Name) AS UserName, MAX(h.IsPH) AS IsPublicHoliday, MAX(h.IsActivateOTRate) AS IsActivateOTRate,
+         MAX(h.IsActivatePHRate) AS IsActivatePHRate, MAX(h.ChargePerHour) AS ChargePerHour,
+         ROUND(SUM(h.NormalMin) / 60, 2) AS NormalHour, ROUND(SUM(h.OTMin) / 60, 2) AS OTHour, MAX(h.NormalRate) AS NormalRate,
+         MAX(IF(h.IsActivateOTRate, h.OTRate, h.NormalRate)) AS OTRate,
+         MAX(IF(h.IsPH AND h.IsActivatePHRate, h.PHRate, h.NormalRate)) AS PHRate,
+         MAX(IF(h.IsPH AND h.IsActivatePHRate, h.PHOTRate, IF(h.IsActivateOTRate, h.OTRate, h.NormalRate))) AS PHOTRate
+    FROM tmp_Hours h JOIN `User` u ON u.UserId = h.UserId
+   GROUP BY h.ProId, h.UserId, h.WorkDate ORDER BY UserName, h.UserId, h.WorkDate;
+  SELECT h.ProId, p.CustId, COALESCE(MAX(p.Note), '') AS Note, COALESCE(MAX(ti.TitleName), '') AS TitleName, p.TitleId,
+         COALESCE(MAX(j.JobName), '') AS JobName, p.JobId, COALESCE(MAX(c.CustName), '') AS CustName, h.StageId,
+         COALESCE(MAX(s.StageName), '') AS StageName, MAX(h.UserLevelId) AS UserLevelId, COALESCE(MAX(l.UserLevelName), '') AS UserLevelName,
+         h.UserId, MAX(u.Name) AS UserName, CAST(h.WorkDate AS DATETIME) AS StartDate, DAY(h.WorkDate) AS StartDay,
+         DATE_FORMAT(h.WorkDate, '%b') AS StartMonth, DAYOFWEEK(h.WorkDate) AS StartDayNo, YEAR(h.WorkDate) AS StartYear,
+         MAX(h.ChargePerHour) AS ChargePerHour, ROUND(SUM(h.TotalMin) / 60, 2) AS HourUsed, ROUND(SUM(h.Amount), 2) AS Amount
+    FROM tmp_Hours h
+    JOIN `User` u ON u.UserId = h.UserId
+    JOIN Project p ON p.ProId = h.ProId
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+    LEFT JOIN Job j ON j.JobId = p.JobId
+    LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+    LEFT JOIN Stage s ON s.StageId = h.StageId
+    LEFT JOIN UserLevel l ON l.UserLevelId = h.UserLevelId
+   GROUP BY h.ProId, p.CustId, p.TitleId, p.JobId, h.UserId, h.WorkDate, h.StageId
+   ORDER BY h.WorkDate, UserName, h.UserId, h.StageId;
+  DROP TEMPORARY TABLE tmp_Hours;
+END//
+
+-- ================================================================ Reports: projects
+-- ProjectInfo2: one row per project and handle-by user, for the projects of the job (0/-1 = all)
+-- whose status is ticked (@StatusId0 ... @StatusId40; not sent = ticked), not ended unless
+-- @IncludeIsProjectEnded, and whose allocation to the user meets [@FromDate, @ToDate] (wholly after
+-- @FromDate with @InclusiveStartDate, wholly before @ToDate with @InclusiveEndDate). The user's
+-- share (AllocatePercent, or an equal share when none is set) of the estimate and the billing;
+-- all the user's hours on the project split into normal, overtime, holiday and holiday overtime;
+-- TalbeFenAmt their amount; RecoveryRate the share of billing as a percentage of it; DeadLine 1 =
+-- completed by the due date, 2 = completed late or overdue, 0 = neither.
+CREATE PROCEDURE sp_print_JobPerformanceSummary(IN p_UserId INT, IN p_FromDate DATETIME, IN p_ToDate DATETIME, IN p_JobId INT,
+  IN p_StatusId0 BOOLEAN, IN p_StatusId10 BOOLEAN, IN p_StatusId20 BOOLEAN, IN p_StatusId30 BOOLEAN, IN p_StatusId40 BOOLEAN,
+  IN p_IncludeIsProjectEnded BOOLEAN, IN p_InclusiveStartDate BOOLEAN, IN p_InclusiveEndDate BOOLEAN)
+BEGIN
+  CALL tsr_Hours(p_UserId, 0, NULL, NULL);
+  DROP TEMPORARY TABLE IF EXISTS tmp_PU;
+  CREATE TEMPORARY TABLE tmp_PU AS
+  SELECT ProId, UserId, MIN(WorkDate) AS FirstDate, MAX(WorkDate) AS LastDate,
+         SUM(IF(IsPH, 0, NormalMin)) AS NormalMin, SUM(IF(IsPH, 0, OTMin)) AS OTMin, SUM(IF(IsPH, NormalMin, 0)) AS PHMin,
+         SUM(IF(IsPH, OTMin, 0)) AS PHOTMin, SUM(TotalMin) AS TotalMin, ROUND(SUM(Amount), 2) AS Amount
+    FROM tmp_Hours WHERE ProId > 0 GROUP BY ProId, UserId;
+  SELECT r.*, CAST(IF(r.TalbeFenAmt = 0, 0, ROUND(r.BillAmt * 100 / r.TalbeFenAmt, 2)) AS DECIMAL(18,2)) AS RecoveryRate
+    FROM (SELECT h.ProId, h.UserId, p.CustId, p.JobId, p.TitleId, p.StatusId, p.IsProjectEnded, COALESCE(u.Name, '') AS UserName,
+                 COALESCE(c.CustName, '') AS CustName, COALESCE(j.JobName, '') AS JobName, COALESCE(ti.TitleName, '') AS TitleName,
+                 COALESCE(ps.StatusName, '') AS StatusName,
+                 CAST(ROUND((p.EstHour + p.EstMin / 60) * sh.Share, 2) AS DECIMAL(18,2)) AS EstimateHour,
+                 CAST(ROUND(p.BillAmt * sh.Share, 2) AS DECIMAL(18,2)) AS BillAmt, p.BillAmt AS OriBillAmt,
+                 COALESCE(x.FirstDate, DATE(a.StartDate)) AS StageStartDate, COALESCE(x.LastDate, DATE(a.DueDate)) AS StageEndDate,
+                 h.DueDate AS EstDueDate, p.CreateDateTime AS ProjectCreateDate, p.DueDate AS ProjectDueDate,
+                 CASE WHEN p.DueDate IS NULL THEN 0
+                      WHEN COALESCE(p.CompleteDate, p.ProjectEndedDate) IS NOT NULL
+                        THEN IF(DATE(COALESCE(p.CompleteDate, p.ProjectEndedDate)) <= DATE(p.DueDate), 1, 2)
+                      WHEN DATE(p.DueDate) < CURDATE() THEN 2 ELSE 0 END AS DeadLine,
+                 ROUND(COALESCE(x.NormalMin, 0) / 60, 2) AS NormalHour, ROUND(COALESCE(x.OTMin, 0) / 60, 2) AS OTHour,
+                 ROUND(COALESCE(x.PHMin, 0) / 60, 2) AS PHHour, ROUND(COALESCE(x.PHOTMin, 0) / 60, 2) AS PHOTHour,
+                 ROUND(COALESCE(x.TotalMin, 0) / 60, 2) AS TotalHour, CAST(COALESCE(x.Amount, 0) AS DECIMAL(18,2)) AS TalbeFenAmt
+            FROM ProjectHandleBy h
+            JOIN Project p ON p.ProId = h.ProId
+            JOIN vw_ProjectHandleAllocate a ON a.ProId = h.ProId AND a.UserId = h.UserId
+            JOIN (SELECT ProId, UserId, IF(AllocatePercent > 0, AllocatePercent / 100,
+                         1 / (SELECT COUNT(*) FROM ProjectHandleBy n WHERE n.ProId = b.ProId)) AS Share
+                    FROM ProjectHandleBy b) sh ON sh.ProId = h.ProId AND sh.UserId = h.UserId
+            LEFT JOIN tmp_PU x ON x.ProId = h.ProId AND x.UserId = h.UserId
+            LEFT JOIN `User` u ON u.UserId = h.UserId
+            LEFT JOIN Customer c ON c.CustId = p.CustId
+            LEFT JOIN Job j ON j.JobId = p.JobId
+            LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+            LEFT JOIN ProjectStatus ps ON ps.StatusId = p.StatusId
+           WHERE (COALESCE(p_UserId, 0) <= 0 OR h.UserId = p_UserId)
+             AND (COALESCE(p_JobId, 0) <= 0 OR p.JobId = p_JobId)
+             AND ((p.StatusId = 0 AND COALESCE(p_StatusId0, 1)) OR (p.StatusId = 10 AND COALESCE(p_StatusId10, 1))
+               OR (p.StatusId = 20 AND COALESCE(p_StatusId20, 1)) OR (p.StatusId = 30 AND COALESCE(p_StatusId30, 1))
+               OR (p.StatusId = 40 AND COALESCE(p_StatusId40, 1)))
+             AND (COALESCE(p_IncludeIsProjectEnded, 0) OR p.IsProjectEnded = 0)
+             AND (p_FromDate IS NULL OR IF(COALESCE(p_InclusiveStartDate, 0), a.StartDate >= DATE(p_FromDate), a.DueDate >= DATE(p_FromDate)))
+             AND (p_ToDate IS NULL OR IF(COALESCE(p_InclusiveEndDate, 0), a.DueDate < DATE(p_ToDate) + INTERVAL 1 DAY,
+                                         a.StartDate < DATE(p_ToDate) + INTERVAL 1 DAY))) r
+   ORDER BY r.UserName, r.UserId, r.CustName, r.JobName, r.TitleName, r.ProId;
+  DROP TEMPORARY TABLE tmp_PU;
+  DROP TEMPORARY TABLE tmp_Hours;
+END//
+
+-- RptProjectListing: per project of the user (handled by; 0/-1 = all), customer and job (0/-1 =
+-- all), not ended unless @IncludeIsProjectEnded, one base row (CheckListId 0, 'Due Date' carrying
+-- the project's due date as its CheckDate) and one row per active check-list item of the job with
+-- its check date. StageName: with @StageShowType 1 the last stage marked completed in the time
+-- sheets, else the current stage (the first of the job's stages not marked completed).
+CREATE PROCEDURE sp_print_ProjectListing(IN p_UserId INT, IN p_CustId INT, IN p_JobId INT, IN p_StageShowType INT,
+  IN p_IncludeIsProjectEnded BOOLEAN)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_Pro;
+  CREATE TEMPORARY TABLE tmp_Pro AS
+  SELECT p.ProId, p.CustId, COALESCE(c.CustName, '') AS CustName, p.JobId, COALESCE(j.JobName, '') AS JobName, p.TitleId,
+         COALESCE(ti.TitleName, '') AS TitleName, p.CreateDateTime AS ProCreateDate, p.DueDate AS ProDueDate,
+         COALESCE((SELECT u.Name FROM ProjectHandleBy h JOIN `User` u ON u.UserId = h.UserId
+                    WHERE h.ProId = p.ProId AND h.IsLeader ORDER BY h.UserId LIMIT 1), '') AS LeaderName,
+         (SELECT h.AcceptOnDateTime FROM ProjectHandleBy h WHERE h.ProId = p.ProId
+           ORDER BY h.IsLeader DESC, h.UserId = p_UserId DESC, h.UserId LIMIT 1) AS AcceptOnDateTime,
+         COALESCE(IF(p_StageShowType = 1,
+           (SELECT s.StageId FROM StageInJob s WHERE s.JobId = p.JobId AND EXISTS(SELECT 1 FROM TimeSheet t WHERE t.ProId = p.ProId
+              AND t.StageId = s.StageId AND t.IsCompletedStage) ORDER BY s.OrderNo DESC LIMIT 1),
+           (SELECT s.StageId FROM StageInJob s WHERE s.JobId = p.JobId AND s.IsActive AND NOT EXISTS(SELECT 1 FROM TimeSheet t
+              WHERE t.ProId = p.ProId AND t.StageId = s.StageId AND t.IsCompletedStage) ORDER BY s.OrderNo LIMIT 1)), 0) AS StageId
+    FROM Project p
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+    LEFT JOIN Job j ON j.JobId = p.JobId
+    LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+   WHERE (COALESCE(p_UserId, 0) <= 0 OR EXISTS(SELECT 1 FROM ProjectHandleBy h WHERE h.ProId = p.ProId AND h.UserId = p_UserId))
+     AND (COALESCE(p_CustId, 0) <= 0 OR p.CustId = p_CustId)
+     AND (COALESCE(p_JobId, 0) <= 0 OR p.JobId = p_JobId)
+     AND (COALESCE(p_IncludeIsProjectEnded, 0) OR p.IsProjectEnded = 0);
+  SELECT r.ProId, r.CheckDate IS NOT NULL AND r.CheckListId > 0 AS IsChecked, r.CustId, r.CustName, r.JobId, r.JobName, r.StageId,
+         COALESCE(s.StageName, '') AS StageName, r.TitleId, r.TitleName, r.LeaderName, r.ProCreateDate,
+         COALESCE(DATE_FORMAT(r.ProCreateDate, '%d-%m-%Y'), '') AS ProCreateDateStr, r.AcceptOnDateTime,
+         COALESCE(DATE_FORMAT(r.AcceptOnDateTime, '%d-%m-%Y'), '') AS AcceptOnDateTimeStr, r.ProDueDate,
+         COALESCE(DATE_FORMAT(r.ProDueDate, '%d-%m-%Y'), '') AS ProDueDateStr, r.CheckListId, r.CheckListOrderNo, r.CheckListName,
+         r.CheckDate, COALESCE(DATE_FORMAT(r.CheckDate, '%d-%m-%Y'), '') AS CheckDateStr, r.CheckListNote
+    FROM (SELECT t.*, 0 AS CheckListId, 0 AS CheckListOrderNo, 'Due Date' AS CheckListName, t.ProDueDate AS CheckDate, '' AS CheckListNote
+            FROM tmp_Pro t
+          UNION ALL
+          SELECT t.*, k.CheckListId, k.OrderNo, COALESCE(cl.CheckListName, ''), pc.CheckDate, COALESCE(pc.Note, '')
+            FROM tmp_Pro t
+            JOIN CheckListInJob k ON k.JobId = t.JobId AND k.IsActive
+            LEFT JOIN CheckList cl ON cl.CheckListId = k.CheckListId
+            LEFT JOIN ProjectCheckList pc ON pc.ProId = t.ProId AND pc.CheckListId = k.CheckListId) r
+    LEFT JOIN Stage s ON s.StageId = r.StageId
+   ORDER BY r.LeaderName, r.CustName, r.JobName, r.TitleName, r.ProId, r.CheckListOrderNo, r.CheckListId;
+  DROP TEMPORARY TABLE tmp_Pro;
+END//
+
+-- RptProjectHandleByAllocate: for each allocation of tsr_Alloc one row per day of [@FromDate,
+-- @ToDate]: DateValue keys the month (year * 100 + month), DateNo is the day; IsBold 1 = the day
+-- is allocated, 2 = a day off of the user's employer or a public holiday, 0 = else; TotalDay the
+-- allocation's length in days. ItemNo is numbered by the caller.
+CREATE PROCEDURE sp_print_ProjectHandleByAllocate(IN p_FromDate DATETIME, IN p_ToDate DATETIME, IN p_UserId INT, IN p_JobId INT,
+  IN p_IdentifierId INT, IN p_CustGrpId INT, IN p_IncludeIsProjectEnded BOOLEAN)
+BEGIN
+  CALL tsr_Alloc(p_FromDate, p_ToDate, p_UserId, p_JobId, p_IdentifierId, p_CustGrpId, p_IncludeIsProjectEnded);
+  CALL tsr_Days(DATE(p_FromDate), DATE(p_ToDate));
+  SELECT a.StartDate, 0 AS ItemNo, a.UserId, a.ProId, p.CustId, COALESCE(ti.TitleName, '') AS TitleName, p.TitleId,
+         COALESCE(j.JobName, '') AS JobName, p.JobId, COALESCE(c.CustName, '') AS CustName, COALESCE(u.Name, '') AS UserName,
+         DATE_FORMAT(d.DayDate, '%b %Y') AS MonthNoAndYear, MONTH(d.DayDate) AS MonthNo, YEAR(d.DayDate) AS YearNo,
+         CAST(YEAR(d.DayDate) * 100 + MONTH(d.DayDate) AS DECIMAL(18,2)) AS DateValue, DAY(d.DayDate) AS DateNo,
+         CASE WHEN d.DayDate BETWEEN DATE(a.StartDate) AND DATE(a.DueDate) THEN 1
+              WHEN tsf_WorkMin(tsf_EmpId(a.UserId), d.DayDate) = 0 THEN 2 ELSE 0 END AS IsBold,
+         DATEDIFF(a.DueDate, a.StartDate) + 1 AS TotalDay
+    FROM tmp_Alloc a
+    JOIN tmp_Days d
+    JOIN Project p ON p.ProId = a.ProId
+    LEFT JOIN `User` u ON u.UserId = a.UserId
+    LEFT JOIN Customer c ON c.CustId = p.CustId
+    LEFT JOIN Job j ON j.JobId = p.JobId
+    LEFT JOIN Title ti ON ti.TitleId = p.TitleId
+   ORDER BY a.UserId, a.StartDate, CustName, a.ProId, d.DayDate;
+  DROP TEMPORARY TABLE tmp_Days;
+  DROP TEMPORARY TABLE tmp_Alloc;
+END//
+
+-- RptDispatch: the customer's (0/-1 = all) dispatch-in rows with the balance still in hand
+-- (received less dispatched out in the same group).
+CREATE PROCEDURE sp_print_DispatchSummary(IN p_CustId INT)
+BEGIN
+  SELECT i.CustId, i.GroupId, i.DispatchId, COALESCE(c.CustName, '') AS CustName, COALESCE(i.ReferenceNo, '') AS ReferenceNo,
+         COALESCE(i.Note, '') AS Note, COALESCE(i.DisTitle, '') AS DisTitle, i.DisDesc,
+         COALESCE(DATE_FORMAT(i.InDate, '%d-%b-%Y'), '') AS InDateStr, i.InDate,
+         i.InQty - COALESCE((SELECT SUM(o.OutQty) FROM DispatchOut o WHERE o.CustId = i.CustId AND o.GroupId = i.GroupId), 0) AS Balance,
+         i.InQty, COALESCE(i.InRemark, '') AS InRemark, i.InCreateBy, COALESCE(cu.Name, '') AS InCreateByName, i.InCreateDateTime,
+         i.InLastModifyBy, COALESCE(mu.Name, '') AS InLastModifyByName, i.InLastModifyDateTime, i.InClear, i.VerifyBy,
+         COALESCE(vu.Name, '') AS VerifyByName, i.VerifyDateTime, i.HaveAttachment, IF(i.HaveAttachment, 'Yes', 'No') AS HaveAttachmentStr,
+         i.TrackId
+    FROM DispatchIn i
+    LEFT JOIN Customer c ON c.CustId = i.CustId
+    LEFT JOIN `User` cu ON cu.UserId = i.InCreateBy
+    LEFT JOIN `User` mu ON mu.UserId = i.InLastModifyBy
+    LEFT JOIN `User` vu ON vu.UserId = i.VerifyBy
+   WHERE COALESCE(p_CustId, 0) <= 0 OR i.CustId = p_CustId
+   ORDER BY CustName, i.InDate, i.GroupId, i.DispatchId;
+END//
+
+DELIMITER ;
