@@ -655,14 +655,16 @@ BEGIN
   SELECT * FROM Employer WHERE EmpId = p_EmpId;
 END//
 
--- The employer's department rows are deleted by their own command after this one (a deleted
--- employer may still be in use: FrmEmployer asks first); its work hours, which have no delete
--- command, go with it.
+-- FrmEmployer deletes from its list, whose department and work-hour tables are empty then, so
+-- the employer's departments and work hours go with it (a deleted employer may still be in use:
+-- FrmEmployer asks first).
 CREATE PROCEDURE sp_del_Employer(IN p_EmpId INT, IN p_TrackId VARCHAR(128))
 BEGIN
-  DELETE FROM EmployerWorkHour WHERE EmpId = p_EmpId
-     AND EXISTS(SELECT 1 FROM Employer WHERE EmpId = p_EmpId AND TrackId = p_TrackId);
-  DELETE FROM Employer WHERE EmpId = p_EmpId AND TrackId = p_TrackId;
+  IF EXISTS(SELECT 1 FROM Employer WHERE EmpId = p_EmpId AND TrackId = p_TrackId) THEN
+    DELETE FROM EmployerDept WHERE EmpId = p_EmpId;
+    DELETE FROM EmployerWorkHour WHERE EmpId = p_EmpId;
+    DELETE FROM Employer WHERE EmpId = p_EmpId AND TrackId = p_TrackId;
+  END IF;
 END//
 
 CREATE PROCEDURE sp_get_EmployerWorkHour(IN p_EmpId INT)
