@@ -881,8 +881,9 @@ END//
 
 -- RptProjectListing: per project of the user (handled by; 0/-1 = all), customer and job (0/-1 =
 -- all), not ended unless @IncludeIsProjectEnded, one base row (CheckListId 0, 'Due Date' carrying
--- the project's due date as its CheckDate) and one row per active check-list item of the job with
--- its check date. StageName: with @StageShowType 1 the last stage marked completed in the time
+-- the project's due date as its CheckDate) and one row per active check-list item of the job that
+-- has been checked, with its check date (an item not checked yet has no row: the listing view reads
+-- every row's CheckDate, and the report leaves its cell blank). StageName: with @StageShowType 1 the last stage marked completed in the time
 -- sheets, else the current stage (the first of the job's stages not marked completed).
 CREATE PROCEDURE sp_print_ProjectListing(IN p_UserId INT, IN p_CustId INT, IN p_JobId INT, IN p_StageShowType INT,
   IN p_IncludeIsProjectEnded BOOLEAN)
@@ -921,7 +922,7 @@ BEGIN
             FROM tmp_Pro t
             JOIN CheckListInJob k ON k.JobId = t.JobId AND k.IsActive
             LEFT JOIN CheckList cl ON cl.CheckListId = k.CheckListId
-            LEFT JOIN ProjectCheckList pc ON pc.ProId = t.ProId AND pc.CheckListId = k.CheckListId) r
+            JOIN ProjectCheckList pc ON pc.ProId = t.ProId AND pc.CheckListId = k.CheckListId AND pc.CheckDate IS NOT NULL) r
     LEFT JOIN Stage s ON s.StageId = r.StageId
    ORDER BY r.LeaderName, r.CustName, r.JobName, r.TitleName, r.ProId, r.CheckListOrderNo, r.CheckListId;
   DROP TEMPORARY TABLE tmp_Pro;
