@@ -7,16 +7,21 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+build() {
+  # The native stand-in for the shell's SHGetFileInfo (stubs/Shell32), then the solution.
+  gcc -shared -fPIC -O2 -Wall -o stubs/Shell32/libshell32stub.so stubs/Shell32/shell32.c -lgdiplus
+  dotnet build TalbeFen.sln
+}
 case "${1:-test}" in
   test)
     bash db/load.sh
-    dotnet build TalbeFen.sln
+    build
     if [ -f stubs/SqlServer/start.sh ]; then bash stubs/SqlServer/start.sh; fi
     xvfb-run -a dotnet test TalbeFen.sln --no-build
     ;;
   start)
     bash db/load.sh --keep
-    dotnet build TalbeFen.sln
+    build
     if [ -f stubs/SqlServer/start.sh ]; then bash stubs/SqlServer/start.sh; fi
     exe=007_TalbeFen/bin/Debug/net48/TalbeFen.exe
     if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
