@@ -449,12 +449,16 @@ BEGIN
   DELETE FROM UserSubOrdinate WHERE UserId = p_UserId AND SubUserId = p_SubUserId AND TrackId = p_TrackId;
 END//
 
--- UserJobHandle: every job with IsCheck = 1 where the user handles it (UserJobHandleTmp).
+-- UserJobHandle: every job with IsCheck = 1 where the user handles it (UserJobHandleTmp). That
+-- table has no typed columns, so IsCheck is returned as a real BOOLEAN column.
 CREATE PROCEDURE sp_get_UserJobHandle(IN p_UserId INT)
 BEGIN
-  SELECT p_UserId AS UserId, j.JobId, j.JobName, (h.JobId IS NOT NULL) AS IsCheck
-    FROM Job j LEFT JOIN UserJobHandle h ON h.UserId = p_UserId AND h.JobId = j.JobId
-   ORDER BY j.JobName;
+  CREATE OR REPLACE TEMPORARY TABLE tUserJobHandle (UserId INT, JobId INT, JobName VARCHAR(500), IsCheck BOOLEAN);
+  INSERT INTO tUserJobHandle
+  SELECT p_UserId, j.JobId, j.JobName, h.JobId IS NOT NULL
+    FROM Job j LEFT JOIN UserJobHandle h ON h.UserId = p_UserId AND h.JobId = j.JobId;
+  SELECT * FROM tUserJobHandle ORDER BY JobName;
+  DROP TEMPORARY TABLE tUserJobHandle;
 END//
 
 -- The InsertCommand of DsUser.UserJobHandle: IsCheck links the job to the user, else unlinks it.
