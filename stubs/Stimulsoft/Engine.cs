@@ -252,12 +252,12 @@ namespace Stimulsoft.Report
                     }
                     source.Row = rows[order[i]];
                     Line = i + 1;
+                    GroupLine = from < groups ? 1 : GroupLine + 1;
                     for (int g = from; g < groups; g++)
                     {
                         info.Groups[g].InvokeBeginRender();
                         Output(info.Groups[g], false);
                     }
-                    GroupLine = from < groups ? 1 : GroupLine + 1;
                     foreach (StiGroupHeaderBand group in info.Groups) group.InvokeRendering();
                     band.InvokeRendering();
                     if (band.NewPageBefore && hasBody && (i > 0 || info.Headers.Count == 0)) NewPage();
