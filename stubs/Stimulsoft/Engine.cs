@@ -230,6 +230,7 @@ namespace Stimulsoft.Report
             List<int> order = Enumerable.Range(0, rows.Count).OrderBy(i => keys[i], new KeyComparer(descending)).ToList();
 
             int savedLine = Line, savedGroupLine = GroupLine;
+            int[] groupCount = new int[groups];
             band.InvokeBeginRender();
             if (order.Count > 0)
             {
@@ -252,12 +253,14 @@ namespace Stimulsoft.Report
                     }
                     source.Row = rows[order[i]];
                     Line = i + 1;
-                    GroupLine = from < groups ? 1 : GroupLine + 1;
                     for (int g = from; g < groups; g++)
                     {
+                        // In a group header, GroupLine is the group's position within its parent group.
+                        GroupLine = groupCount[g] = g == from && i > 0 ? groupCount[g] + 1 : 1;
                         info.Groups[g].InvokeBeginRender();
                         Output(info.Groups[g], false);
                     }
+                    GroupLine = from < groups ? 1 : GroupLine + 1;
                     foreach (StiGroupHeaderBand group in info.Groups) group.InvokeRendering();
                     band.InvokeRendering();
                     if (band.NewPageBefore && hasBody && (i > 0 || info.Headers.Count == 0)) NewPage();
