@@ -24,7 +24,6 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 
 using TalbeFen.DataAccess;
-using TalbeFen.BusinessLogic;
 using TalbeFen.Common;
 using ClientAutTC;
 
@@ -32,11 +31,6 @@ namespace TalbeFen
 {
     public partial class frmMain : DevExpress.XtraEditors.XtraForm
     {
-        private frmRptJobPerformance rptJobPerformanceForm;
-        private frmRptCustomerListing rptCustomerListingForm;
-        private frmRptDispatch rptDispatchForm;
-        private frmEmail emailForm;
-
         /// <summary>
         /// Keeps one job-performance report window open at a time. The Closed handler clears the
         /// field, so the next call builds a new window instead of touching a disposed one.

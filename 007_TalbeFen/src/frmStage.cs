@@ -127,7 +127,7 @@ namespace TalbeFen
             this.errorProvider1 = new ErrorProvider(this.components);
             this.gridControl1.BeginInit();
             this.gridView1.BeginInit();
-            this.errorProvider1.BeginInit();
+            ((ISupportInitialize) this.errorProvider1).BeginInit();
             base.SuspendLayout();
             this.gridControl1.Location = new Point(7, 8);
             this.gridControl1.MainView = this.gridView1;
@@ -202,7 +202,7 @@ namespace TalbeFen
             this.Text = "Stage";
             this.gridControl1.EndInit();
             this.gridView1.EndInit();
-            this.errorProvider1.EndInit();
+            ((ISupportInitialize) this.errorProvider1).EndInit();
             base.ResumeLayout(false);
         }
 

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler; 
 using DevExpress.XtraScheduler.Drawing; 
 
-using BusinessFacade;
 using TalbeFen.Common;
 using System.IO;
 

@@ -143,7 +143,7 @@ INSERT INTO SuperiorComSecServerName VALUES ('(local)', 1);
 -- The Administrator log-in; Password holds GlobalFunction.Encryption("admin").
 INSERT INTO `User` (UserId, Name, LoginName, Password, PrivilegeId, IsActive, IsAllowCreateProject, IsAllowSchProject,
   IsAllowEditProjectAllocate, TrackId)
-  VALUES (1, 'Administrator', 'admin', '@@ADMIN_PASSWORD@@', 2, 1, 1, 1, 1, UUID());
+  VALUES (1, 'Administrator', 'admin', 'Hi8/OfcDZ5na1VxkaawdZw==', 2, 1, 1, 1, 1, UUID());
 -- Main menu (bar items of frmMain.barManager2): level 1 items and the items of the Setting and Master sub-menus.
 INSERT INTO MainMenu (MenuId, MenuName, ParentId, LevelId) VALUES
   (1, 'Setting', 0, 1), (2, 'Master', 0, 1), (3, 'TimeSheet', 0, 1), (4, 'EMail', 0, 1), (5, 'ProjectWaitingAcknowledge', 0, 1),

@@ -17,7 +17,7 @@ namespace TalbeFen.Tests
 	{
 		/// <summary>The seeded Administrator, as the program stores its password.</summary>
 		public const string AdminLogin = "admin";
-		public const string AdminStoredPassword = "@@ADMIN_PASSWORD@@";
+		public const string AdminStoredPassword = "Hi8/OfcDZ5na1VxkaawdZw==";
 
 		static Database()
 		{

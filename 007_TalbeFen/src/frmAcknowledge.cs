@@ -1,0 +1,48 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using TalbeFen.Common;
+
+namespace TalbeFen
+{
+    /// <summary>
+    /// Shows the projects waiting for the user's acknowledgement. For now a plain window with the members its callers use; its own issue makes
+    /// it do its job.
+    /// </summary>
+    public class frmAcknowledge : XtraForm
+    {
+        private IContainer components = null;
+
+        public DsProject dsProjectWait;
+
+        public frmAcknowledge()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(400, 300);
+            this.Name = "frmAcknowledge";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Project Waiting Acknowledge";
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace TalbeFen
+{
+    /// <summary>
+    /// Shows a text entered in a dialog. For now a plain window with the members its callers use; its own issue makes
+    /// it do its job.
+    /// </summary>
+    public class frmDialogText : XtraForm
+    {
+        private IContainer components = null;
+
+        public enum Selection { Edit }
+        public Selection Package;
+        public int maxLength;
+        public string aName;
+        public string dialogTitle;
+
+        public frmDialogText()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(400, 300);
+            this.Name = "frmDialogText";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Text";
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

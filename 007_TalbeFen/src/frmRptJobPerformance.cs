@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace TalbeFen
+{
+    /// <summary>
+    /// Shows the job performance report. For now a plain window with the members its callers use; its own issue makes
+    /// it do its job.
+    /// </summary>
+    public class frmRptJobPerformance : XtraForm
+    {
+        private IContainer components = null;
+
+        public frmRptJobPerformance()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(800, 600);
+            this.Name = "frmRptJobPerformance";
+            this.StartPosition = FormStartPosition.WindowsDefaultLocation;
+            this.Text = "Job Performance Report";
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}
