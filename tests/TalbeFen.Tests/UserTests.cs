@@ -131,8 +131,8 @@ namespace TalbeFen.Tests
 			Assert.False(info.Exists_InSystem(ids[0]));
 
 			DsProject project = new DsProject();
-			DataRow pro = Rows.Add(project.Project, "CustId", 0, "JobId", 0, "TitleId", 0, "CreateBy", ids[1], "TrackId", Guid.NewGuid().ToString());
-			Rows.Add(project.ProjectHandleBy, "ProId", pro["ProId"], "UserId", ids[0], "EmpId", 0, "DeptId", 0, "UserLevelId", 0, "CreateBy", ids[1]);
+			DataRow pro = Rows.Add(project.Project, "CustId", 0, "JobId", 0, "TitleId", 0, "CreateBy", ids[0], "TrackId", Guid.NewGuid().ToString());
+			Rows.Add(project.ProjectHandleBy, "ProId", pro["ProId"], "UserId", ids[0], "EmpId", 0, "DeptId", 0, "UserLevelId", 0, "CreateBy", ids[0]);
 			new ProjectInfo().Update(project);
 			Assert.True(info.Exists_InProject(ids[0]));
 			Assert.True(info.Exists_InSystem(ids[0]));
