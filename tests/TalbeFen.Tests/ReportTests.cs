@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
+using TalbeFen.Common;
+using Xunit;
+
+namespace TalbeFen.Tests
+{
+	/// <summary>
+	/// Each compiled report run the program's way: its assembly's bytes through
+	/// StiReport.GetReportFromAssembly, RegData of a DsReport with a few rows, the variables its
+	/// caller sets, Render. The printed pages must carry the rows' values and the totals and group
+	/// sums the report's own code works out from them, in print order.
+	/// </summary>
+	public class ReportTests
+	{
+		/// <summary>
+		/// The report assembly's bytes. The program embeds them as
+		/// TalbeFen.StimulReport._2011.&lt;name&gt;.dll; until then they are the built DLLs copied
+		/// beside the tests.
+		/// </summary>
+		static byte[] ReportBytes(string name)
+		{
+			return File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".dll"));
+		}
+
+		static StiReport Run(string name, Action<DsReport> fill, params string[] variables)
+		{
+			StiReport report = StiReport.GetReportFromAssembly(new MemoryStream(ReportBytes(name)));
+			DsReport ds = new DsReport();
+			ds.EnforceConstraints = false;
+			fill(ds);
+			report.RegData(ds);
+			for (int i = 0; i < variables.Length; i += 2) report[variables[i]] = variables[i + 1];
+			report.Render(false);
+			return report;
+		}
+
+		/// <summary>Adds a row to the table from pairs of column name and value.</summary>
+		static void Row(DsReport ds, string table, params object[] values)
+		{
+			DataRow row = ds.Tables[table].NewRow();
+			for (int i = 0; i < values.Length; i += 2) row[(string)values[i]] = values[i + 1];
+			ds.Tables[table].Rows.Add(row);
+		}
+
+		static List<string> Texts(StiReport report)
+		{
+			return report.RenderedPages.SelectMany(p => p.Components).OfType<StiSimpleText>().Select(t => t.TextValue ?? "").ToList();
+		}
+
+		/// <summary>Each expected text is printed after the one before it ("*x": a text containing x).</summary>
+		static void AssertInOrder(List<string> texts, params string[] expected)
+		{
+			int at = 0;
+			foreach (string e in expected)
+			{
+				int found = texts.FindIndex(at, t => e.StartsWith("*") ? t.Contains(e.Substring(1)) : t == e);
+				Assert.True(found >= 0, "\"" + e + "\" not printed after position " + at + " in:\n" + string.Join(" | ", texts).Replace("\r\n", " ").Replace("\n", " "));
+				at = found + 1;
+			}
+		}
+
+		static readonly DateTime Jan2 = new DateTime(2024, 1, 2), Jan3 = new DateTime(2024, 1, 3), Jan4 = new DateTime(2024, 1, 4);
+
+		static void Projects(DsReport ds)
+		{
+			Row(ds, "ProjectInfo", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "BillAmt", 1000m,
+				"RecoveryPercent", 80m, "CreateDate", Jan2, "DueDate", Jan4);
+			Row(ds, "RptExpense", "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Taxi", "ExpenseCost", 10m);
+			Row(ds, "RptExpense", "ProId", 1, "UserName", "Bob", "UserLoginName", "bob", "ExpenseName", "Taxi", "ExpenseCost", 7m);
+			Row(ds, "RptExpense", "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Meal", "ExpenseCost", 20m);
+			Row(ds, "RptExpense", "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Taxi", "ExpenseCost", 5m);
+		}
+
+		public static IEnumerable<object[]> ReportNames()
+		{
+			return new[] { "ShortTime", "ExpensesClaimForm", "TimeSheetSummary", "TalbeFenBillingSummary", "ProjectListingSummary_ByUser",
+				"DispatchIn", "AllocateProjectHandleBy", "ExpenseScheduleByExpense" }.Select(n => new object[] { n });
+		}
+
+		[Theory]
+		[MemberData(nameof(ReportNames))]
+		public void ReportPrintsItsRowsAndTotals(string name)
+		{
+			StiReport report;
+			switch (name)
+			{
+				case "ShortTime":
+					report = Run(name, ds =>
+					{
+						Row(ds, "ShortTimeRpt", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan3, "ShortDecimal", 0.75m, "WorkingHour", 8m);
+						Row(ds, "ShortTimeRpt", "UserId", 2, "UserName", "Bob", "TimeSheetDate", Jan2, "ShortDecimal", 2m, "WorkingHour", 6m);
+						Row(ds, "ShortTimeRpt", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan2, "ShortDecimal", 1.5m, "WorkingHour", 7.5m);
+					}, "FromToCriteria", "From : 01-Jan-2024 To : 31-Jan-2024");
+					AssertInOrder(Texts(report), "(Short) Time Report", "From : 01-Jan-2024 To : 31-Jan-2024", "Alice", "02-01-2024", "1.50", "7.50",
+						"03-01-2024", "0.75", "8.00", "2.25", "Bob", "02-01-2024", "2.00", "6.00", "2.00");
+					break;
+				case "ExpensesClaimForm":
+					report = Run(name, ds =>
+					{
+						Row(ds, "RptExpensesClaimFormHeader", "UserId", 1);
+						Row(ds, "RptExpensesClaimFormHeader", "UserId", 2);
+						Row(ds, "RptExpensesClaimForm", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan3, "ActivityName", "Audit", "JobName", "J1",
+							"TitleName", "T1", "ExpenseName", "Taxi", "ExpenseDesc", "to client", "ExpenseCost", 12.5m, "ExpenseNote", "n1");
+						Row(ds, "RptExpensesClaimForm", "UserId", 2, "UserName", "Bob", "TimeSheetDate", Jan4, "ActivityName", "Review", "JobName", "J2",
+							"TitleName", "T2", "ExpenseName", "Parking", "ExpenseCost", 3m);
+						Row(ds, "RptExpensesClaimForm", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan2, "ActivityName", "Audit", "JobName", "J1",
+							"TitleName", "T1", "ExpenseName", "Meal", "ExpenseCost", 1020m);
+						Row(ds, "RptExpensesClaimFormSummary", "UserId", 1, "ExpenseName", "Meal", "ExpenseCost", 1020m);
+						Row(ds, "RptExpensesClaimFormSummary", "UserId", 1, "ExpenseName", "Taxi", "ExpenseCost", 12.5m);
+						Row(ds, "RptExpensesClaimFormSummary", "UserId", 2, "ExpenseName", "Parking", "ExpenseCost", 3m);
+					}, "FromDate", "01-Jan-2024", "ToDate", "31-Jan-2024", "lblJob", "Job", "lblTitle", "Title");
+					AssertInOrder(Texts(report), "Expenses Claim Form", "Period : 01-Jan-2024 to 31-Jan-2024", "User : Alice", "Job", "Title",
+						"Audit", "J1", "T1", "Meal", "1,020.00", "Taxi", "to client", "12.50", "n1", "1,032.50",
+						"Summary", "Meal", "1,020.00", "Taxi", "12.50", "1,032.50",
+						"User : Bob", "Parking", "3.00", "3.00", "Summary", "Parking", "3.00", "3.00");
+					break;
+				case "TimeSheetSummary":
+					report = Run(name, ds =>
+					{
+						Row(ds, "RptTimeSheetSummary", "UserId", 2, "UserName", "Bob", "TotalChargePercent", 0m, "TotalCharge", 0m, "TotalNonChargePercent", 0m,
+							"TotalNonCharge", 0m, "TotalAll", 0m, "TotalWorkHour", 160m, "TotalOverTimeHour", -160m);
+						Row(ds, "RptTimeSheetSummary", "UserId", 1, "UserName", "Alice", "TotalChargePercent", 62.5m, "TotalCharge", 1234.5m,
+							"TotalNonChargePercent", 37.5m, "TotalNonCharge", 740.7m, "TotalAll", 1975.2m, "TotalWorkHour", 1800m, "TotalOverTimeHour", 175.2m);
+					}, "FromDate", "01-Jan-2024", "ToDate", "31-Jan-2024");
+					AssertInOrder(Texts(report), "TimeSheet Summary Report", "Period : 01-Jan-2024 to 31-Jan-2024",
+						"Alice", "100.00", "37.50", "62.50", "1,234.50", "740.70", "1,975.20", "1,800.00", "175.20",
+						"Bob", "-", "-", "-", "-", "-", "-", "160.00", "(160.00)");
+					break;
+				case "TalbeFenBillingSummary":
+					report = Run(name, ds =>
+					{
+						Projects(ds);
+						Row(ds, "RptTalbeFenBill", "ProId", 1, "UserId", 1, "UserName", "Alice", "UserLevelName", "Senior", "ChargePerHour", 100m, "HourUsed", 3m, "Amount", 300m);
+						Row(ds, "RptTalbeFenBill", "ProId", 1, "UserId", 2, "UserName", "Bob", "UserLevelName", "Junior", "ChargePerHour", 50m, "HourUsed", 5m, "Amount", 250m);
+					}, "lblJob", "Job", "lblTitle", "Title");
+					AssertInOrder(Texts(report), "*TalbeFen Billing (Summary)", "Page 1 of 1", "Customer: Acme", "Job: Audit 2024", "Title: Tax",
+						"Create Date: 02-01-2024   Due Date:  04-01-2024", "User", "Alice", "Senior", "100", "3", "300.00", "Bob", "Junior", "50", "5", "250.00",
+						"8", "550.00", "Billing Amount", "1,000.00", "Recovery %", "80.00",
+						"*Expenses Schedule (Summary)", "Meal", "alice", "20.00", "20.00", "Taxi", "alice", "15.00", "Taxi", "bob", "7.00", "22.00", "42.00", "Total");
+					break;
+				case "ProjectListingSummary_ByUser":
+					report = Run(name, ds =>
+					{
+						foreach (var c in new[] { Tuple.Create(2, "Signed", "05-01-2024"), Tuple.Create(1, "Received", "03-01-2024") })
+						{
+							Row(ds, "RptProjectListing", "ProId", 1, "LeaderName", "Lee", "CustName", "Acme", "JobName", "Audit", "TitleName", "Tax", "StageName", "Open",
+								"ProCreateDateStr", "01-01-2024", "AcceptOnDateTimeStr", "02-01-2024", "CheckListOrderNo", c.Item1, "CheckListName", c.Item2, "CheckDateStr", c.Item3);
+						}
+					}, "lblJob", "Job", "lblTitle", "Title", "printDate", "01-Feb-2024", "jobCondition", "All", "lblStage", "Stage");
+					AssertInOrder(Texts(report), "Project Listing (Summary)", "Print Date : 01-Feb-2024", "Job : All", "Received", "Signed",
+						"Lee", "Acme", "Audit", "Tax", "Open", "01-01-2024", "02-01-2024", "03-01-2024", "05-01-2024");
+					break;
+				case "DispatchIn":
+					report = Run(name, ds =>
+					{
+						Row(ds, "RptHeader", "CustId", 1, "CustName", "Acme", "PrintBy", "Clerk", "RtfHeader", @"{\rtf1 Acme letterhead}");
+						Row(ds, "DispatchIn", "CustId", 1, "ReferenceNo", "R-1", "InDateStr", "01-02-2024", "DisTitle", "Year end", "DisDesc", "Ledger",
+							"InQty", 2m, "InRemark", "original", "Note", "Keep safe");
+						Row(ds, "DispatchIn", "CustId", 1, "ReferenceNo", "R-1", "InDateStr", "01-02-2024", "DisTitle", "Year end", "DisDesc", "Bank statement",
+							"InQty", 1234m, "InRemark", "copy", "Note", "Keep safe");
+					});
+					AssertInOrder(Texts(report), "*Acme letterhead", "Acme", "01-02-2024", "Year end", "R-1",
+						"copy", "Bank statement", "1,234", "1", "original", "Ledger", "2", "2", "Note :", "Keep safe", "Name : Clerk");
+					break;
+				case "AllocateProjectHandleBy":
+					report = Run(name, ds =>
+					{
+						Row(ds, "RptProjectHandleByAllocateUser", "UserId", 1, "UserName", "Alice");
+						Row(ds, "RptProjectHandleByAllocateUser", "UserId", 2, "UserName", "Bob");
+						foreach (int day in new[] { 3, 4 })
+						{
+							Row(ds, "RptProjectHandleByAllocate", "ItemNo", 1, "UserId", 1, "UserName", "Alice", "CustName", "Acme", "JobName", "Audit", "TitleName", "Tax",
+								"TotalDay", 2, "MonthNoAndYear", "Jan 2024", "DateValue", 202401m, "DateNo", day, "IsBold", 1);
+						}
+						Row(ds, "RptProjectHandleByAllocate", "ItemNo", 1, "UserId", 2, "UserName", "Bob", "CustName", "Beta", "JobName", "Review", "TitleName", "Fees",
+							"TotalDay", 1, "MonthNoAndYear", "Feb 2024", "DateValue", 202402m, "DateNo", 5, "IsBold", 2);
+					}, "lblJob", "Job", "lblTitle", "Title", "lblIdentifier", "Any", "lblCustGrp", "All", "lblJobStr", "All jobs",
+						"lblFromDateToDate", "From : 01-Jan-2024 To : 29-Feb-2024");
+					List<string> texts = Texts(report);
+					AssertInOrder(texts, "Job Allocation", "From : 01-Jan-2024 To : 29-Feb-2024", "Job : All jobs", "Identifier : Any", "Customer Group : All",
+						"Alice", "Jan 2024", "3", "4", "Acme", "Audit", "Tax", "2", "Bob", "Feb 2024", "5", "Beta", "Review", "Fees", "1");
+					// Each user's cross-tab holds only that user's allocations (Relation2).
+					Assert.DoesNotContain("Beta", texts.Take(texts.IndexOf("Bob")));
+					Assert.DoesNotContain("Acme", texts.Skip(texts.IndexOf("Bob")));
+					break;
+				default:
+					report = Run(name, Projects, "lblJob", "Job", "lblTitle", "Title");
+					AssertInOrder(Texts(report), "*Expenses Schedule (Summary)", "*Customer: \\b Acme", "*Job: \\b Audit 2024", "*Title: \\b Tax",
+						"Meal", "Alice", "20.00", "20.00", "Taxi", "Alice", "15.00", "Taxi", "Bob", "7.00", "22.00", "42.00", "Total");
+					break;
+			}
+			if (name != "AllocateProjectHandleBy") Assert.Contains("Page 1 of 1", Texts(report));
+		}
+	}
+}
