@@ -20,6 +20,7 @@
 -- One task of a user's day. FillTypeId 0 = by task (scheduler, StartDateTime..EndDateTime),
 -- 1 = by hour (StartDateTime = EndDateTime = the day, length in TotalHour/TotalMinutes).
 -- ProId > 0 = project task, else NPJobId = non-productive job; IsLeave marks a leave day (LeaveId).
+-- SeqNo numbers the entries in the order made (rows saved in one go share their CreateDateTime).
 CREATE TABLE TimeSheet (
   UserId INT NOT NULL,
   UniqueId VARCHAR(128) NOT NULL,
@@ -42,8 +43,10 @@ CREATE TABLE TimeSheet (
   LeaveId INT NOT NULL DEFAULT 0,
   IsCompleted BOOLEAN NOT NULL DEFAULT 0,
   CreateDateTime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  SeqNo INT NOT NULL AUTO_INCREMENT,
   TrackId VARCHAR(128) NOT NULL,
   PRIMARY KEY (UserId, UniqueId),
+  UNIQUE KEY UQ_TimeSheet_SeqNo (SeqNo),
   KEY IX_TimeSheet_Start (UserId, StartDateTime),
   KEY IX_TimeSheet_ProId (ProId)
 );
@@ -191,7 +194,7 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_Hours;
   CREATE TEMPORARY TABLE tmp_Hours AS
   SELECT t.UserId, t.UniqueId, t.ProId, t.NPJobId, t.StageId, t.ActionId, t.IsLeave, t.LeaveId, t.FillTypeId,
-         t.StartDateTime, t.EndDateTime, DATE(t.StartDateTime) AS WorkDate, t.CreateDateTime, t.Note,
+         t.StartDateTime, t.EndDateTime, DATE(t.StartDateTime) AS WorkDate, t.CreateDateTime, t.SeqNo, t.Note,
          t.EmpId, t.TotalMin, t.PriorMin, CAST(0 AS INT) AS NormalMin, CAST(0 AS INT) AS OTMin,
          tsf_IsPH(DATE(t.StartDateTime)) AS IsPH,
          COALESCE(NULLIF(h.ChargePerHour, 0), (SELECT MAX(b.ChargePerHour) FROM UserBelong b WHERE b.UserId = t.UserId), 0) AS ChargePerHour,
@@ -205,7 +208,7 @@ BEGIN
          CAST(0 AS DECIMAL(18,4)) AS Amount
     FROM (SELECT x.*, tsf_EmpId(x.UserId) AS EmpId, IF(x.IsLeave, 0, x.TotalHour * 60 + x.TotalMinutes) AS TotalMin,
                  COALESCE(SUM(IF(x.IsLeave, 0, x.TotalHour * 60 + x.TotalMinutes)) OVER (PARTITION BY x.UserId, DATE(x.StartDateTime)
-                   ORDER BY x.CreateDateTime, x.UniqueId ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS PriorMin
+                   ORDER BY x.SeqNo ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS PriorMin
             FROM TimeSheet x
            WHERE (COALESCE(p_UserId, 0) <= 0 OR x.UserId = p_UserId)
              AND (COALESCE(p_ProId, 0) <= 0 OR x.ProId = p_ProId)
@@ -296,7 +299,7 @@ CREATE PROCEDURE sp_get_TimeSheet_FillTypeId(IN p_UserId INT, IN p_StartDate DAT
 BEGIN
   SET p_FillTypeId = COALESCE(
     (SELECT FillTypeId FROM TimeSheet WHERE UserId = p_UserId AND StartDateTime >= DATE(p_StartDate)
-        AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY ORDER BY CreateDateTime, UniqueId LIMIT 1),
+        AND StartDateTime < DATE(p_StartDate) + INTERVAL 1 DAY ORDER BY SeqNo LIMIT 1),
     (SELECT FillTypeId FROM `User` WHERE UserId = p_UserId), 0);
 END//
 
@@ -548,7 +551,7 @@ BEGIN
     LEFT JOIN Stage s ON s.StageId = h.StageId
     LEFT JOIN Action a ON a.ActionId = h.ActionId
     LEFT JOIN `Leave` l ON l.LeaveId = h.LeaveId AND h.IsLeave
-   ORDER BY u.Name, h.UserId, h.StartDateTime, h.CreateDateTime;
+   ORDER BY u.Name, h.UserId, h.StartDateTime, h.SeqNo;
   DROP TEMPORARY TABLE tmp_Hours;
 END//
 

@@ -160,7 +160,7 @@ namespace TalbeFen.Tests
 	/// <summary>What the time-sheet and report-data tests book on: an employer with its work
 	/// hours, a user of it, a customer's project the user handles, a non-productive job and an
 	/// expense, each new per run and added through its procedure.</summary>
-	static class TimeSheetData
+	public static class TimeSheetData
 	{
 		public static readonly DateTime ProjectCreated = new DateTime(2001, 2, 1), ProjectDue = new DateTime(2001, 4, 30);
 		static readonly DateTime Clock = new DateTime(1900, 1, 1);
