@@ -86,7 +86,7 @@ namespace TalbeFen.Tests
 			int expenseId = NewExpense("Postage " + run, "Stamps").Expense[0].ExpenseId;
 			ExpenseInfo info = new ExpenseInfo();
 			Assert.False(info.Exists(expenseId));
-			Database.Call("sp_add_TimeSheetExpense", "@UserId", 1, "@UniqueId", Guid.NewGuid().ToString(), "@ExpItemNo", 1,
+			Database.Call("sp_add_TimeSheetExpense", "@UserId", ProjectTests.NewUser("Claimer " + run), "@UniqueId", Guid.NewGuid().ToString(), "@ExpItemNo", 1,
 				"@ExpenseId", expenseId, "@ExpenseDesc", "Stamps", "@ExpenseCost", 5m);
 			Assert.True(info.Exists(expenseId));
 		}

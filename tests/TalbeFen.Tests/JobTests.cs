@@ -147,7 +147,7 @@ namespace TalbeFen.Tests
 			Assert.False(info.Exists_Job_n_Stage_InTimeSheet(jobId, planning));
 			// A day far from any other test's bookings of the same user.
 			DateTime start = new DateTime(1999, 1, 1).AddDays(new Random().Next(3000)).AddHours(9);
-			Database.Call("sp_add_TimeSheet", "@UserId", 1, "@UniqueId", Guid.NewGuid().ToString(), "@ProId", proId,
+			Database.Call("sp_add_TimeSheet", "@UserId", ProjectTests.NewUser("Booker " + run), "@UniqueId", Guid.NewGuid().ToString(), "@ProId", proId,
 				"@StartDateTime", start, "@EndDateTime", start.AddHours(1), "@TotalHour", 1, "@StageId", planning);
 			Assert.True(info.Exists_Job_n_Stage_InTimeSheet(jobId, planning));
 		}

@@ -122,11 +122,12 @@ namespace TalbeFen.Tests
 			ProjectInfo info = new ProjectInfo();
 			Assert.True(info.Update_IsProjectEnded(taxKedai, true, DateTime.Today, DateTime.Today, 30, 1));
 
+			// includeIsProjectEnded with isProjectEnded takes ended and open projects alike.
 			Func<DsProject, int[]> ids = found => found.SchProject.Cast<DsProject.SchProjectRow>().Select(r => r.ProId).OrderBy(i => i).ToArray();
 			Assert.Equal(new[] { auditKedai, auditLadang }, ids(info.Search_Projects(0, 0, run, -1, false, 0, jobId, 0, false)));
-			Assert.Equal(new[] { auditKedai, taxKedai, auditLadang }, ids(info.Search_Projects(0, 0, "", -1, false, 0, jobId, 0, true)));
+			Assert.Equal(new[] { auditKedai, taxKedai, auditLadang }, ids(info.Search_Projects(0, 0, "", -1, true, 0, jobId, 0, true)));
 			Assert.Equal(new[] { taxKedai }, ids(info.Search_Projects(0, 0, "", -1, true, 0, jobId, 0, false)));
-			Assert.Equal(new[] { auditKedai, taxKedai }, ids(info.Search_Projects(0, kedai, "", -1, false, 0, 0, 0, true)));
+			Assert.Equal(new[] { auditKedai, taxKedai }, ids(info.Search_Projects(0, kedai, "", -1, true, 0, 0, 0, true)));
 			Assert.Equal(new[] { auditKedai, auditLadang }, ids(info.Search_Projects(0, 0, "", -1, false, 0, jobId, audit, true)));
 			Assert.Equal(new[] { taxKedai }, ids(info.Search_Projects(0, 0, "Kedai " + run, 30, true, 0, 0, 0, true)));
 			Assert.Equal(new[] { auditKedai }, ids(info.Search_Projects(user, 0, "", -1, false, 0, 0, 0, true)));
