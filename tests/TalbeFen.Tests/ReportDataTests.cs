@@ -56,8 +56,8 @@ namespace TalbeFen.Tests
 				TimeSheetData.AddTask(ds, W.UserId, Guid.NewGuid().ToString(), W.ProId, 0, Monday.AddHours(17), Monday.AddHours(21), 0, 0, 0);
 				// By hour, in the order made (the ids sort the other way).
 				DateTime tue = Monday.AddDays(1);
-				TimeSheetData.AddTask(ds, W.UserId, "b" + Guid.NewGuid(), W.ProId, 0, tue, tue, 1, 6, 0);
-				TimeSheetData.AddTask(ds, W.UserId, "a" + Guid.NewGuid(), 0, W.NPJobId, tue, tue, 1, 3, 0);
+				TimeSheetData.AddTask(ds, W.UserId, "b:" + Guid.NewGuid(), W.ProId, 0, tue, tue, 1, 6, 0);
+				TimeSheetData.AddTask(ds, W.UserId, "a:" + Guid.NewGuid(), 0, W.NPJobId, tue, tue, 1, 3, 0);
 				TimeSheetData.AddTask(ds, W.UserId, Guid.NewGuid().ToString(), W.ProId, 0, Monday.AddDays(2).AddHours(10), Monday.AddDays(2).AddHours(14), 0, 0, 0);
 				TimeSheetData.AddTask(ds, W.UserId, Guid.NewGuid().ToString(), 0, W.NPJobId, Monday.AddDays(3).AddHours(10), Monday.AddDays(3).AddHours(12.25), 0, 0, 0);
 				DataRow leave = TimeSheetData.AddTask(ds, W.UserId, Guid.NewGuid().ToString(), 0, 0, Monday.AddDays(4), Monday.AddDays(4), 1, 23, 59);
@@ -99,7 +99,7 @@ namespace TalbeFen.Tests
 			DataTable detail = ds.Tables["RptTimeSheetDetail"];
 			Assert.Equal(8, detail.Rows.Count);
 			Assert.Equal(new[] { 10m, 8m, 5.75m, 1m }, new[] { "NormalHour", "OTHour", "NPNormalHour", "NPOTHour" }.Select(c => Sum(detail, c)));
-			DataRow tueTraining = detail.Rows.Cast<DataRow>().Single(r => ((string)r["UniqueId"]).StartsWith("a"));
+			DataRow tueTraining = detail.Rows.Cast<DataRow>().Single(r => ((string)r["UniqueId"]).StartsWith("a:"));
 			Assert.Equal(new object[] { 2m, 1m }, Values(tueTraining, "NPNormalHour", "NPOTHour"));
 			DataRow holiday = detail.Rows.Cast<DataRow>().Single(r => (DateTime)r["StartDate"] == Monday.AddDays(2));
 			Assert.Equal(new object[] { 0m, 4m, week.W.CustName }, Values(holiday, "NormalHour", "OTHour", "ActivityName"));
