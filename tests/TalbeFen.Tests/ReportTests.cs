@@ -80,7 +80,8 @@ namespace TalbeFen.Tests
 		public static IEnumerable<object[]> ReportNames()
 		{
 			return new[] { "ShortTime", "ExpensesClaimForm", "TimeSheetSummary", "TalbeFenBillingSummary", "ProjectListingSummary_ByUser",
-				"DispatchIn", "AllocateProjectHandleBy", "ExpenseScheduleByExpense" }.Select(n => new object[] { n });
+				"DispatchIn", "AllocateProjectHandleBy", "ExpenseScheduleByExpense", "TalbeFenBillingDetail", "TimeSheetDetail",
+				"JobPerformanceSummary_ByUser", "JobPerformanceSummary_ByCustomer" }.Select(n => new object[] { n });
 		}
 
 		[Theory]
@@ -189,6 +190,71 @@ namespace TalbeFen.Tests
 					Assert.DoesNotContain("Beta", texts.Take(texts.IndexOf("Bob")));
 					Assert.DoesNotContain("Acme", texts.Skip(texts.IndexOf("Bob")));
 					break;
+				case "TalbeFenBillingDetail":
+					report = Run(name, ds =>
+					{
+						Projects(ds);
+						foreach (DataRow e in ds.Tables["RptExpense"].Rows) e["ExpenseDate"] = Jan3;
+						ds.Tables["RptExpense"].Rows[2]["ExpenseDate"] = Jan2;
+						Row(ds, "RptTalbeFenBillDetail2", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 1, "UserName", "Alice",
+							"StageName", "Fieldwork", "UserLevelName", "Senior", "ChargePerHour", 100m, "HourUsed", 3m, "Amount", 300m, "StartDate", Jan3);
+						Row(ds, "RptTalbeFenBillDetail2", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 2, "UserName", "Bob",
+							"StageName", "Fieldwork", "UserLevelName", "Junior", "ChargePerHour", 50m, "HourUsed", 4m, "Amount", 200m, "StartDate", Jan2);
+						Row(ds, "RptTalbeFenBillDetail2", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 1, "UserName", "Alice",
+							"StageName", "Planning", "UserLevelName", "Senior", "ChargePerHour", 100m, "HourUsed", 2m, "Amount", 200m, "StartDate", Jan2);
+					}, "lblJob", "Job", "lblTitle", "Title");
+					AssertInOrder(Texts(report), "TalbeFen Billing (Detail)", "Customer: Acme", "Job: Audit 2024", "Title: Tax",
+						"Create Date: 02-01-2024   Due Date:  04-01-2024", "Alice", "200.00", "2", "100", "Senior", "Planning", "Alice", "300.00", "3", "100", "Senior",
+						"Fieldwork", "5", "500.00", "Bob", "200.00", "4", "50", "Junior", "Fieldwork", "4", "200.00", "700.00", "1,000.00", "Billing Amount", "80.00",
+						"Recovery %", "Expenses Schedule (Detail)", "02/01/24", "Meal", "alice", "20", "20", "03/01/24", "Taxi", "alice", "10", "Taxi", "alice", "5",
+						"Taxi", "bob", "7", "22", "42", "Total");
+					break;
+				case "TimeSheetDetail":
+					report = Run(name, ds =>
+					{
+						Row(ds, "RptTimeSheetDetail", "UserId", 1, "UserName", "Alice", "StartDate", Jan3, "JobName", "Audit", "TitleName", "Tax", "StageName", "Fieldwork",
+							"ActivityName", "Acme", "ActionName", "Visit", "Note", "on site", "NormalHour", 7.5m, "OTHour", 2m, "NPNormalHour", 0m, "NPOTHour", 0m);
+						Row(ds, "RptTimeSheetDetail", "UserId", 1, "UserName", "Alice", "StartDate", Jan2, "ActivityName", "Training", "NormalHour", 0m, "OTHour", 0m,
+							"NPNormalHour", 4m, "NPOTHour", 0.25m);
+						Row(ds, "RptTimeSheetDetail", "UserId", 2, "UserName", "Bob", "StartDate", Jan2, "JobName", "Review", "TitleName", "Fees", "StageName", "Close",
+							"ActivityName", "Beta", "NormalHour", 8m, "OTHour", 0m, "NPNormalHour", 0m, "NPOTHour", 0m);
+					}, "lblJob", "Job", "lblTitle", "Title", "lblStage", "Stage", "FromToCriteria", "From : 01-Jan-2024 To : 31-Jan-2024");
+					AssertInOrder(Texts(report), "TimeSheet (Detail)", "From : 01-Jan-2024 To : 31-Jan-2024", "Staff : Alice", "Job", "Stage", "Title",
+						"Training", "4.25", "4", "0.25", "Acme", "2", "Fieldwork", "Tax", "Audit", "9.5", "on site", "Visit", "7.5", "7.5", "2", "13.75", "4", "0.25",
+						"Staff : Bob", "Beta", "Close", "Fees", "Review", "8", "8", "8", "8");
+					break;
+				case "JobPerformanceSummary_ByUser":
+				case "JobPerformanceSummary_ByCustomer":
+					report = Run(name, ds =>
+					{
+						Row(ds, "ProjectInfo2", "ProId", 1, "UserId", 1, "UserName", "Alice", "CustId", 1, "CustName", "Acme", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
+							"StatusName", "Open", "EstimateHour", 10m, "BillAmt", 1000m, "OriBillAmt", 1000m, "NormalHour", 6m, "OTHour", 1m, "PHHour", 0m, "PHOTHour", 0m,
+							"TotalHour", 7m, "TalbeFenAmt", 700m, "RecoveryRate", 70m);
+						Row(ds, "ProjectInfo2", "ProId", 2, "UserId", 1, "UserName", "Alice", "CustId", 2, "CustName", "Beta", "JobId", 1, "JobName", "Audit", "TitleId", 2, "TitleName", "Fees",
+							"StatusName", "Open", "EstimateHour", 5m, "BillAmt", 400m, "OriBillAmt", 400m, "NormalHour", 2m, "OTHour", 0m, "PHHour", 0m, "PHOTHour", 0m,
+							"TotalHour", 2m, "TalbeFenAmt", 200m, "RecoveryRate", 50m);
+						Row(ds, "ProjectInfo2", "ProId", 1, "UserId", 2, "UserName", "Bob", "CustId", 1, "CustName", "Acme", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
+							"StatusName", "Open", "EstimateHour", 10m, "BillAmt", 1000m, "OriBillAmt", 1000m, "NormalHour", 3m, "OTHour", 0m, "PHHour", 0m, "PHOTHour", 0m,
+							"TotalHour", 3m, "TalbeFenAmt", 150m, "RecoveryRate", 15m);
+					}, "lblJob", "Job", "lblTitle", "Title", "printDate", "01-Feb-2024", "lblFromDateToDate", "From : 01-Jan-2024 To : 31-Jan-2024",
+						"lblJobStr", "All jobs", "lblStatusStr", "All", "lblInclusiveStr", "");
+					if (name == "JobPerformanceSummary_ByUser")
+					{
+						AssertInOrder(Texts(report), "Job Performance Summary", "*From : 01-Jan-2024 To : 31-Jan-2024", "Date : 01-Feb-2024", "Job : All jobs",
+							"Status : All", "Name : Alice", "Audit", "Acme", "1.", "Tax", "10.00", "6.00", "7.00", "1.00", "700.00", "70.00", "Open", "1,000.00",
+							"Beta", "2.", "Fees", "5.00", "2.00", "2.00", "200.00", "50.00", "Open", "400.00",
+							"1,400.00", "9.00", "1.00", "8.00", "900.00", "15.00", "1,400.00", "Grand Total",
+							"Name : Bob", "Acme", "3.", "Tax", "10.00", "3.00", "3.00", "150.00", "15.00", "Open", "1,000.00",
+							"1,000.00", "3.00", "-", "3.00", "150.00", "10.00", "1,000.00");
+					}
+					else
+					{
+						// Grouped by customer, job and title; the recovery % is the distinct billing over the TalbeFen amount.
+						AssertInOrder(Texts(report), "Job Performance Summary", "Acme", "1.", "Audit", "Tax", "Open", "10.00", "6.00", "7.00", "1.00", "700.00",
+							"70.00", "1,000.00", "Alice", "3.00", "3.00", "150.00", "15.00", "1,000.00", "Bob", "10.00", "1.00", "9.00", "850.00", "1,000.00", "117.65\r\n",
+							"Beta", "1.", "Audit", "Fees", "Open", "5.00", "2.00", "2.00", "200.00", "50.00", "400.00", "Alice", "2.00", "2.00", "200.00", "400.00", "200\r\n");
+					}
+					break;
 				default:
 					report = Run(name, Projects, "lblJob", "Job", "lblTitle", "Title");
 					AssertInOrder(Texts(report), "*Expenses Schedule (Summary)", "*Customer: \\b Acme", "*Job: \\b Audit 2024", "*Title: \\b Tax",
@@ -196,6 +262,28 @@ namespace TalbeFen.Tests
 					break;
 			}
 			if (name != "AllocateProjectHandleBy") Assert.Contains("Page 1 of 1", Texts(report));
+		}
+
+		[Fact]
+		public void ConditionsHideRecoveryWithoutBillingAndABlankNote()
+		{
+			// 006: the recovery % is not printed when the users' amounts add up to nothing.
+			List<string> texts = Texts(Run("TalbeFenBillingSummary", ds =>
+			{
+				Projects(ds);
+				Row(ds, "RptTalbeFenBill", "ProId", 1, "UserId", 1, "UserName", "Alice", "ChargePerHour", 100m, "HourUsed", 0m, "Amount", 0m);
+			}));
+			AssertInOrder(texts, "Alice", "0.00", "Billing Amount", "1,000.00", "Recovery %");
+			Assert.DoesNotContain("80.00", texts);
+
+			// 010: the note band is left out when the dispatch has no note.
+			texts = Texts(Run("DispatchIn", ds =>
+			{
+				Row(ds, "RptHeader", "CustId", 1, "CustName", "Acme", "PrintBy", "Clerk");
+				Row(ds, "DispatchIn", "CustId", 1, "ReferenceNo", "R-2", "DisDesc", "Ledger", "InQty", 1m, "Note", " ");
+			}));
+			AssertInOrder(texts, "R-2", "Ledger", "Name : Clerk");
+			Assert.DoesNotContain("Note :", texts);
 		}
 	}
 }
