@@ -102,6 +102,7 @@ namespace TalbeFen.Tests
 
 			Assert.False(info.IsCompleted(w.UserId, Day));
 			Assert.True(info.UpdateIsCompleted(w.UserId, Day, true));
+			Assert.True(info.UpdateIsCompleted(w.UserId, Day, true)); // marked again: the day's rows are still found
 			Assert.True(info.IsCompleted(w.UserId, Day));
 			Assert.All(info.GetAll(w.UserId, Day, Day.AddDays(1)).TimeSheet.Cast<DataRow>(), r => Assert.Equal(true, r["IsCompleted"]));
 			Assert.True(info.UpdateIsCompleted(w.UserId, Day, false));
