@@ -523,7 +523,11 @@ namespace Reports
             this.EndPointPrimitive21.ReferenceToGuid = "48fe036d23579b620b3a3bf01d408b72";
             this.StartPointPrimitive22.ReferenceToGuid = "263d440153310b6fa0c066028c340fe8";
             this.EndPointPrimitive22.ReferenceToGuid = "263d440153310b6fa0c066028c340fe8";
+            this.Page1_Watermark = new StiWatermark();
+            this.Report_PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();
+            this.PrinterSettings = this.Report_PrinterSettings;
             this.Page1.Report = this;
+            this.Page1.Watermark = this.Page1_Watermark;
             this.HeaderRptExpensesClaimForm.Page = this.Page1;
             this.HeaderRptExpensesClaimForm.Parent = this.Page1;
             this.Text19.Page = this.Page1;

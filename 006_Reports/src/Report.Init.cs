@@ -439,7 +439,11 @@ namespace Reports
             this.EndPointPrimitive15.ReferenceToGuid = "75d766bf9b826494cf376bbeded77000";
             this.StartPointPrimitive16.ReferenceToGuid = "b496d13422ec6fd58a5869ba52cd5120";
             this.EndPointPrimitive16.ReferenceToGuid = "b496d13422ec6fd58a5869ba52cd5120";
+            this.Page1_Watermark = new StiWatermark();
+            this.Report_PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();
+            this.PrinterSettings = this.Report_PrinterSettings;
             this.Page1.Report = this;
+            this.Page1.Watermark = this.Page1_Watermark;
             this.HeaderProjectInfo.Page = this.Page1;
             this.HeaderProjectInfo.Parent = this.Page1;
             this.RichText4.Page = this.Page1;
