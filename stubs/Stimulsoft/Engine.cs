@@ -365,6 +365,7 @@ namespace Stimulsoft.Report
             if (!c.Enabled) return 0;
             RectangleD r = c.ClientRectangle;
             if (c is StiCrossTab crossTab) return dy + r.Y + RenderCross(crossTab, dx + r.X, dy + r.Y, items);
+            if (c is StiPanel panel && panel.Components.OfType<StiDataBand>().Any()) return RenderPanel(panel, dx + r.X, dy + r.Y, items);
             if (c is StiContainer container)
             {
                 double b = dy + r.Bottom;
@@ -390,6 +391,57 @@ namespace Stimulsoft.Report
             copy.ClientRectangle = new RectangleD(dx + r.X, dy + r.Y, r.Width, r.Height);
             items.Add(copy);
             return dy + r.Bottom;
+        }
+
+        /// <summary>
+        /// A panel holding bands prints them one below the other inside itself: each data band once
+        /// per row (under a master only the master row's children), raising its BeginRender,
+        /// Rendering per row and EndRender; the other bands once. Returns the bottom of what it printed.
+        /// </summary>
+        private double RenderPanel(StiPanel panel, double x, double y, List<StiComponent> items)
+        {
+            double bottom = y;
+            foreach (StiComponent c in panel.Components)
+            {
+                if (!c.Enabled) continue;
+                if (!(c is StiBand band))
+                {
+                    bottom = Math.Max(bottom, Emit(c, x, y, items));
+                    continue;
+                }
+                if (!(band is StiDataBand data))
+                {
+                    y = EmitBand(band, x, y, items);
+                    continue;
+                }
+                StiDataSource source = Source(data.DataSourceName);
+                DataRow saved = source?.Row;
+                int savedLine = Line;
+                List<DataRow> rows = Rows(data);
+                data.InvokeBeginRender();
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    source.Row = rows[i];
+                    Line = i + 1;
+                    data.InvokeRendering();
+                    y = EmitBand(data, x, y, items);
+                }
+                data.InvokeEndRender();
+                if (source != null) source.Row = saved;
+                Line = savedLine;
+            }
+            return Math.Max(bottom, y);
+        }
+
+        /// <summary>Prints one copy of a band at x and y; returns y below it.</summary>
+        private double EmitBand(StiBand band, double x, double y, List<StiComponent> items)
+        {
+            StiComponent copy = band.Copy();
+            copy.InvokeBeforePrint();
+            if (!copy.Enabled) return y;
+            double bottom = y + band.ClientRectangle.Height;
+            foreach (StiComponent c in band.Components) bottom = Math.Max(bottom, Emit(c, x + band.ClientRectangle.X, y, items));
+            return bottom;
         }
 
         private string ColumnValue(string dataColumn)
