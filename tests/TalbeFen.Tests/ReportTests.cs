@@ -19,13 +19,17 @@ namespace TalbeFen.Tests
 	public class ReportTests
 	{
 		/// <summary>
-		/// The report assembly's bytes. The program embeds them as
-		/// TalbeFen.StimulReport._2011.&lt;name&gt;.dll; until then they are the built DLLs copied
-		/// beside the tests.
+		/// The report assembly's bytes, embedded in the program as
+		/// TalbeFen.StimulReport._2011.&lt;name&gt;.dll.
 		/// </summary>
 		static byte[] ReportBytes(string name)
 		{
-			return File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".dll"));
+			using (Stream s = typeof(TalbeFen.frmMain).Assembly.GetManifestResourceStream("TalbeFen.StimulReport._2011." + name + ".dll"))
+			using (MemoryStream m = new MemoryStream())
+			{
+				s.CopyTo(m);
+				return m.ToArray();
+			}
 		}
 
 		static StiReport Run(string name, Action<DsReport> fill, params string[] variables)
