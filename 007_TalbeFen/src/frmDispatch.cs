@@ -248,14 +248,27 @@ namespace TalbeFen
                 {
                     if (Convert.ToString(row["ReferenceNo"]) == Convert.ToString(inRow["ReferenceNo"]) && row.InDate.Date == inRow.InDate.Date)
                     {
-                        dsRpt.Merge(new DataRow[] { row }, false, MissingSchemaAction.Ignore);
-                        dsRpt.Merge(dsDispatch.DispatchOut.Select("GroupId = '" + row.GroupId + "'"), false, MissingSchemaAction.Ignore);
+                        Copy(row, dsRpt.DispatchIn);
+                        foreach (DataRow outRow in dsDispatch.DispatchOut.Select("GroupId = '" + row.GroupId + "'"))
+                            Copy(outRow, dsRpt.DispatchOut);
                     }
                 }
                 StiReport stiReport = frmStimulReport.LoadReport("DispatchIn");
                 stiReport.RegData(dsRpt);
                 frmStimulReport.ShowReport(this, stiReport, "Dispatch In - " + custName, true);
             }
+        }
+
+        /// <summary>Adds a copy of the row to the report's table: the columns both have.</summary>
+        private static void Copy(DataRow row, DataTable table)
+        {
+            DataRow copy = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+            {
+                if (row.Table.Columns.Contains(column.ColumnName))
+                    copy[column] = row[column.ColumnName];
+            }
+            table.Rows.Add(copy);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
