@@ -1,0 +1,362 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalbeFen.BusinessFacade;
+using TalbeFen.Common;
+using TalbeFen.Common.Configuration;
+using Xunit;
+
+namespace TalbeFen.Tests
+{
+	/// <summary>
+	/// The master screens of the Setting and Master menus (second half): each opened as the menu
+	/// opens it, loaded from the database, a row added or changed, Save, and the change read back
+	/// through the facade; the in-use check before a delete and a stale save.
+	/// </summary>
+	public class MasterForm2Tests
+	{
+		public MasterForm2Tests() { Database.Use(); }
+
+		static string Run() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+		/// <summary>The screen as its menu item makes it, shown (so it loads its list).</summary>
+		static Form Open(string form)
+		{
+			Form f = (Form)Activator.CreateInstance(typeof(frmMain).Assembly.GetType("TalbeFen." + form));
+			f.Show();
+			return f;
+		}
+
+		/// <summary>Focuses the row of the form's list whose column holds the value.</summary>
+		static void Focus(Form f, string column, object value)
+		{
+			CurrencyManager cm = Ui.Get<CurrencyManager>(f, "cm");
+			cm.Position = Enumerable.Range(0, cm.Count).Single(i => Equals(((DataRowView)cm.List[i])[column], value));
+		}
+
+		/// <summary>Calls one of the form's own event handlers, as its control would.</summary>
+		static void Raise(Form f, string handler, EventArgs e)
+		{
+			f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, e });
+		}
+
+		static readonly Dictionary<string, Func<DataTable>> ReadBack = new Dictionary<string, Func<DataTable>>
+		{
+			{ "frmAction", () => new ActionInfo().GetAll(false, false).Action },
+			{ "frmLeave", () => new LeaveInfo().GetAll(false, false).Leave },
+			{ "frmDisTitle", () => new DisTitleInfo().GetAll().DisTitle },
+			{ "frmDisDescription", () => new DisDescriptionInfo().GetAll().DisDescription },
+			{ "frmProgressStatus", () => new ProjectInfo().GetAll_ProjectStatus2(false, false).ProjectStatus },
+			{ "frmStage", () => new StageInfo().GetAll(false).Stage },
+		};
+
+		[Theory]
+		[InlineData("frmAction", "dsAction", "Action", "ActionName")]
+		[InlineData("frmLeave", "dsLeave", "Leave", "LeaveName")]
+		[InlineData("frmDisTitle", "dsDisTitle", "DisTitle", "DisTitle")]
+		[InlineData("frmDisDescription", "dsDisDescription", "DisDescription", "DisDesc")]
+		[InlineData("frmProgressStatus", "dsPStatus", "ProjectStatus", "StatusName")]
+		[InlineData("frmStage", "dsstage", "Stage", "StageName")]
+		public void AListScreenSavesANewRowThatIsReadBack(string form, string field, string table, string column)
+		{
+			string name = "Row " + Run();
+			Ui.Run(ui =>
+			{
+				Form f = Open(form);
+				Rows.Add(Ui.Get<DataSet>(f, field).Tables[table], column, name);
+				Ui.Click(f, "btnSave");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			});
+			Rows.Find(ReadBack[form](), column, name);
+		}
+
+		[Fact]
+		public void ANewProjectStatusIsKeyedTenAfterTheHighest()
+		{
+			ProjectInfo info = new ProjectInfo();
+			string name = "Status " + Run();
+			int max = 0;
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmProgressStatus");
+				Rows.Add(Ui.Get<DsProject>(f, "dsPStatus").ProjectStatus, "StatusName", name);
+				max = info.Get_MaxStatusId();
+				Ui.Click(f, "btnSave");
+			});
+			Assert.Equal(max + 10, Rows.Find(info.GetAll_ProjectStatus2(false, false).ProjectStatus, "StatusName", name)["StatusId"]);
+		}
+
+		[Fact]
+		public void ADispatchTitleInUseIsNotDeletedButAnUnusedOneIs()
+		{
+			string run = Run(), used = "Used " + run, unused = "Unused " + run;
+			DisTitleInfo info = new DisTitleInfo();
+			DsDisTitle titles = info.GetAll();
+			Rows.Add(titles.DisTitle, "DisTitle", used);
+			Rows.Add(titles.DisTitle, "DisTitle", unused);
+			info.Update(titles);
+			int custId = CustomerTests.NewCustomer("Firma " + run, "", 0, 0).CustId;
+			DispatchInfo dispatch = new DispatchInfo();
+			DsDispatch ds = dispatch.GetAll_Dispatchs(custId, false, false);
+			string groupId = Guid.NewGuid().ToString();
+			Rows.Add(ds.DispatchIn, "CustId", custId, "GroupId", groupId, "DispatchId", groupId, "DisTitle", used, "DisDesc", "Box file",
+				"ReferenceNo", "IN-" + run, "Note", "", "InDate", DateTime.Today, "InDateStr", "", "InQty", 1m, "InRemark", "", "InCreateBy", 1, "HaveAttachmentStr", "");
+			dispatch.Update_DispatchIn(ds);
+
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmDisTitle");
+				int before = ui.MessageBoxes;
+				Focus(f, "DisTitle", used);
+				Raise(f, "gridView1_KeyDown", new KeyEventArgs(Keys.Delete));
+				Assert.Equal(before + 1, ui.MessageBoxes);
+				Focus(f, "DisTitle", unused);
+				Raise(f, "gridView1_KeyDown", new KeyEventArgs(Keys.Delete));
+				Assert.Equal(before + 1, ui.MessageBoxes);
+				Ui.Click(f, "btnSave");
+			});
+			DataTable read = info.GetAll().DisTitle;
+			Rows.Find(read, "DisTitle", used);
+			Assert.DoesNotContain(unused, read.Rows.Cast<DataRow>().Select(r => r["DisTitle"]));
+		}
+
+		[Fact]
+		public void AStaleSaveIsRefusedAndTheListReadAgain()
+		{
+			string name = "Action " + Run();
+			ActionInfo info = new ActionInfo();
+			DsAction ds = info.GetAll(false, false);
+			Rows.Add(ds.Action, "ActionName", name);
+			info.Update(ds);
+			int id = (int)Rows.Find(ds.Action, "ActionName", name)["ActionId"];
+
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmAction");
+				// Someone else renames it after the screen has read it.
+				DsAction other = info.GetAll(false, false);
+				Rows.Find(other.Action, "ActionId", id)["ActionName"] = name + " by other";
+				info.Update(other);
+				Rows.Find(Ui.Get<DsAction>(f, "dsAction").Action, "ActionId", id)["ActionName"] = name + " by me";
+				int before = ui.MessageBoxes;
+				Ui.Click(f, "btnSave");
+				Assert.Equal(before + 2, ui.MessageBoxes);
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal(name + " by other", Rows.Find(Ui.Get<DsAction>(f, "dsAction").Action, "ActionId", id)["ActionName"]);
+			});
+			Assert.Equal(name + " by other", Rows.Find(info.GetAll(false, false).Action, "ActionId", id)["ActionName"]);
+		}
+
+		[Fact]
+		public void AnExpenseIsSavedWithItsDescriptionsWhichAreReadWhenItIsFocusedAgain()
+		{
+			string name = "Expense " + Run();
+			ExpenseInfo info = new ExpenseInfo();
+			Func<int, string[]> descriptions = expenseId =>
+			{
+				DsExpense read = new DsExpense();
+				info.GetExpenseInfo(read, expenseId);
+				return read.ExpenseDescription.Rows.Cast<DataRow>().Select(r => (string)r["ExpenseDesc"]).OrderBy(s => s).ToArray();
+			};
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmExpense");
+				DsExpense ds = Ui.Get<DsExpense>(f, "dsExpense");
+				DataRow expense = Rows.Add(ds.Expense, "ExpenseName", name);
+				Rows.Add(ds.ExpenseDescription, "ExpenseId", expense["ExpenseId"], "ExpenseDesc", "Taxi");
+				Rows.Add(ds.ExpenseDescription, "ExpenseId", expense["ExpenseId"], "ExpenseDesc", "Train");
+				Ui.Click(f, "btnSave");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			});
+			int id = (int)Rows.Find(info.GetAll(false).Expense, "ExpenseName", name)["ExpenseId"];
+			Assert.Equal(new[] { "Taxi", "Train" }, descriptions(id));
+
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmExpense");
+				Focus(f, "ExpenseId", id);
+				DataRow[] read = Ui.Get<DsExpense>(f, "dsExpense").ExpenseDescription.Select("ExpenseId = " + id);
+				Assert.Equal(2, read.Length);
+				read.Single(r => (string)r["ExpenseDesc"] == "Taxi").Delete();
+				Ui.Click(f, "btnSave");
+			});
+			Assert.Equal(new[] { "Train" }, descriptions(id));
+		}
+
+		[Fact]
+		public void APublicHolidayIsSavedInItsYearWhichIsCopiedToAnother()
+		{
+			int year = 3000 + new Random().Next(5000);
+			PublicHolidayInfo info = new PublicHolidayInfo();
+			try
+			{
+				Ui.Run(ui =>
+				{
+					frmPublicHoliday f = new frmPublicHoliday();
+					f.privilegeId = 2;
+					f.Show();
+					Ui.Fill(f, "cbYear", year.ToString());
+					Rows.Add(Ui.Get<DsPublicHoliday>(f, "dsPH").PublicHoliday, "HolidayDate", new DateTime(year, 5, 1), "HolidayName", "Labour Day", "Rate", 2m, "OTRate", 3m);
+					Ui.Click(f, "btnSave");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+
+					f = new frmPublicHoliday();
+					f.privilegeId = 2;
+					f.Show();
+					Ui.Fill(f, "cbYear", year.ToString(), "txtCopyToYear", (year + 1).ToString());
+					Ui.Click(f, "btnCopy");
+					Assert.Equal((year + 1).ToString(), Ui.Get<Control>(f, "cbYear").Text);
+					DsPublicHoliday shown = Ui.Get<DsPublicHoliday>(f, "dsPH");
+					Assert.Equal(new object[] { 1, new DateTime(year + 1, 5, 1) }, new object[] { shown.PublicHoliday.Count, shown.PublicHoliday[0].HolidayDate });
+
+					// Only the Administrator changes them.
+					f = new frmPublicHoliday();
+					f.privilegeId = 10;
+					f.Show();
+					Assert.False(Ui.Get<Button>(f, "btnSave").Enabled);
+				});
+				DsPublicHoliday.PublicHolidayRow copy = info.Get_PublicHoliday(year + 1).PublicHoliday[0];
+				Assert.Equal(new object[] { "Labour Day", 2m, 3m }, new object[] { copy.HolidayName, copy.Rate, copy.OTRate });
+			}
+			finally
+			{
+				foreach (int y in new[] { year, year + 1 })
+				{
+					DsPublicHoliday ds = info.Get_PublicHoliday(y);
+					foreach (DataRow r in ds.PublicHoliday.Rows) r.Delete();
+					info.Update(ds);
+				}
+			}
+		}
+
+		[Fact]
+		public void ACaptionSavedInSettingDescriptionIsShownByTheMainWindow()
+		{
+			SettingDescInfo info = new SettingDescInfo();
+			string old = info.GetCustomDesc(1), caption = "Heading " + Run();
+			try
+			{
+				Ui.Run(ui =>
+				{
+					Assert.True(ui.LogIn("admin", "admin"));
+					frmMain main = ui.OpenMain();
+					ui.When<frmSettingDescription>(f =>
+					{
+						Rows.Find(Ui.Get<DsSettingDesc>(f, "dsSettingDesc").SettingDesc, "DescId", 1)["CustomDesc"] = caption;
+						Ui.Click(f, "btnSave");
+					});
+					ToolStripMenuItem setting = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Setting");
+					setting.DropDownItems.OfType<ToolStripItem>().Single(i => i.Text == "Setting Description").PerformClick();
+					Assert.Equal(caption, frmMain.gSetDesc_Title);
+					Assert.Equal(caption, Ui.Get<DevExpress.XtraBars.BarItem>(main, "barButtonTitle").Caption);
+					main.Close();
+				});
+				Assert.Equal(caption, info.GetCustomDesc(1));
+			}
+			finally
+			{
+				DsSettingDesc ds = info.GetAll();
+				Rows.Find(ds.SettingDesc, "DescId", 1)["CustomDesc"] = old;
+				info.Update(ds);
+			}
+		}
+
+		[Theory]
+		[InlineData("frmTaxCompServerName")]
+		[InlineData("frmComSecServerName")]
+		public void TheServerNameAndLinkAreSavedWhereTheProgramReadsThem(string form)
+		{
+			bool tax = form == "frmTaxCompServerName";
+			Func<string> saved = () => tax ? new TaxServerNameInfo().Get_ServerName() : new ComSecServerNameInfo().Get_ServerName();
+			Func<bool> link = () => tax ? new TaxServerNameInfo().Get_HaveLink() : new ComSecServerNameInfo().Get_HaveLink();
+			Func<string> used = () => tax ? MyConfiguration.LastTaxServerName : MyConfiguration.LastComSecServerName;
+			string name = "srv-" + Run();
+			try
+			{
+				Ui.Run(ui =>
+				{
+					Form f = (Form)Activator.CreateInstance(typeof(frmMain).Assembly.GetType("TalbeFen." + form));
+					f.GetType().GetField("serverName").SetValue(f, "(local)");
+					f.Show();
+					Assert.Equal("(local)", Ui.Get<Control>(f, "txtServerName").Text);
+					Ui.Fill(f, "txtServerName", name);
+					Ui.Get<CheckBox>(f, "chkHaveLink").Checked = false;
+					Ui.Click(f, "btnOK");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+				});
+				Assert.Equal(new object[] { name, false, name, name }, new object[] { saved(), link(), used(), tax ? frmMain.gTaxServerName : frmMain.gComSecServerName });
+			}
+			finally
+			{
+				if (tax) { new TaxServerNameInfo().Update_ServerName("(local)", true); MyConfiguration.LastTaxServerName = "(local)"; }
+				else { new ComSecServerNameInfo().Update_ServerName("(local)", true); MyConfiguration.LastComSecServerName = "(local)"; }
+				MyConfiguration.Save();
+			}
+		}
+
+		[Fact]
+		public void AnEmployerIsAddedWithAPickedDepartmentAndOpensForEditing()
+		{
+			string run = Run(), dept = "Dept " + run, emp = "Employer " + run;
+			DeptInfo deptInfo = new DeptInfo();
+			DsDept depts = deptInfo.GetAll(false);
+			Rows.Add(depts.Dept, "DeptName", dept);
+			deptInfo.Update(depts);
+			EmployerInfo info = new EmployerInfo();
+			int empId = 0;
+
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmEmployer");
+				Ui.Click(f, "btnAdd");
+				Ui.Fill(f, "txtEmpName", emp);
+				ui.When<frmDeptInEmployer>(p =>
+				{
+					Rows.Find(Ui.Get<DsDept>(p, "dsDept").Dept, "DeptName", dept)["IsSelect"] = true;
+					Ui.Click(p, "btnOK");
+				});
+				Raise(f, "llblAddDept_LinkClicked", null);
+				Ui.Click(f, "btnSave");
+
+				// Saved by the screen, it is read back into the editors with its department.
+				empId = (int)Rows.Find(info.All_Employers(false, false).Employer, "EmpName", emp)["EmpId"];
+				f = Open("frmEmployer");
+				Focus(f, "EmpId", empId);
+				Ui.Click(f, "btnEdit");
+				Assert.Equal(emp, Ui.Get<Control>(f, "txtEmpName").Text);
+				Rows.Find(Ui.Get<DsEmployer>(f, "dsEmp").EmployerDept, "DeptName", dept);
+			});
+			DsEmployer ds = info.All_Employers(false, false);
+			info.Get_EmployerDept(ds, empId);
+			Rows.Find(ds.EmployerDept, "DeptName", dept);
+		}
+
+		[Fact]
+		public void TheReportHeaderEditorGivesBackItsTextAndEndsTheWaitOnceLoaded()
+		{
+			Ui.Run(ui =>
+			{
+				BackgroundWorker worker = new BackgroundWorker();
+				worker.WorkerSupportsCancellation = true;
+				frmViewRTF f = new frmViewRTF();
+				f.MyBackgroundWorker = worker;
+				f.rtfBody = "Old header";
+				ui.When<frmViewRTF>(v =>
+				{
+					Assert.True(worker.CancellationPending);
+					RichTextBox box = Ui.Get<RichTextBox>(v, "richTextBox1");
+					Assert.Equal("Old header", box.Text);
+					box.Text = "New header";
+					Ui.Click(v, "btnOK");
+				});
+				Assert.Equal(DialogResult.OK, f.ShowDialog());
+				Assert.StartsWith(@"{\rtf", f.rtfBody);
+				Assert.Contains("New header", f.rtfBody);
+			});
+		}
+	}
+}
