@@ -1,45 +1,197 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-
 namespace TalbeFen
 {
+    using DevExpress.Utils;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using TalbeFen.BusinessFacade;
+    using TalbeFen.Common;
+
     /// <summary>
-    /// Shows the holiday master list. For now a plain window with the members its callers use; its own issue makes
-    /// it do its job.
+    /// The holiday names list: one grid over DsHoliday.Holiday with Save and Cancel.
     /// </summary>
     public class frmHoliday : XtraForm
     {
-        private IContainer components = null;
+        private IContainer components;
+        private DsHoliday dsholiday = new DsHoliday();
+        private ErrorProvider errorProvider1;
+        private GridColumn HolidayName;
+        private GridControl gridControl1;
+        private GridView gridView1;
+        private BusinessFacade.HolidayInfo hInfo = new BusinessFacade.HolidayInfo();
+        private SimpleButton btnSave;
+        private SimpleButton btnCancel;
+        private CurrencyManager cm;
 
         public frmHoliday()
         {
-            InitializeComponent();
+            this.InitializeComponent();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            base.DialogResult = DialogResult.Cancel;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Commits the row being edited in the grid, so it is part of the save.
+                this.cm.EndCurrentEdit();
+                if (this.ValidEntry())
+                {
+                    if (MessageBox.Show("Save record?", "Superior TalbeFen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    {
+                        this.hInfo.Update(this.dsholiday);
+                        base.DialogResult = DialogResult.OK;
+                    }
+                }
+            }
+            catch (DBConcurrencyException)
+            {
+                MessageBox.Show(this, "Error updating the record since the underlying data has been modified by others since the last time you retrieve it", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                this.LoadData();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(this, exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null))
+            if (disposing && (this.components != null))
             {
-                components.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        private void gridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if ((e.KeyCode == Keys.Delete) && (this.cm != null) && (this.cm.Position != -1))
+            {
+                ((DataRowView) this.cm.Current).Row.Delete();
+            }
         }
 
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(400, 300);
-            this.Name = "frmHoliday";
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.components = new Container();
+            this.gridControl1 = new GridControl();
+            this.gridView1 = new GridView();
+            this.HolidayName = new GridColumn();
+            this.btnSave = new SimpleButton();
+            this.btnCancel = new SimpleButton();
+            this.errorProvider1 = new ErrorProvider(this.components);
+            this.gridControl1.BeginInit();
+            this.gridView1.BeginInit();
+            ((ISupportInitialize) this.errorProvider1).BeginInit();
+            base.SuspendLayout();
+            this.gridControl1.Location = new Point(7, 8);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new Size(0x1f3, 0x1a6);
+            this.gridControl1.TabIndex = 0;
+            this.gridControl1.ViewCollection.AddRange(new BaseView[] { this.gridView1 });
+            this.gridView1.Columns.AddRange(new GridColumn[] { this.HolidayName });
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.AllowAddRows = DefaultBoolean.True;
+            this.gridView1.OptionsBehavior.AllowDeleteRows = DefaultBoolean.True;
+            this.gridView1.OptionsCustomization.AllowColumnMoving = false;
+            this.gridView1.OptionsCustomization.AllowFilter = false;
+            this.gridView1.OptionsCustomization.AllowGroup = false;
+            this.gridView1.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.KeyDown += new KeyEventHandler(this.gridView1_KeyDown);
+            this.HolidayName.Caption = "Holiday";
+            this.HolidayName.FieldName = "HolidayName";
+            this.HolidayName.Name = "HolidayName";
+            this.HolidayName.Visible = true;
+            this.HolidayName.VisibleIndex = 0;
+            this.btnSave.Location = new Point(0x17d, 440);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new Size(0x39, 0x17);
+            this.btnSave.TabIndex = 1;
+            this.btnSave.Text = "Save";
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.btnCancel.Location = new Point(0x1bc, 440);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new Size(0x39, 0x17);
+            this.btnCancel.TabIndex = 2;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            this.errorProvider1.ContainerControl = this;
+            base.Appearance.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            base.Appearance.Options.UseFont = true;
+            base.AutoScaleDimensions = new SizeF(7f, 14f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x201, 0x1d9);
+            base.Controls.Add(this.btnCancel);
+            base.Controls.Add(this.btnSave);
+            base.Controls.Add(this.gridControl1);
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "frmHoliday";
+            base.SizeGripStyle = SizeGripStyle.Hide;
+            base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Holiday";
-            this.ResumeLayout(false);
+            this.gridControl1.EndInit();
+            this.gridView1.EndInit();
+            ((ISupportInitialize) this.errorProvider1).EndInit();
+            base.ResumeLayout(false);
         }
         #endregion
+
+        /// <summary>(Re)reads the list from the database, dropping unsaved changes.</summary>
+        private void LoadData()
+        {
+            this.dsholiday = this.hInfo.GetAll();
+            this.gridControl1.DataSource = this.dsholiday;
+            this.gridControl1.DataMember = "Holiday";
+            this.cm = (CurrencyManager) this.BindingContext[this.dsholiday, "Holiday"];
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            this.LoadData();
+            base.OnLoad(e);
+        }
+
+        private bool ValidEntry()
+        {
+            this.errorProvider1.SetError(this.btnSave, string.Empty);
+            List<string> names = new List<string>();
+            foreach (DsHoliday.HolidayRow row in this.dsholiday.Holiday)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
+                string name = row.HolidayName.Trim().ToUpper();
+                if (name.Length == 0)
+                {
+                    this.errorProvider1.SetError(this.btnSave, "Holiday is blank.");
+                    this.btnSave.Focus();
+                    return false;
+                }
+                if (names.Contains(name))
+                {
+                    MessageBox.Show(string.Format("Holiday [{0}] is Duplicate", row.HolidayName), "Superior TalbeFen", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
+                }
+                names.Add(name);
+            }
+            return true;
+        }
     }
 }
