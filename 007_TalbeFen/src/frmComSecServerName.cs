@@ -92,6 +92,8 @@ namespace TalbeFen
             this.txtServerName.TabIndex = 1;
             this.chkHaveLink.Location = new Point(100, 40);
             this.chkHaveLink.Name = "chkHaveLink";
+            this.chkHaveLink.Properties.Appearance.Font = new Font("Tahoma", 9f);
+            this.chkHaveLink.Properties.Appearance.Options.UseFont = true;
             this.chkHaveLink.Properties.Caption = "Link to Superior Company Secretary";
             this.chkHaveLink.Size = new Size(220, 20);
             this.chkHaveLink.TabIndex = 2;

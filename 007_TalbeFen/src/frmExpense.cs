@@ -182,6 +182,7 @@ namespace TalbeFen
             this.ExpenseName.Name = "ExpenseName";
             this.ExpenseName.Visible = true;
             this.ExpenseName.VisibleIndex = 0;
+            this.ExpenseName.Width = 480;
             this.labelControl2.Location = new Point(7, 0xe8);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.TabIndex = 2;
@@ -213,6 +214,7 @@ namespace TalbeFen
             this.ExpenseDesc.Name = "ExpenseDesc";
             this.ExpenseDesc.Visible = true;
             this.ExpenseDesc.VisibleIndex = 0;
+            this.ExpenseDesc.Width = 480;
             this.btnSave.Location = new Point(0x17d, 0x1b8);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(0x39, 0x17);

@@ -121,11 +121,13 @@ namespace TalbeFen
             this.Description.OptionsColumn.AllowEdit = false;
             this.Description.Visible = true;
             this.Description.VisibleIndex = 0;
+            this.Description.Width = 150;
             this.CustomDesc.Caption = "Caption";
             this.CustomDesc.FieldName = "CustomDesc";
             this.CustomDesc.Name = "CustomDesc";
             this.CustomDesc.Visible = true;
             this.CustomDesc.VisibleIndex = 1;
+            this.CustomDesc.Width = 330;
             this.TrackId.Caption = "TrackId";
             this.TrackId.FieldName = "TrackId";
             this.TrackId.Name = "TrackId";
