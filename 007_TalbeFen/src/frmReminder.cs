@@ -617,7 +617,7 @@ namespace TalbeFen
 		private void LoadSettingDesc()
 		{
 			this.lblTitle.Text = frmMain.gSetDesc_Title;
-			this.lblJob.Text = frmMain.gSetDesc_Title;
+			this.lblJob.Text = frmMain.gSetDesc_Job;
 			this.lblStage.Text = frmMain.gSetDesc_Stage;					
 		}
 
