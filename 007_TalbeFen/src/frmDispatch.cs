@@ -311,6 +311,7 @@ namespace TalbeFen
             this.btnSave = new SimpleButton();
             this.btnClose = new SimpleButton();
             this.repDate = new RepositoryItemDateEdit();
+            this.chkShowPast.Properties.BeginInit();
             this.gridIn.BeginInit();
             this.gridViewIn.BeginInit();
             this.gridOut.BeginInit();
@@ -330,7 +331,7 @@ namespace TalbeFen
             // chkShowPast
             // 
             this.chkShowPast.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.chkShowPast.Location = new Point(660, 10);
+            this.chkShowPast.Location = new Point(400, 10);
             this.chkShowPast.Name = "chkShowPast";
             this.chkShowPast.Properties.Caption = "Show cleared dispatches";
             this.chkShowPast.Size = new Size(228, 19);
@@ -346,7 +347,7 @@ namespace TalbeFen
             this.groupIn.Controls.Add(this.btnPrint);
             this.groupIn.Location = new Point(12, 38);
             this.groupIn.Name = "groupIn";
-            this.groupIn.Size = new Size(876, 260);
+            this.groupIn.Size = new Size(616, 240);
             this.groupIn.TabIndex = 1;
             this.groupIn.Text = "Dispatch In";
             // 
@@ -356,7 +357,7 @@ namespace TalbeFen
             this.gridIn.Location = new Point(8, 20);
             this.gridIn.MainView = this.gridViewIn;
             this.gridIn.Name = "gridIn";
-            this.gridIn.Size = new Size(860, 200);
+            this.gridIn.Size = new Size(600, 180);
             this.gridIn.TabIndex = 0;
             this.gridIn.RepositoryItems.AddRange(new RepositoryItem[] { this.repDate });
             this.gridIn.ViewCollection.AddRange(new BaseView[] { this.gridViewIn });
@@ -380,7 +381,7 @@ namespace TalbeFen
             // btnNewIn
             // 
             this.btnNewIn.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnNewIn.Location = new Point(8, 228);
+            this.btnNewIn.Location = new Point(8, 208);
             this.btnNewIn.Name = "btnNewIn";
             this.btnNewIn.Size = new Size(90, 23);
             this.btnNewIn.TabIndex = 1;
@@ -390,7 +391,7 @@ namespace TalbeFen
             // btnDeleteIn
             // 
             this.btnDeleteIn.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnDeleteIn.Location = new Point(104, 228);
+            this.btnDeleteIn.Location = new Point(104, 208);
             this.btnDeleteIn.Name = "btnDeleteIn";
             this.btnDeleteIn.Size = new Size(90, 23);
             this.btnDeleteIn.TabIndex = 2;
@@ -400,7 +401,7 @@ namespace TalbeFen
             // btnPrint
             // 
             this.btnPrint.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnPrint.Location = new Point(200, 228);
+            this.btnPrint.Location = new Point(200, 208);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new Size(130, 23);
             this.btnPrint.TabIndex = 3;
@@ -413,9 +414,9 @@ namespace TalbeFen
             this.groupOut.Controls.Add(this.gridOut);
             this.groupOut.Controls.Add(this.btnOut);
             this.groupOut.Controls.Add(this.btnDeleteOut);
-            this.groupOut.Location = new Point(12, 306);
+            this.groupOut.Location = new Point(12, 286);
             this.groupOut.Name = "groupOut";
-            this.groupOut.Size = new Size(876, 236);
+            this.groupOut.Size = new Size(616, 232);
             this.groupOut.TabIndex = 2;
             this.groupOut.Text = "Dispatch Out";
             // 
@@ -425,7 +426,7 @@ namespace TalbeFen
             this.gridOut.Location = new Point(8, 20);
             this.gridOut.MainView = this.gridViewOut;
             this.gridOut.Name = "gridOut";
-            this.gridOut.Size = new Size(860, 176);
+            this.gridOut.Size = new Size(600, 172);
             this.gridOut.TabIndex = 0;
             this.gridOut.ViewCollection.AddRange(new BaseView[] { this.gridViewOut });
             // 
@@ -448,7 +449,7 @@ namespace TalbeFen
             // btnOut
             // 
             this.btnOut.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnOut.Location = new Point(8, 204);
+            this.btnOut.Location = new Point(8, 200);
             this.btnOut.Name = "btnOut";
             this.btnOut.Size = new Size(186, 23);
             this.btnOut.TabIndex = 1;
@@ -458,7 +459,7 @@ namespace TalbeFen
             // btnDeleteOut
             // 
             this.btnDeleteOut.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnDeleteOut.Location = new Point(200, 204);
+            this.btnDeleteOut.Location = new Point(200, 200);
             this.btnDeleteOut.Name = "btnDeleteOut";
             this.btnDeleteOut.Size = new Size(90, 23);
             this.btnDeleteOut.TabIndex = 2;
@@ -468,7 +469,7 @@ namespace TalbeFen
             // btnSave
             // 
             this.btnSave.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnSave.Location = new Point(732, 550);
+            this.btnSave.Location = new Point(472, 526);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(75, 23);
             this.btnSave.TabIndex = 3;
@@ -478,7 +479,7 @@ namespace TalbeFen
             // btnClose
             // 
             this.btnClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnClose.Location = new Point(813, 550);
+            this.btnClose.Location = new Point(553, 526);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new Size(75, 23);
             this.btnClose.TabIndex = 4;
@@ -491,7 +492,7 @@ namespace TalbeFen
             this.Appearance.Options.UseFont = true;
             this.AutoScaleDimensions = new SizeF(7f, 14f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(900, 582);
+            this.ClientSize = new Size(640, 557);
             this.Controls.Add(this.lblCustomer);
             this.Controls.Add(this.chkShowPast);
             this.Controls.Add(this.groupIn);
@@ -501,6 +502,7 @@ namespace TalbeFen
             this.Name = "frmDispatch";
             this.StartPosition = FormStartPosition.WindowsDefaultLocation;
             this.Text = "Dispatch";
+            this.chkShowPast.Properties.EndInit();
             this.gridIn.EndInit();
             this.gridViewIn.EndInit();
             this.gridOut.EndInit();

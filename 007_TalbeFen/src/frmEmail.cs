@@ -390,7 +390,7 @@ namespace TalbeFen
             this.components = new Container();
             this.gridFolders = new GridControl();
             this.gridViewFolders = new GridView();
-            this.gCFolderName = NewColumn("FolderName", "Folder", 160, 0);
+            this.gCFolderName = NewColumn("FolderName", "Folder", 130, 0);
             this.txtFolderName = new TextEdit();
             this.btnNewFolder = new SimpleButton();
             this.btnDeleteFolder = new SimpleButton();
@@ -402,11 +402,11 @@ namespace TalbeFen
             this.btnClose = new SimpleButton();
             this.gridMails = new GridControl();
             this.gridViewMails = new GridView();
-            this.gCSenderName = NewColumn("SenderName", "From", 150, 0);
-            this.gCRecipientNames = NewColumn("RecipientNames", "To", 150, 1);
-            this.gCSubject = NewColumn("Subject", "Subject", 300, 2);
-            this.gCSendDateTime = NewColumn("SendDateTime", "Sent", 120, 3);
-            this.gCReaded = NewColumn("Readed", "Read", 50, 4);
+            this.gCSenderName = NewColumn("SenderName", "From", 110, 0);
+            this.gCRecipientNames = NewColumn("RecipientNames", "To", 110, 1);
+            this.gCSubject = NewColumn("Subject", "Subject", 200, 2);
+            this.gCSendDateTime = NewColumn("SendDateTime", "Sent", 110, 3);
+            this.gCReaded = NewColumn("Readed", "Read", 40, 4);
             this.panelRead = new PanelControl();
             this.lblFrom = new LabelControl();
             this.lblTo = new LabelControl();
@@ -416,7 +416,7 @@ namespace TalbeFen
             this.gridRecipients = new GridControl();
             this.gridViewRecipients = new GridView();
             this.gCIsSend = NewColumn("IsSend", "To", 35, 0);
-            this.gCUserName = NewColumn("UserName", "User", 140, 1);
+            this.gCUserName = NewColumn("UserName", "User", 100, 1);
             this.labelControl1 = new LabelControl();
             this.txtSubject = new TextEdit();
             this.txtMessage = new MemoEdit();
@@ -438,7 +438,7 @@ namespace TalbeFen
             this.gridFolders.Location = new Point(8, 40);
             this.gridFolders.MainView = this.gridViewFolders;
             this.gridFolders.Name = "gridFolders";
-            this.gridFolders.Size = new Size(180, 472);
+            this.gridFolders.Size = new Size(150, 392);
             this.gridFolders.TabIndex = 0;
             this.gridFolders.ViewCollection.AddRange(new BaseView[] { this.gridViewFolders });
             // 
@@ -454,17 +454,17 @@ namespace TalbeFen
             // txtFolderName
             // 
             this.txtFolderName.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.txtFolderName.Location = new Point(8, 520);
+            this.txtFolderName.Location = new Point(8, 440);
             this.txtFolderName.Name = "txtFolderName";
-            this.txtFolderName.Size = new Size(180, 21);
+            this.txtFolderName.Size = new Size(150, 21);
             this.txtFolderName.TabIndex = 1;
             // 
             // btnNewFolder
             // 
             this.btnNewFolder.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnNewFolder.Location = new Point(8, 548);
+            this.btnNewFolder.Location = new Point(8, 468);
             this.btnNewFolder.Name = "btnNewFolder";
-            this.btnNewFolder.Size = new Size(86, 23);
+            this.btnNewFolder.Size = new Size(150, 23);
             this.btnNewFolder.TabIndex = 2;
             this.btnNewFolder.Text = "New Folder";
             this.btnNewFolder.Click += new EventHandler(this.btnNewFolder_Click);
@@ -472,52 +472,52 @@ namespace TalbeFen
             // btnDeleteFolder
             // 
             this.btnDeleteFolder.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnDeleteFolder.Location = new Point(102, 548);
+            this.btnDeleteFolder.Location = new Point(8, 494);
             this.btnDeleteFolder.Name = "btnDeleteFolder";
-            this.btnDeleteFolder.Size = new Size(86, 23);
+            this.btnDeleteFolder.Size = new Size(150, 23);
             this.btnDeleteFolder.TabIndex = 3;
             this.btnDeleteFolder.Text = "Delete Folder";
             this.btnDeleteFolder.Click += new EventHandler(this.btnDeleteFolder_Click);
             // 
             // btnNew
             // 
-            this.btnNew.Location = new Point(200, 8);
+            this.btnNew.Location = new Point(166, 8);
             this.btnNew.Name = "btnNew";
-            this.btnNew.Size = new Size(80, 23);
+            this.btnNew.Size = new Size(75, 23);
             this.btnNew.TabIndex = 4;
             this.btnNew.Text = "New Mail";
             this.btnNew.Click += new EventHandler(this.btnNew_Click);
             // 
             // btnOpen
             // 
-            this.btnOpen.Location = new Point(286, 8);
+            this.btnOpen.Location = new Point(247, 8);
             this.btnOpen.Name = "btnOpen";
-            this.btnOpen.Size = new Size(70, 23);
+            this.btnOpen.Size = new Size(55, 23);
             this.btnOpen.TabIndex = 5;
             this.btnOpen.Text = "Open";
             this.btnOpen.Click += new EventHandler(this.btnOpen_Click);
             // 
             // btnDelete
             // 
-            this.btnDelete.Location = new Point(362, 8);
+            this.btnDelete.Location = new Point(308, 8);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Size = new Size(70, 23);
+            this.btnDelete.Size = new Size(55, 23);
             this.btnDelete.TabIndex = 6;
             this.btnDelete.Text = "Delete";
             this.btnDelete.Click += new EventHandler(this.btnDelete_Click);
             // 
             // lookUpFolder
             // 
-            this.lookUpFolder.Location = new Point(450, 9);
+            this.lookUpFolder.Location = new Point(375, 9);
             this.lookUpFolder.Name = "lookUpFolder";
-            this.lookUpFolder.Size = new Size(150, 21);
+            this.lookUpFolder.Size = new Size(110, 21);
             this.lookUpFolder.TabIndex = 7;
             // 
             // btnMove
             // 
-            this.btnMove.Location = new Point(606, 8);
+            this.btnMove.Location = new Point(491, 8);
             this.btnMove.Name = "btnMove";
-            this.btnMove.Size = new Size(70, 23);
+            this.btnMove.Size = new Size(55, 23);
             this.btnMove.TabIndex = 8;
             this.btnMove.Text = "Move";
             this.btnMove.Click += new EventHandler(this.btnMove_Click);
@@ -525,9 +525,9 @@ namespace TalbeFen
             // btnClose
             // 
             this.btnClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnClose.Location = new Point(812, 8);
+            this.btnClose.Location = new Point(557, 8);
             this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new Size(80, 23);
+            this.btnClose.Size = new Size(75, 23);
             this.btnClose.TabIndex = 9;
             this.btnClose.Text = "Close";
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
@@ -535,10 +535,10 @@ namespace TalbeFen
             // gridMails
             // 
             this.gridMails.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.gridMails.Location = new Point(200, 40);
+            this.gridMails.Location = new Point(166, 40);
             this.gridMails.MainView = this.gridViewMails;
             this.gridMails.Name = "gridMails";
-            this.gridMails.Size = new Size(692, 240);
+            this.gridMails.Size = new Size(466, 200);
             this.gridMails.TabIndex = 10;
             this.gridMails.ViewCollection.AddRange(new BaseView[] { this.gridViewMails });
             // 
@@ -561,9 +561,9 @@ namespace TalbeFen
             this.panelRead.Controls.Add(this.lblTo);
             this.panelRead.Controls.Add(this.lblSubject);
             this.panelRead.Controls.Add(this.txtBody);
-            this.panelRead.Location = new Point(200, 288);
+            this.panelRead.Location = new Point(166, 248);
             this.panelRead.Name = "panelRead";
-            this.panelRead.Size = new Size(692, 284);
+            this.panelRead.Size = new Size(466, 270);
             this.panelRead.TabIndex = 11;
             // 
             // lblFrom
@@ -590,7 +590,7 @@ namespace TalbeFen
             this.txtBody.Location = new Point(8, 72);
             this.txtBody.Name = "txtBody";
             this.txtBody.ReadOnly = true;
-            this.txtBody.Size = new Size(674, 202);
+            this.txtBody.Size = new Size(448, 188);
             this.txtBody.TabIndex = 0;
             // 
             // panelCompose
@@ -602,9 +602,9 @@ namespace TalbeFen
             this.panelCompose.Controls.Add(this.txtMessage);
             this.panelCompose.Controls.Add(this.btnSend);
             this.panelCompose.Controls.Add(this.btnDiscard);
-            this.panelCompose.Location = new Point(200, 288);
+            this.panelCompose.Location = new Point(166, 248);
             this.panelCompose.Name = "panelCompose";
-            this.panelCompose.Size = new Size(692, 284);
+            this.panelCompose.Size = new Size(466, 270);
             this.panelCompose.TabIndex = 12;
             this.panelCompose.Visible = false;
             // 
@@ -614,7 +614,7 @@ namespace TalbeFen
             this.gridRecipients.Location = new Point(8, 8);
             this.gridRecipients.MainView = this.gridViewRecipients;
             this.gridRecipients.Name = "gridRecipients";
-            this.gridRecipients.Size = new Size(200, 266);
+            this.gridRecipients.Size = new Size(150, 252);
             this.gridRecipients.TabIndex = 0;
             this.gridRecipients.ViewCollection.AddRange(new BaseView[] { this.gridViewRecipients });
             // 
@@ -628,31 +628,31 @@ namespace TalbeFen
             // 
             // labelControl1
             // 
-            this.labelControl1.Location = new Point(216, 11);
+            this.labelControl1.Location = new Point(166, 11);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Text = "Subject :";
             // 
             // txtSubject
             // 
             this.txtSubject.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.txtSubject.Location = new Point(276, 8);
+            this.txtSubject.Location = new Point(226, 8);
             this.txtSubject.MaxLength = 500;
             this.txtSubject.Name = "txtSubject";
-            this.txtSubject.Size = new Size(406, 21);
+            this.txtSubject.Size = new Size(230, 21);
             this.txtSubject.TabIndex = 1;
             // 
             // txtMessage
             // 
             this.txtMessage.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.txtMessage.Location = new Point(216, 36);
+            this.txtMessage.Location = new Point(166, 36);
             this.txtMessage.Name = "txtMessage";
-            this.txtMessage.Size = new Size(466, 208);
+            this.txtMessage.Size = new Size(290, 196);
             this.txtMessage.TabIndex = 2;
             // 
             // btnSend
             // 
             this.btnSend.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnSend.Location = new Point(526, 251);
+            this.btnSend.Location = new Point(300, 239);
             this.btnSend.Name = "btnSend";
             this.btnSend.Size = new Size(75, 23);
             this.btnSend.TabIndex = 3;
@@ -662,7 +662,7 @@ namespace TalbeFen
             // btnDiscard
             // 
             this.btnDiscard.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnDiscard.Location = new Point(607, 251);
+            this.btnDiscard.Location = new Point(381, 239);
             this.btnDiscard.Name = "btnDiscard";
             this.btnDiscard.Size = new Size(75, 23);
             this.btnDiscard.TabIndex = 4;
@@ -675,7 +675,7 @@ namespace TalbeFen
             this.Appearance.Options.UseFont = true;
             this.AutoScaleDimensions = new SizeF(7f, 14f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(900, 580);
+            this.ClientSize = new Size(640, 525);
             this.Controls.Add(this.gridFolders);
             this.Controls.Add(this.txtFolderName);
             this.Controls.Add(this.btnNewFolder);

@@ -65,10 +65,11 @@ namespace TalbeFen.Tests
 			{
 				// The progress window's worker is cancelled once the mail is shown.
 				BackgroundWorker worker = new BackgroundWorker { WorkerSupportsCancellation = true };
-				worker.DoWork += delegate { while (!worker.CancellationPending) Thread.Sleep(10); };
+				bool cancelled = false;
+				worker.DoWork += delegate { while (!worker.CancellationPending) Thread.Sleep(10); cancelled = true; };
 				worker.RunWorkerAsync();
 				frmEmail form = OpenMail(sender, worker);
-				Assert.True(worker.CancellationPending);
+				Assert.True(SpinWait.SpinUntil(() => cancelled, 5000));
 				Write(form, new[] { reader }, "Audit file " + run);
 				ChooseFolder(form, "Sent Items");
 				Assert.Equal(new[] { "Audit file " + run }, Subjects(form));
