@@ -246,10 +246,10 @@ namespace TalbeFen
             // 
             // cbIdentifier
             // 
-            this.cbIdentifier.Location = new System.Drawing.Point(100, 66);
+            this.cbIdentifier.Location = new System.Drawing.Point(115, 66);
             this.cbIdentifier.Name = "cbIdentifier";
             this.cbIdentifier.Properties.NullText = "";
-            this.cbIdentifier.Size = new System.Drawing.Size(320, 21);
+            this.cbIdentifier.Size = new System.Drawing.Size(305, 21);
             this.cbIdentifier.TabIndex = 3;
             // 
             // labelControl4
@@ -260,10 +260,10 @@ namespace TalbeFen
             // 
             // cbCustGrp
             // 
-            this.cbCustGrp.Location = new System.Drawing.Point(100, 93);
+            this.cbCustGrp.Location = new System.Drawing.Point(115, 93);
             this.cbCustGrp.Name = "cbCustGrp";
             this.cbCustGrp.Properties.NullText = "";
-            this.cbCustGrp.Size = new System.Drawing.Size(320, 21);
+            this.cbCustGrp.Size = new System.Drawing.Size(305, 21);
             this.cbCustGrp.TabIndex = 4;
             // 
             // gridControlUser
