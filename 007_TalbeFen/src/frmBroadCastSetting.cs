@@ -62,6 +62,7 @@ namespace TalbeFen
         private GridView gridView2;
         private GridColumn gCIsSelect;
         private GridColumn gCUserName;
+        private SimpleButton btnDelete;
         private SimpleButton btnSave;
         private SimpleButton btnClose;
 
@@ -231,12 +232,12 @@ namespace TalbeFen
         }
 
         /// <summary>
-        /// Deleting criteria deletes the rows of its users with it.
+        /// Deleting criteria deletes the rows of its users with it; Save writes both.
         /// </summary>
-        private void gridView1_KeyDown(object sender, KeyEventArgs e)
+        private void btnDelete_Click(object sender, EventArgs e)
         {
             DataRow criteria = this.Criteria();
-            if ((e.KeyCode == Keys.Delete) && (criteria != null))
+            if (criteria != null)
             {
                 criteria.Delete();
             }
@@ -374,6 +375,7 @@ namespace TalbeFen
             this.gridView2 = new GridView();
             this.gCIsSelect = new GridColumn();
             this.gCUserName = new GridColumn();
+            this.btnDelete = new SimpleButton();
             this.btnSave = new SimpleButton();
             this.btnClose = new SimpleButton();
             this.gridControl1.BeginInit();
@@ -448,7 +450,6 @@ namespace TalbeFen
             this.gridView1.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.InitNewRow += new InitNewRowEventHandler(this.gridView1_InitNewRow);
-            this.gridView1.KeyDown += new KeyEventHandler(this.gridView1_KeyDown);
             this.gCTitleName.Caption = "Title";
             this.gCTitleName.FieldName = "TitleName";
             this.gCTitleName.Name = "gCTitleName";
@@ -573,16 +574,22 @@ namespace TalbeFen
             //
             // buttons
             //
+            this.btnDelete.Location = new Point(396, 326);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new Size(110, 25);
+            this.btnDelete.TabIndex = 3;
+            this.btnDelete.Text = "Delete Criteria";
+            this.btnDelete.Click += new EventHandler(this.btnDelete_Click);
             this.btnSave.Location = new Point(620, 491);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(75, 25);
-            this.btnSave.TabIndex = 3;
+            this.btnSave.TabIndex = 4;
             this.btnSave.Text = "Save";
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.btnClose.Location = new Point(697, 491);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new Size(75, 25);
-            this.btnClose.TabIndex = 4;
+            this.btnClose.TabIndex = 5;
             this.btnClose.Text = "Close";
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             //
@@ -608,6 +615,7 @@ namespace TalbeFen
             base.Controls.Add(this.txtRowHeight);
             base.Controls.Add(this.gridControl1);
             base.Controls.Add(this.gridControl2);
+            base.Controls.Add(this.btnDelete);
             base.Controls.Add(this.btnSave);
             base.Controls.Add(this.btnClose);
             base.MaximizeBox = false;

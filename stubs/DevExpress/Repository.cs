@@ -248,7 +248,10 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>A check editor's settings; a true value shows as "Checked".</summary>
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        public string Caption { get; set; }
+        private string caption;
+
+        /// <summary>The check box's text.</summary>
+        public string Caption { get { return caption; } set { caption = value; OnChanged(); } }
 
         public override string GetDisplayText(object value)
         {
