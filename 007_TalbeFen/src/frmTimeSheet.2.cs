@@ -573,6 +573,10 @@ namespace TalbeFen
         #region "Load Daily Work Hour"
         private void LoadDailyWorkHour()
         {
+            // The daily work hours of the user's employer, one row a weekday (LoadUserWorkHour
+            // widens them by the before/after-hour settings).
+            dsWorkHour = new DsTimeSheet();
+            tsInfo.Get_User_EmployerWorkHour(dsWorkHour, userId);
         }
 
         #endregion

@@ -71,6 +71,14 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public ViewRepositoryCollection ViewCollection { get; private set; }
 
+        /// <summary>Asked for the tooltip to show over the grid (frmTimeSheet's holiday name).</summary>
+        public DevExpress.Utils.ToolTipController ToolTipController
+        {
+            get { return toolTipController; }
+            set { toolTipController = value; if (value != null) value.Attach(this); }
+        }
+        DevExpress.Utils.ToolTipController toolTipController;
+
         public BaseView MainView
         {
             get { return mainView; }

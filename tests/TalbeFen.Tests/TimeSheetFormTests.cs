@@ -1,0 +1,228 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraScheduler;
+using TalbeFen.BusinessFacade;
+using TalbeFen.Common;
+using Xunit;
+
+namespace TalbeFen.Tests
+{
+	/// <summary>
+	/// The time sheet as a user records a day: frmTimeSheet opened by the main window for the
+	/// logged-in user, tasks added through frmTimeSheetInfo by hour and on the scheduler, an
+	/// expense line and its attachment; then the rules the window follows (leave days, public
+	/// holidays, the lock date and the work-hour margins, the completion flags).
+	/// </summary>
+	public class TimeSheetFormTests
+	{
+		public TimeSheetFormTests() { Database.Use(); }
+
+		static readonly DateTime Monday = new DateTime(2001, 3, 5), Tuesday = Monday.AddDays(1);
+
+		[Fact]
+		public void ADayRecordedByHourAndOnTheSchedulerIsThereAfterReopening()
+		{
+			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+			TimeSheetData.Work w = NewUser(run, 1);
+			Directory.CreateDirectory(AttachmentRoot);
+			string source = Path.Combine(Path.GetTempPath(), "taxi" + run + ".txt");
+			File.WriteAllText(source, "taxi receipt");
+			string uniqueId = null;
+
+			Ui.Run(ui =>
+			{
+				Assert.True(ui.LogIn("staff" + run, "x"));
+				// The new user's project waits for acknowledgement: the main window asks first.
+				ui.When<frmAcknowledge>(f => f.Close());
+				frmMain main = ui.OpenMain();
+				frmTimeSheet ts = Open(main);
+
+				// Monday, filled by hour: the task through the grid's menu.
+				Go(ts, Monday);
+				Assert.True(Ui.Get<GridControl>(ts, "gridControl1").Visible);
+				ui.When<frmTimeSheetInfo>(f =>
+				{
+					Ui.Get<LookUpEdit>(f, "cbTask").EditValue = w.ProId;
+					Ui.Get<LookUpEdit>(f, "cbStage").EditValue = w.StageId;
+					Ui.Fill(f, "txtHour", "2", "txtMinutes", "15", "txtNote", "Stock count");
+					Ui.Click(f, "btnOK");
+				});
+				Item(ts, "addTaskToolStripMenuItem1").PerformClick();
+				Assert.Equal("2 Hour(s) 15 Minute(s)", Ui.Get<Control>(ts, "lblTotalTime").Text);
+
+				// Tuesday, filled by task (the user's setting now): on the scheduler.
+				SetFillType(w.UserId, 0);
+				Go(ts, Tuesday);
+				Assert.True(Ui.Get<SchedulerControl>(ts, "schedulerControl1").Visible);
+				AddOnScheduler(ui, ts, w, 9, 0, 10, 30);
+				Assert.Equal("1 Hour(s) 30 Minute(s)", Ui.Get<Control>(ts, "lblTotalTime").Text);
+
+				// Overlapping it is refused with a message, and the dialog stays open until cancelled.
+				int before = ui.MessageBoxes;
+				ui.When<frmTimeSheetInfo>(f =>
+				{
+					Ui.Get<RadioButton>(f, "rdoNonProductive").Checked = true;
+					Ui.Get<LookUpEdit>(f, "cbNPJob").EditValue = w.NPJobId;
+					Ui.Get<TimeEdit>(f, "timeStart").EditValue = new TimeSpan(10, 0, 0);
+					Ui.Get<TimeEdit>(f, "timeEnd").EditValue = new TimeSpan(11, 0, 0);
+					Ui.Click(f, "btnOK");
+					Pump(() => ui.MessageBoxes > before);
+					Assert.True(f.Visible);
+					Ui.Click(f, "btnCancel");
+				});
+				Item(ts, "addTaskToolStripMenuItem").PerformClick();
+				Assert.Equal(before + 1, ui.MessageBoxes);
+				Assert.Equal("1", Ui.Get<Control>(ts, "lblTotalTask").Text);
+
+				// An expense line on the new task, through the grid's new-item row.
+				uniqueId = (string)Ui.Get<string>(ts, "selectedUniqueId");
+				GridControl expenses = Ui.Get<GridControl>(ts, "gridControl2");
+				GridView view = (GridView)expenses.MainView;
+				DataGridView newRow = Ui.Get<DataGridView>(expenses, "NewRowGrid");
+				newRow.Focus();
+				newRow.CurrentCell = newRow.Rows[0].Cells[1];
+				newRow.BeginEdit(false);
+				newRow.CancelEdit();
+				view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns["ExpenseId"], w.TravelId);
+				view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns["ExpenseDesc"], "Taxi");
+				view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns["ExpenseCost"], 12.5m);
+				Ui.Get<DataGridView>(expenses, "Grid").Focus();
+				Application.DoEvents();
+				DataRow saved = new TimeSheetInfo().Get_TimeSheetExpense(w.UserId, uniqueId).TimeSheetExpense.Rows.Cast<DataRow>().Single();
+				Assert.Equal(new object[] { w.TravelId, "Taxi", 12.5m }, new[] { saved["ExpenseId"], saved["ExpenseDesc"], saved["ExpenseCost"] });
+
+				// Its attachment: a file dropped on the list, then renamed.
+				ListView files = Ui.Get<ListView>(ts, "listView1");
+				Assert.True(Ui.Get<Control>(ts, "groupControlAttachment").Visible);
+				Raise(files, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { source }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+				Assert.Equal("taxi" + run + ".txt", files.Items.Cast<ListViewItem>().Single().Text);
+				files.Items[0].Focused = true;
+				ui.When<frmDialogText>(f => { Ui.Fill(f, "txtName", "receipt"); Ui.Click(f, "btnOK"); });
+				Item(ts, "renameToolStripMenuItem").PerformClick();
+				Assert.True(File.Exists(Path.Combine(AttachmentRoot, w.UserId.ToString(), uniqueId, "1", "receipt.txt")));
+
+				ts.Close();
+				ts = Open(main);
+
+				// Both days as saved, with their hours and totals.
+				Go(ts, Monday);
+				DataView monday = (DataView)Ui.Get<GridControl>(ts, "gridControl1").DataSource;
+				DataRowView byHour = monday.Cast<DataRowView>().Single();
+				Assert.Equal(new object[] { w.CustName + " - " + w.JobName + " - " + w.TitleName, 2, 15, w.StageId },
+					new[] { byHour["Subject"], byHour["TotalHour"], byHour["TotalMinutes"], byHour["StageId"] });
+				Assert.Equal("2 Hour(s) 15 Minute(s)", Ui.Get<Control>(ts, "lblTotalTime").Text);
+
+				Go(ts, Tuesday);
+				SchedulerControl scheduler = Ui.Get<SchedulerControl>(ts, "schedulerControl1");
+				Appointment apt = scheduler.Storage.GetAppointments(Tuesday, Tuesday.AddDays(1)).Cast<Appointment>().Single();
+				Assert.Equal(new object[] { "Training " + run, Tuesday.AddHours(9), Tuesday.AddHours(10.5), 1, 30 },
+					new object[] { apt.Subject, apt.Start, apt.End, apt.CustomFields["TotalHour"], apt.CustomFields["TotalMinutes"] });
+				Assert.Equal("1 Hour(s) 30 Minute(s)", Ui.Get<Control>(ts, "lblTotalTime").Text);
+
+				// Selecting the task lists its expense and, from the attachment folder, the file.
+				scheduler.ActiveView.SelectAppointment(apt);
+				files = Ui.Get<ListView>(ts, "listView1");
+				Assert.Equal("receipt.txt", files.Items.Cast<ListViewItem>().Single().Text);
+				files.Items[0].Selected = true;
+				files.Focus();
+				Item(ts, "deleteToolStripMenuItem").PerformClick();
+				Assert.Empty(files.Items);
+				Assert.False(File.Exists(Path.Combine(AttachmentRoot, w.UserId.ToString(), uniqueId, "1", "receipt.txt")));
+				main.Close();
+			});
+		}
+
+		#region helpers
+		static string AttachmentRoot
+		{
+			get { return Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(typeof(frmTimeSheet).Assembly.Location)), "TalbeFenAttachment"); }
+		}
+
+		/// <summary>A user of NewWork who logs in with "x" and fills days by task (0) or by hour (1).</summary>
+		static TimeSheetData.Work NewUser(string run, int fillTypeId)
+		{
+			TimeSheetData.Work w = TimeSheetData.NewWork(run, null, null);
+			UserInfo info = new UserInfo();
+			info.UpdatePassword(info.Get_UserInfo(w.UserId), GlobalFunction.Encryption("x"));
+			SetFillType(w.UserId, fillTypeId);
+			return w;
+		}
+
+		static void SetFillType(int userId, int fillTypeId)
+		{
+			UserInfo info = new UserInfo();
+			DsUser ds = info.Get_UserInfo(userId);
+			ds.User[0]["FillTypeId"] = fillTypeId;
+			info.UpdateUser(ds);
+		}
+
+		/// <summary>The time sheet as Time Sheet on the main menu opens it, once its loading window closed.</summary>
+		static frmTimeSheet Open(frmMain main)
+		{
+			BackgroundWorker worker = Ui.Get<BackgroundWorker>(main, "backgroundWorker1");
+			Pump(() => !worker.IsBusy);
+			try
+			{
+				main.ShowTimeSheetForm();
+			}
+			catch
+			{
+				// The loading window (on the worker's thread) must not outlive a failed load.
+				worker.CancelAsync();
+				throw;
+			}
+			Pump(() => !worker.IsBusy);
+			return Ui.Get<frmTimeSheet>(main, "timeSheetForm");
+		}
+
+		/// <summary>The day picked on the date navigator.</summary>
+		static void Go(frmTimeSheet ts, DateTime day)
+		{
+			Ui.Get<SchedulerControl>(ts, "schedulerControl1").Start = day;
+			Application.DoEvents();
+		}
+
+		/// <summary>A non-productive task from start to end, through the scheduler's menu.</summary>
+		static void AddOnScheduler(Ui ui, frmTimeSheet ts, TimeSheetData.Work w, int h1, int m1, int h2, int m2)
+		{
+			ui.When<frmTimeSheetInfo>(f =>
+			{
+				Ui.Get<RadioButton>(f, "rdoNonProductive").Checked = true;
+				Ui.Get<LookUpEdit>(f, "cbNPJob").EditValue = w.NPJobId;
+				Ui.Get<TimeEdit>(f, "timeStart").EditValue = new TimeSpan(h1, m1, 0);
+				Ui.Get<TimeEdit>(f, "timeEnd").EditValue = new TimeSpan(h2, m2, 0);
+				Ui.Click(f, "btnOK");
+			});
+			Item(ts, "addTaskToolStripMenuItem").PerformClick();
+		}
+
+		static ToolStripItem Item(Form form, string name) { return Ui.Get<ToolStripItem>(form, name); }
+
+		static void Raise(Control control, string method, EventArgs e)
+		{
+			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+		}
+
+		/// <summary>Runs the message loop until the condition holds (at most 20 s).</summary>
+		static void Pump(Func<bool> done)
+		{
+			DateTime until = DateTime.Now.AddSeconds(20);
+			while (!done() && DateTime.Now < until)
+			{
+				Application.DoEvents();
+				Thread.Sleep(20);
+			}
+			Assert.True(done());
+		}
+		#endregion
+	}
+}
