@@ -141,11 +141,13 @@ namespace TalbeFen
             this.CheckListName.Name = "CheckListName";
             this.CheckListName.Visible = true;
             this.CheckListName.VisibleIndex = 0;
+            this.CheckListName.Width = 200;
             this.Description.Caption = "Description";
             this.Description.FieldName = "Description";
             this.Description.Name = "Description";
             this.Description.Visible = true;
             this.Description.VisibleIndex = 1;
+            this.Description.Width = 180;
             this.OrderNo.Caption = "Order No";
             this.OrderNo.FieldName = "OrderNo";
             this.OrderNo.Name = "OrderNo";

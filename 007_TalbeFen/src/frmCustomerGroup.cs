@@ -128,6 +128,7 @@ namespace TalbeFen
             this.CustGrpName.Name = "CustGrpName";
             this.CustGrpName.Visible = true;
             this.CustGrpName.VisibleIndex = 0;
+            this.CustGrpName.Width = 300;
             this.TrackId.Caption = "TrackId";
             this.TrackId.FieldName = "TrackId";
             this.TrackId.Name = "TrackId";

@@ -135,6 +135,7 @@ namespace TalbeFen
             this.DeptName.Name = "DeptName";
             this.DeptName.Visible = true;
             this.DeptName.VisibleIndex = 0;
+            this.DeptName.Width = 300;
             this.TrackId.Caption = "TrackId";
             this.TrackId.FieldName = "TrackId";
             this.TrackId.Name = "TrackId";

@@ -120,6 +120,7 @@ namespace TalbeFen
             this.HolidayName.Name = "HolidayName";
             this.HolidayName.Visible = true;
             this.HolidayName.VisibleIndex = 0;
+            this.HolidayName.Width = 300;
             this.btnSave.Location = new Point(0x17d, 440);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(0x39, 0x17);

@@ -135,6 +135,7 @@ namespace TalbeFen
             this.IdentifierName.Name = "IdentifierName";
             this.IdentifierName.Visible = true;
             this.IdentifierName.VisibleIndex = 0;
+            this.IdentifierName.Width = 300;
             this.TrackId.Caption = "TrackId";
             this.TrackId.FieldName = "TrackId";
             this.TrackId.Name = "TrackId";

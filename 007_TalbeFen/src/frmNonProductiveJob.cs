@@ -139,11 +139,13 @@ namespace TalbeFen
             this.NPJobName.Name = "NPJobName";
             this.NPJobName.Visible = true;
             this.NPJobName.VisibleIndex = 0;
+            this.NPJobName.Width = 200;
             this.NPDescription.Caption = "Description";
             this.NPDescription.FieldName = "NPDescription";
             this.NPDescription.Name = "NPDescription";
             this.NPDescription.Visible = true;
             this.NPDescription.VisibleIndex = 1;
+            this.NPDescription.Width = 180;
             this.InActive.Caption = "In Active";
             this.InActive.FieldName = "InActive";
             this.InActive.Name = "InActive";

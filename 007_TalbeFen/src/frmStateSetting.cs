@@ -121,6 +121,7 @@ namespace TalbeFen
             this.StateName.Name = "StateName";
             this.StateName.Visible = true;
             this.StateName.VisibleIndex = 0;
+            this.StateName.Width = 300;
             this.btnSave.Location = new Point(0x17d, 440);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(0x39, 0x17);

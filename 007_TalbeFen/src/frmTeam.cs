@@ -127,6 +127,7 @@ namespace TalbeFen
             this.TeamName.Name = "TeamName";
             this.TeamName.Visible = true;
             this.TeamName.VisibleIndex = 0;
+            this.TeamName.Width = 300;
             this.TrackId.Caption = "TrackId";
             this.TrackId.FieldName = "TrackId";
             this.TrackId.Name = "TrackId";

@@ -135,6 +135,7 @@ namespace TalbeFen
             this.TitleName.Name = "TitleName";
             this.TitleName.Visible = true;
             this.TitleName.VisibleIndex = 0;
+            this.TitleName.Width = 300;
             this.TrackId.Caption = "TrackId";
             this.TrackId.FieldName = "TrackId";
             this.TrackId.Name = "TrackId";

@@ -135,6 +135,7 @@ namespace TalbeFen
             this.UserLevelName.Name = "UserLevelName";
             this.UserLevelName.Visible = true;
             this.UserLevelName.VisibleIndex = 0;
+            this.UserLevelName.Width = 300;
             this.TrackId.Caption = "TrackId";
             this.TrackId.FieldName = "TrackId";
             this.TrackId.Name = "TrackId";
