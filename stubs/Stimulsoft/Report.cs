@@ -189,7 +189,9 @@ namespace Stimulsoft.Report
                     StiPagePainter.Draw(e.Graphics, RenderedPages[index++], 100f);
                     e.HasMorePages = index < RenderedPages.Count;
                 };
-                if (RenderedPages.Count > 0) document.Print();
+                // With no printer installed the document cannot print: say so, as the print link does.
+                try { if (RenderedPages.Count > 0) document.Print(); }
+                catch (InvalidPrinterException ex) { MessageBox.Show(ex.Message, ReportName ?? ""); }
             }
         }
         #endregion
