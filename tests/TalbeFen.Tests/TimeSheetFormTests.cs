@@ -141,6 +141,206 @@ namespace TalbeFen.Tests
 			});
 		}
 
+		[Fact]
+		public void ALeaveDayTakesThePlaceOfTheDaysTasksAndFreezesTheDay()
+		{
+			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+			TimeSheetData.Work w = NewUser(run, 0);
+			Ui.Run(ui =>
+			{
+				Assert.True(ui.LogIn("admin", "admin"));
+				frmTimeSheet ts = OpenFor(w.UserId);
+				Go(ts, Monday);
+				AddOnScheduler(ui, ts, w, 9, 0, 10, 0);
+				SchedulerControl scheduler = Ui.Get<SchedulerControl>(ts, "schedulerControl1");
+
+				// "Set this date as Leave?" (answered Yes): the day's task gives way to a leave.
+				Ui.Get<CheckEdit>(ts, "chkIsLeave").Checked = true;
+				Appointment leave = scheduler.Storage.GetAppointments(Monday, Monday.AddDays(1)).Cast<Appointment>().Single();
+				Assert.Equal(new object[] { "Annual Leave", true, 1 }, new[] { leave.Subject, leave.CustomFields["IsLeave"], leave.CustomFields["LeaveId"] });
+				Assert.Equal(UsedAppointmentType.None, scheduler.OptionsCustomization.AllowAppointmentEdit);
+				Assert.Null(scheduler.ContextMenuStrip);
+				// Another kind of leave chosen for the day.
+				Ui.Get<LookUpEdit>(ts, "cbLeave").EditValue = 2;
+
+				ts.Close();
+				ts = OpenFor(w.UserId);
+				Go(ts, Monday);
+				scheduler = Ui.Get<SchedulerControl>(ts, "schedulerControl1");
+				leave = scheduler.Storage.GetAppointments(Monday, Monday.AddDays(1)).Cast<Appointment>().Single();
+				Assert.Equal(new object[] { "Medical Leave", 2 }, new[] { leave.Subject, leave.CustomFields["LeaveId"] });
+				Assert.True(Ui.Get<CheckEdit>(ts, "chkIsLeave").Checked);
+				Assert.Equal(2, Ui.Get<LookUpEdit>(ts, "cbLeave").EditValue);
+				Assert.Null(scheduler.ContextMenuStrip);
+
+				// Unticked: the day is empty and open again.
+				Ui.Get<CheckEdit>(ts, "chkIsLeave").Checked = false;
+				Assert.Empty(new TimeSheetInfo().GetAll(w.UserId, Monday, Monday.AddDays(1)).TimeSheet);
+				Assert.Same(Ui.Get<ContextMenuStrip>(ts, "contextMenuStrip1"), scheduler.ContextMenuStrip);
+				Assert.Equal(UsedAppointmentType.Custom, scheduler.OptionsCustomization.AllowAppointmentEdit);
+			});
+		}
+
+		[Fact]
+		public void APublicHolidayIsNamedInTheDaysHeader()
+		{
+			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+			DateTime day = new DateTime(1992, 1, 6).AddDays(7 * new Random().Next(0, 500)); // a Monday
+			Database.Call("sp_add_PublicHoliday", "@HolidayDate", day, "@HolidayName", "Founders " + run, "@Rate", 2m, "@OTRate", 3m);
+			try
+			{
+				TimeSheetData.Work w = NewUser(run, 1);
+				Ui.Run(ui =>
+				{
+					Assert.True(ui.LogIn("admin", "admin"));
+					frmTimeSheet ts = OpenFor(w.UserId);
+					// By hour: the grid's caption.
+					GridView view = (GridView)Ui.Get<GridControl>(ts, "gridControl1").MainView;
+					Go(ts, day);
+					Assert.Equal("(Holiday) " + day.ToString("dddd, dd MMMM", System.Globalization.CultureInfo.InvariantCulture), view.ViewCaption);
+					Assert.Equal(System.Drawing.Color.Red, view.Appearance.ViewCaption.ForeColor);
+					Go(ts, day.AddDays(1));
+					Assert.Equal(day.AddDays(1).ToString("dddd, dd MMMM", System.Globalization.CultureInfo.InvariantCulture), view.ViewCaption);
+
+					// By task: the scheduler's day header, with the holiday's name as its tooltip.
+					SetFillType(w.UserId, 0);
+					Go(ts, day);
+					SchedulerControl scheduler = Ui.Get<SchedulerControl>(ts, "schedulerControl1");
+					Assert.True(scheduler.Visible);
+					scheduler.Refresh();
+					DevExpress.XtraScheduler.Drawing.SchedulerHeader header = Ui.Get<DevExpress.XtraScheduler.Drawing.SchedulerHeader>(scheduler, "header");
+					Assert.Equal("(Holiday) " + day.ToString("dddd, MMMM dd", System.Globalization.CultureInfo.InvariantCulture), header.Caption);
+					Assert.Equal("Founders " + run, header.ToolTipText);
+				});
+			}
+			finally
+			{
+				PublicHolidayInfo info = new PublicHolidayInfo();
+				DsPublicHoliday ds = info.GetAll();
+				ds.PublicHoliday.FindByHolidayDate(day).Delete();
+				info.Update(ds);
+			}
+		}
+
+		[Fact]
+		public void TheLockDateFreezesEarlierDaysAndTheWorkHoursAreWidenedByTheMargins()
+		{
+			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+			TimeSheetData.Work w = NewUser(run, 0), locked = NewUser(run + "L", 0);
+			UserInfo users = new UserInfo();
+			DsUser u = users.Get_UserInfo(locked.UserId);
+			u.User[0].IsLockTimeSheet = true;
+			u.User[0].LockTimeSheetDay = 4; // a week back from today
+			users.UpdateUser(u);
+			SettingSystemInfo settings = new SettingSystemInfo();
+			DsSettingSystem ds = settings.GetSystemSetting();
+			object[] kept = ds.SettingSystem[0].ItemArray;
+			ds.SettingSystem[0].IsLockTimeSheet = true;
+			ds.SettingSystem[0].LockTimeSheetAtDate = Monday;
+			ds.SettingSystem[0].TimeSheetBeforeHour = 1;
+			ds.SettingSystem[0].TimeSheetAfterHour = 3;
+			settings.Update(ds);
+			try
+			{
+				Ui.Run(ui =>
+				{
+					Assert.True(ui.LogIn("admin", "admin"));
+					frmTimeSheet ts = OpenFor(w.UserId);
+					SchedulerControl scheduler = Ui.Get<SchedulerControl>(ts, "schedulerControl1");
+					// On and before the lock date: frozen, and Add Task offers no dialog.
+					Go(ts, Monday);
+					Assert.Equal("TimeSheet locked on 05-Mar-2001", Ui.Get<DevExpress.XtraBars.BarStaticItem>(ts, "barStatusLock").Caption);
+					Assert.Null(scheduler.ContextMenuStrip);
+					Item(ts, "addTaskToolStripMenuItem").PerformClick();
+					Assert.Equal("0", Ui.Get<Control>(ts, "lblTotalTask").Text);
+
+					// After it: open, and the employer's 9 to 6 shows from 8 to 9 (1 hour before, 3 after).
+					Go(ts, Tuesday);
+					Assert.Equal("", Ui.Get<DevExpress.XtraBars.BarStaticItem>(ts, "barStatusLock").Caption);
+					Assert.Same(Ui.Get<ContextMenuStrip>(ts, "contextMenuStrip1"), scheduler.ContextMenuStrip);
+					Assert.Equal(new[] { TimeSpan.FromHours(8), TimeSpan.FromHours(21) },
+						new[] { scheduler.Views.DayView.WorkTime.Start, scheduler.Views.DayView.WorkTime.End });
+					AddOnScheduler(ui, ts, w, 9, 0, 10, 0);
+					Assert.Equal("1", Ui.Get<Control>(ts, "lblTotalTask").Text);
+					ts.Close();
+
+					// A user whose own lock is a week back: that day is frozen for him.
+					ts = OpenFor(locked.UserId);
+					Go(ts, Tuesday);
+					Assert.Equal("TimeSheet freeze on 06-Mar-2001", Ui.Get<DevExpress.XtraBars.BarStaticItem>(ts, "barStatusLockFromUser").Caption);
+					Assert.Null(Ui.Get<SchedulerControl>(ts, "schedulerControl1").ContextMenuStrip);
+				});
+			}
+			finally
+			{
+				ds = settings.GetSystemSetting();
+				string trackId = ds.SettingSystem[0].TrackId;
+				ds.SettingSystem[0].ItemArray = kept;
+				ds.SettingSystem[0]["TrackId"] = trackId;
+				settings.Update(ds);
+			}
+		}
+
+		[Fact]
+		public void TheByHourDialogKeepsTheCompletionFlagsAndRefusesWhatCannotBeSaved()
+		{
+			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+			TimeSheetData.Work w = NewUser(run, 1);
+			TimeSheetInfo info = new TimeSheetInfo();
+			Ui.Run(ui =>
+			{
+				Assert.True(ui.LogIn("admin", "admin"));
+				frmTimeSheet ts = OpenFor(w.UserId);
+				Go(ts, Monday);
+				int before = ui.MessageBoxes;
+				ui.When<frmTimeSheetInfo>(f =>
+				{
+					// No task chosen, then a stage missing, then more than the day holds: refused.
+					Ui.Fill(f, "txtHour", "21", "txtMinutes", "0");
+					Ui.Click(f, "btnOK");
+					Ui.Get<LookUpEdit>(f, "cbTask").EditValue = w.ProId;
+					Ui.Click(f, "btnOK");
+					Ui.Get<LookUpEdit>(f, "cbStage").EditValue = w.StageId;
+					Ui.Get<CheckEdit>(f, "chkIsCompletedStage").Checked = true;
+					Pump(() => ui.MessageBoxes >= before + 2);
+					Ui.Click(f, "btnOK");
+					Pump(() => ui.MessageBoxes >= before + 3);
+					Assert.True(f.Visible);
+					Ui.Fill(f, "txtHour", "3");
+					Ui.Click(f, "btnOK");
+				});
+				// The 24 hours counted include the day's other task (20 hours).
+				DsTimeSheet other = new DsTimeSheet();
+				TimeSheetData.AddTask(other, w.UserId, Guid.NewGuid().ToString(), 0, w.NPJobId, Monday, Monday, 1, 20, 0);
+				info.Update_TimeSheet(other);
+				Item(ts, "addTaskToolStripMenuItem1").PerformClick();
+				Assert.Equal(before + 3, ui.MessageBoxes);
+				DataRow task = info.GetAll(w.UserId, Monday, Monday.AddDays(1)).TimeSheet.Cast<DataRow>().Single(r => (int)r["ProId"] == w.ProId);
+				Assert.Equal(new object[] { 3, 0, w.StageId, true }, new[] { task["TotalHour"], task["TotalMinutes"], task["StageId"], task["IsCompletedStage"] });
+
+				// Edited by a double-click on the grid: the dialog shows the task as saved.
+				info.UpdateIsCompleted(w.UserId, Monday, true);
+				ui.When<frmTimeSheetInfo>(f =>
+				{
+					Assert.Equal(new object[] { "3", "0", w.StageId, true },
+						new object[] { Ui.Get<Control>(f, "txtHour").Text, Ui.Get<Control>(f, "txtMinutes").Text, Ui.Get<LookUpEdit>(f, "cbStage").EditValue, Ui.Get<CheckEdit>(f, "chkIsCompletedStage").Checked });
+					Ui.Fill(f, "txtMinutes", "45");
+					Ui.Click(f, "btnOK");
+				});
+				ts.Close();
+				ts = OpenFor(w.UserId);
+				Go(ts, Monday);
+				CurrencyManager cm = (CurrencyManager)ts.BindingContext[Ui.Get<GridControl>(ts, "gridControl1").DataSource, null];
+				cm.Position = cm.List.Cast<DataRowView>().ToList().FindIndex(r => (int)r["ProId"] == w.ProId);
+				Raise(Ui.Get<GridControl>(ts, "gridControl1"), "OnDoubleClick", EventArgs.Empty);
+				task = info.GetAll(w.UserId, Monday, Monday.AddDays(1)).TimeSheet.Cast<DataRow>().Single(r => (int)r["ProId"] == w.ProId);
+				Assert.Equal(new object[] { 3, 45, true }, new[] { task["TotalHour"], task["TotalMinutes"], task["IsCompletedStage"] });
+				// The day stays completed with its edited task.
+				Assert.True(info.IsCompleted(w.UserId, Monday));
+				Assert.Equal("23 Hour(s) 45 Minute(s)", Ui.Get<Control>(ts, "lblTotalTime").Text);
+			});
+		}
+
 		#region helpers
 		static string AttachmentRoot
 		{
@@ -170,6 +370,10 @@ namespace TalbeFen.Tests
 		{
 			BackgroundWorker worker = Ui.Get<BackgroundWorker>(main, "backgroundWorker1");
 			Pump(() => !worker.IsBusy);
+			// Mono posts a worker's completion to the first thread that made a control, and the
+			// tests make a UI thread each: here the completion goes to the thread pool instead.
+			SynchronizationContext context = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
 			try
 			{
 				main.ShowTimeSheetForm();
@@ -180,8 +384,23 @@ namespace TalbeFen.Tests
 				worker.CancelAsync();
 				throw;
 			}
+			finally
+			{
+				SynchronizationContext.SetSynchronizationContext(context);
+			}
 			Pump(() => !worker.IsBusy);
 			return Ui.Get<frmTimeSheet>(main, "timeSheetForm");
+		}
+
+		/// <summary>The time sheet of a user, as ShowTimeSheetForm makes it (after a log-in).</summary>
+		static frmTimeSheet OpenFor(int userId)
+		{
+			frmTimeSheet ts = new frmTimeSheet();
+			ts.userId = userId;
+			ts.BindData(new TimeSheetInfo().GetAll_Reminder(userId));
+			ts.Show();
+			Application.DoEvents();
+			return ts;
 		}
 
 		/// <summary>The day picked on the date navigator.</summary>
@@ -213,7 +432,7 @@ namespace TalbeFen.Tests
 		}
 
 		/// <summary>Runs the message loop until the condition holds (at most 20 s).</summary>
-		static void Pump(Func<bool> done)
+		static void Pump(Func<bool> done, [System.Runtime.CompilerServices.CallerLineNumber] int line = 0)
 		{
 			DateTime until = DateTime.Now.AddSeconds(20);
 			while (!done() && DateTime.Now < until)
@@ -221,7 +440,7 @@ namespace TalbeFen.Tests
 				Application.DoEvents();
 				Thread.Sleep(20);
 			}
-			Assert.True(done());
+			Assert.True(done(), "waited in vain (line " + line + ")");
 		}
 		#endregion
 	}
