@@ -575,7 +575,6 @@ namespace TalbeFen
         {
             // The daily work hours of the user's employer, one row a weekday (LoadUserWorkHour
             // widens them by the before/after-hour settings).
-            dsWorkHour = new DsTimeSheet();
             tsInfo.Get_User_EmployerWorkHour(dsWorkHour, userId);
         }
 

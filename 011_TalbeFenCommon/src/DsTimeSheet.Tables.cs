@@ -562,6 +562,8 @@ namespace TalbeFen.Common {
                 base.Columns.Add(this.columnToLunchHour = new DataColumn("ToLunchHour", typeof(global::System.DateTime)));
                 base.Columns.Add(this.columnRate = new DataColumn("Rate", typeof(decimal)));
                 base.Columns.Add(this.columnTrackId = new DataColumn("TrackId", typeof(string)));
+                // One row a weekday of the employer: a second Fill refreshes the rows in place.
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnEmpId, this.columnDayId }, true));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
