@@ -694,9 +694,9 @@ BEGIN
       ' LEFT JOIN Project p ON p.ProId = a.ProId AND a.ProId > 0 LEFT JOIN Customer c ON c.CustId = p.CustId',
       ' LEFT JOIN Job j ON j.JobId = p.JobId LEFT JOIN Title ti ON ti.TitleId = p.TitleId',
       ' LEFT JOIN NonProductiveJob np ON np.NPJobId = a.NPJobId AND a.ProId = 0',
-      ' WHERE a.TypeId = ', v_i,
+      ' WHERE a.TypeId = ?',
       ' GROUP BY a.UserId, a.YearNo, a.MonthNo, a.Period, a.TypeId, a.ProId, a.NPJobId',
-      ' ORDER BY UserName, a.UserId, a.YearNo, a.MonthNo, a.Period, ActivityName, JobName, TitleName');
+      ' ORDER BY UserName, a.UserId, a.YearNo, a.MonthNo, a.Period, ActivityName, JobName, TitleName') USING v_i;
     SET v_i = v_i + 1;
   END WHILE;
   -- RptTimeSheetPeriodInfo
