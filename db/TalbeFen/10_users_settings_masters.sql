@@ -148,7 +148,7 @@ INSERT INTO `User` (UserId, Name, LoginName, Password, PrivilegeId, IsActive, Is
 -- Main menu (bar items of frmMain.barManager2): level 1 items and the items of the Setting and Master sub-menus.
 INSERT INTO MainMenu (MenuId, MenuName, ParentId, LevelId) VALUES
   (1, 'Setting', 0, 1), (2, 'Master', 0, 1), (3, 'TimeSheet', 0, 1), (4, 'EMail', 0, 1), (5, 'ProjectWaitingAcknowledge', 0, 1),
-  (11, 'User', 1, 2), (12, 'SettingSystem', 1, 2), (13, 'SettingDesc', 1, 2), (14, 'BroadCastSetting', 1, 2),
+  (11, 'User', 1, 2), (12, 'SettingSystem', 1, 2), (14, 'BroadCastSetting', 1, 2),
   (15, 'TaxCompServerName', 1, 2), (16, 'ComSecServerName', 1, 2), (17, 'ReloadTalbeFenFromServer', 1, 2),
   (21, 'Job', 2, 2), (22, 'Title', 2, 2), (23, 'Stage', 2, 2), (24, 'CheckList', 2, 2), (25, 'JobLevel', 2, 2),
   (26, 'ProgressStatus', 2, 2), (27, 'Employer', 2, 2), (28, 'Department', 2, 2), (29, 'UserLevel', 2, 2),
