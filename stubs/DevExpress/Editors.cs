@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, MiddleCenter, TopCenter }
-    public enum LabelAutoSizeMode { Default, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     /// <summary>A plain Form whose Appearance font becomes the form's font.</summary>
     public class XtraForm : Form
@@ -40,6 +40,7 @@ namespace DevExpress.XtraEditors
     public class TextEdit : TextBox
     {
         private readonly RepositoryItem properties;
+        private string toolTip;
         private bool formatting;
 
         public TextEdit()
@@ -54,11 +55,12 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)properties; } }
         public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; EditorSupport.SetToolTip(this, value); } }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
 
-        public object EditValue
+        public virtual object EditValue
         {
             get { return Text; }
             set { Text = value == null || value is DBNull ? string.Empty : Convert.ToString(value); }
@@ -70,7 +72,7 @@ namespace DevExpress.XtraEditors
             set { base.Text = Focused || !properties.HasMask ? value : properties.Mask.Format(value); }
         }
 
-        private void ApplyProperties()
+        protected virtual void ApplyProperties()
         {
             ReadOnly = properties.ReadOnly;
             MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
@@ -104,7 +106,7 @@ namespace DevExpress.XtraEditors
             if (properties.HasMask && e.KeyChar != '\b' && !properties.Mask.Accepts(candidate)) e.Handled = true;
             else if (EditValueChanging != null)
             {
-                ChangingEventArgs args = new ChangingEventArgs(candidate);
+                ChangingEventArgs args = new ChangingEventArgs(text, candidate);
                 EditValueChanging(this, args);
                 e.Handled = args.Cancel;
             }
@@ -154,6 +156,8 @@ namespace DevExpress.XtraEditors
             }
             set { Text = value.ToString(CultureInfo.CurrentCulture); }
         }
+
+        public override object EditValue { get { return Value; } set { base.EditValue = value; } }
     }
 
     #endregion
@@ -171,9 +175,12 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemComboBox Properties { get { return properties; } }
+        public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
 
         public event EventHandler EditValueChanged;
+
+        public object EditValue { get { return Text; } set { Text = Convert.ToString(value); } }
 
         private void ApplyProperties()
         {
@@ -226,6 +233,7 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemLookUpEdit Properties { get { return properties; } }
+        public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
 
         public event EventHandler EditValueChanged;
@@ -330,8 +338,11 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemDateEdit Properties { get { return properties; } }
+        public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public string ToolTip { get { return toolTip; } set { toolTip = value; EditorSupport.SetToolTip(this, value); } }
+
+        public event EventHandler EditValueChanged;
 
         public DateTime DateTime
         {
@@ -369,6 +380,7 @@ namespace DevExpress.XtraEditors
             if (!empty) Value = value;
             setting = false;
             ShowFormat();
+            if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
 
         private void ShowFormat()
@@ -382,12 +394,13 @@ namespace DevExpress.XtraEditors
             if (setting) return;
             isNull = false;
             ShowFormat();
+            if (EditValueChanged != null) EditValueChanged(this, e);
         }
 
         protected override void OnCloseUp(EventArgs e)
         {
             base.OnCloseUp(e);
-            if (isNull) { isNull = false; ShowFormat(); }
+            if (isNull) { isNull = false; ShowFormat(); if (EditValueChanged != null) EditValueChanged(this, e); }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -406,11 +419,15 @@ namespace DevExpress.XtraEditors
     /// <summary>A time picker; EditValue takes a TimeSpan (time of day) or a DateTime.</summary>
     public class TimeEdit : DateTimePicker
     {
+        private readonly RepositoryItemTimeEdit properties = new RepositoryItemTimeEdit();
+
         public TimeEdit()
         {
             Format = DateTimePickerFormat.Time;
             ShowUpDown = true;
         }
+
+        public RepositoryItemTimeEdit Properties { get { return properties; } }
 
         public object EditValue
         {
@@ -429,7 +446,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A check box. Every change of Checked, by click or by code, first raises EditValueChanging
-    /// (with the new value), and a handler that sets Cancel keeps the old state.
+    /// (old and new value), and a handler that sets Cancel keeps the old state.
     /// </summary>
     public class CheckEdit : CheckBox
     {
@@ -460,13 +477,15 @@ namespace DevExpress.XtraEditors
                 if (value == base.Checked) return;
                 if (EditValueChanging != null)
                 {
-                    ChangingEventArgs args = new ChangingEventArgs(value);
+                    ChangingEventArgs args = new ChangingEventArgs(base.Checked, value);
                     EditValueChanging(this, args);
                     if (args.Cancel) return;
                 }
                 base.Checked = value;
             }
         }
+
+        public object EditValue { get { return Checked; } set { Checked = value != null && !(value is DBNull) && Convert.ToBoolean(value); } }
 
         protected override void OnClick(EventArgs e)
         {
@@ -487,7 +506,7 @@ namespace DevExpress.XtraEditors
         protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
         {
             base.OnLinkClicked(e);
-            if (OpenLink != null) OpenLink(this, new OpenLinkEventArgs());
+            if (OpenLink != null) OpenLink(this, new OpenLinkEventArgs(Text));
         }
     }
 
@@ -607,8 +626,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A captioned group box; Text is the caption.</summary>
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>Two panels with a movable splitter.</summary>

@@ -10,9 +10,9 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder, Simple, Flat }
     public enum ButtonPredefines { Combo }
-    public enum ExceptionMode { DisplayError, NoAction, ThrowException }
+    public enum ExceptionMode { DisplayError, NoAction, ThrowException, Ignore }
     public enum ProgressViewStyle { Broken, Solid }
-    public enum ShowDropDown { SingleClick, DoubleClick }
+    public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum TextEditStyles { Standard, DisableTextEditor }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
@@ -20,10 +20,12 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>Raised before an editor's value changes; Cancel keeps the old value.</summary>
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object newValue)
+        public ChangingEventArgs(object oldValue, object newValue)
         {
+            OldValue = oldValue;
             NewValue = newValue;
         }
+        public object OldValue { get; private set; }
         public object NewValue { get; private set; }
     }
 
@@ -46,6 +48,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class OpenLinkEventArgs : EventArgs
     {
+        public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
+        public object EditValue { get; private set; }
     }
 
     /// <summary>The items of a combo box; the editor follows Changed.</summary>
@@ -53,6 +57,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         private readonly List<object> items = new List<object>();
         internal event EventHandler Changed;
+
+        public int Count { get { return items.Count; } }
+        public object this[int index] { get { return items[index]; } }
 
         public int Add(object item)
         {
@@ -81,36 +88,47 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    /// <summary>
-    /// A button of a button editor, as the designer lists it; the stand-in's editors show the
-    /// drop-down arrow of their WinForms control instead.
-    /// </summary>
+    /// <summary>A button of a button editor (the drop-down arrow of combo and date editors).</summary>
     public class EditorButton
     {
         public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public ButtonPredefines Kind { get; set; }
     }
 
-    public class EditorButtonCollection
+    public class EditorButtonCollection : IEnumerable
     {
         private readonly List<EditorButton> buttons = new List<EditorButton>();
+        public int Count { get { return buttons.Count; } }
+        public void Add(EditorButton button) { buttons.Add(button); }
         public void AddRange(EditorButton[] buttons) { this.buttons.AddRange(buttons); }
+        public IEnumerator GetEnumerator() { return buttons.GetEnumerator(); }
     }
 
-    /// <summary>
-    /// A column of a look-up editor's drop-down, as the designer lists it; the stand-in's list
-    /// shows the DisplayMember only.
-    /// </summary>
+    /// <summary>A column shown in a look-up editor's drop-down list.</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption) { }
-        public LookUpColumnInfo(string fieldName, int width, string caption) { }
+        public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, 0, caption) { }
+        public LookUpColumnInfo(string fieldName, int width, string caption)
+        {
+            FieldName = fieldName;
+            Width = width;
+            Caption = caption;
+        }
+        public string FieldName { get; set; }
+        public int Width { get; set; }
+        public string Caption { get; set; }
     }
 
-    public class LookUpColumnInfoCollection
+    public class LookUpColumnInfoCollection : IEnumerable
     {
         private readonly List<LookUpColumnInfo> columns = new List<LookUpColumnInfo>();
+        public int Count { get { return columns.Count; } }
+        public LookUpColumnInfo this[int index] { get { return columns[index]; } }
+        public void Add(LookUpColumnInfo column) { columns.Add(column); }
         public void AddRange(LookUpColumnInfo[] columns) { this.columns.AddRange(columns); }
+        public void Clear() { columns.Clear(); }
+        public IEnumerator GetEnumerator() { return columns.GetEnumerator(); }
     }
 }
 
@@ -202,5 +220,7 @@ namespace DevExpress.XtraEditors.Calendar
     /// <summary>Raised as a calendar paints a day cell.</summary>
     public class CustomDrawDayNumberCellEventArgs : EventArgs
     {
+        public CustomDrawDayNumberCellEventArgs(DateTime date) { Date = date; }
+        public DateTime Date { get; private set; }
     }
 }

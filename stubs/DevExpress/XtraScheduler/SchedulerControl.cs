@@ -444,7 +444,7 @@ namespace DevExpress.XtraScheduler
             {
                 if (dragMode == DragMode.Move)
                 {
-                    AppointmentDragEventArgs args = new AppointmentDragEventArgs(apt.CopyWithTimes(dragStart, dragEnd));
+                    AppointmentDragEventArgs args = new AppointmentDragEventArgs(apt, apt.CopyWithTimes(dragStart, dragEnd));
                     if (AppointmentDrop != null) AppointmentDrop(this, args);
                     if (args.Allow)
                     {
@@ -456,7 +456,7 @@ namespace DevExpress.XtraScheduler
                 {
                     apt.Start = dragStart;
                     apt.End = dragEnd;
-                    if (AppointmentResized != null) AppointmentResized(this, new AppointmentResizeEventArgs());
+                    if (AppointmentResized != null) AppointmentResized(this, new AppointmentResizeEventArgs(apt));
                 }
             }
             dragApt = null;

@@ -219,18 +219,19 @@ namespace DevExpress.XtraScheduler
             Name = name;
             Member = member;
         }
-        internal string Name { get; private set; }
-        internal string Member { get; private set; }
+        public string Name { get; set; }
+        public string Member { get; set; }
     }
 
     public class AppointmentCustomFieldMappingCollection
     {
         private readonly List<AppointmentCustomFieldMapping> items = new List<AppointmentCustomFieldMapping>();
 
-        internal AppointmentCustomFieldMapping this[string name]
+        public AppointmentCustomFieldMapping this[string name]
         {
             get { return items.Find(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase)); }
         }
+        public void Add(AppointmentCustomFieldMapping mapping) { items.Add(mapping); }
         public void AddRange(AppointmentCustomFieldMapping[] mappings) { items.AddRange(mappings); }
     }
 
@@ -398,10 +399,14 @@ namespace DevExpress.XtraScheduler
         private readonly AppointmentStorage appointments;
         private readonly ResourceStorage resources;
 
-        public SchedulerStorage(IContainer container)
+        public SchedulerStorage()
         {
             appointments = new AppointmentStorage(this);
             resources = new ResourceStorage(this);
+        }
+
+        public SchedulerStorage(IContainer container) : this()
+        {
             container.Add(this);
         }
 

@@ -101,11 +101,13 @@ namespace DevExpress.XtraScheduler
     /// <summary>Raised when a dragged appointment is dropped; Allow = false refuses the move.</summary>
     public class AppointmentDragEventArgs : EventArgs
     {
-        internal AppointmentDragEventArgs(Appointment edited)
+        internal AppointmentDragEventArgs(Appointment source, Appointment edited)
         {
+            SourceAppointment = source;
             EditedAppointment = edited;
             Allow = true;
         }
+        internal Appointment SourceAppointment { get; private set; }
         public Appointment EditedAppointment { get; private set; }
         public bool Allow { get; set; }
         public bool Handled { get; set; }
@@ -116,6 +118,8 @@ namespace DevExpress.XtraScheduler
     /// <summary>Raised after an appointment was resized.</summary>
     public class AppointmentResizeEventArgs : EventArgs
     {
+        internal AppointmentResizeEventArgs(Appointment apt) { Appointment = apt; }
+        internal Appointment Appointment { get; private set; }
     }
 
     public delegate void AppointmentFormEventHandler(object sender, AppointmentFormEventArgs e);
