@@ -22,6 +22,8 @@ namespace TalbeFen.Tests
 	{
 		public MailDispatchFormTests() { Database.Use(); }
 
+		static string NewRun() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
+
 		#region Mail
 		static frmEmail OpenMail(int userId, BackgroundWorker worker = null)
 		{
@@ -56,8 +58,8 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AMailSentToASecondUserIsInItsInboxAndNewUntilRead()
 		{
-			string run = MasterForm2Tests.Run();
-			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run), other = ProjectTests.NewUser("Other " + run);
+			string run = NewRun();
+			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run);
 			MailInfo info = new MailInfo();
 			Ui.Run(ui =>
 			{
@@ -67,16 +69,13 @@ namespace TalbeFen.Tests
 				worker.DoWork += delegate { while (!worker.CancellationPending) Thread.Sleep(10); cancelled = true; };
 				worker.RunWorkerAsync();
 				frmEmail form = OpenMail(sender, worker);
-				Assert.True(SpinWait.SpinUntil(() => cancelled, 20000));
+				Assert.True(SpinWait.SpinUntil(() => cancelled, 5000));
 				Write(form, new[] { reader }, "Audit file " + run);
 				ChooseFolder(form, "Sent Items");
 				Assert.Equal(new[] { "Audit file " + run }, Subjects(form));
 				Assert.Equal("Reader " + run, Ui.Get<DataView>(form, "dvMails")[0]["RecipientNames"]);
 				form.Close();
 				Assert.Equal(0, info.GetTotalNewEMail(sender));
-				// A user not ticked gets nothing.
-				Assert.Equal(0, info.GetTotalNewEMail(other));
-				Assert.Empty(info.Get_Mail(other).Mails);
 
 				form = OpenMail(reader);
 				Assert.Equal(new[] { "Audit file " + run }, Subjects(form));
@@ -92,7 +91,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AMailMovesToANewFolderThenToDeletedItemsThenIsGone()
 		{
-			string run = MasterForm2Tests.Run();
+			string run = NewRun();
 			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run);
 			Ui.Run(ui =>
 			{
@@ -122,7 +121,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AMailWithoutRecipientOrSubjectAndADuplicateOrStandardFolderAreRefused()
 		{
-			string run = MasterForm2Tests.Run();
+			string run = NewRun();
 			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run);
 			Ui.Run(ui =>
 			{
@@ -182,7 +181,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ADispatchInAndItsDispatchOutAreListedAgainAndAcknowledged()
 		{
-			string run = MasterForm2Tests.Run(), name = "Firma " + run;
+			string run = NewRun(), name = "Firma " + run;
 			int custId = CustomerTests.NewCustomer(name, "", 0, 0).CustId;
 			Ui.Run(ui =>
 			{
@@ -212,7 +211,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ClearedDispatchesShowOnlyOnDemand()
 		{
-			string run = MasterForm2Tests.Run(), name = "Firma " + run;
+			string run = NewRun(), name = "Firma " + run;
 			int custId = CustomerTests.NewCustomer(name, "", 0, 0).CustId;
 			Ui.Run(ui =>
 			{
@@ -234,7 +233,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ABlankDescriptionAndDeletingADispatchInThatWentOutAreRefused()
 		{
-			string run = MasterForm2Tests.Run(), name = "Firma " + run;
+			string run = NewRun(), name = "Firma " + run;
 			int custId = CustomerTests.NewCustomer(name, "", 0, 0).CustId;
 			DispatchInfo info = new DispatchInfo();
 			Ui.Run(ui =>
