@@ -398,9 +398,12 @@ namespace TalbeFen
             {
                 return this.Refuse(this.txtName, string.Format("Name [{0}] already exist.", name));
             }
-            if (((this.currentAction == ActionCode.Add) || !string.Equals(loginName, Convert.ToString(this.Value("LoginName")), StringComparison.OrdinalIgnoreCase)) && this.uInfo.Exist(loginName))
+            foreach (DsUser.UserRow row in this.dsUser.User)
             {
-                return this.Refuse(this.txtLoginName, string.Format("Login Name [{0}] already exist.", loginName));
+                if ((row != this.rowUser) && (row.RowState != DataRowState.Deleted) && string.Equals(Convert.ToString(row["LoginName"]), loginName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return this.Refuse(this.txtLoginName, string.Format("Login Name [{0}] already exist.", loginName));
+                }
             }
             return true;
         }
