@@ -67,7 +67,14 @@ namespace TalbeFen
             report.Render(true);
             if (!preview)
             {
-                report.Print(true);
+                try
+                {
+                    report.Print(true);
+                }
+                catch (System.Drawing.Printing.InvalidPrinterException ex)
+                {
+                    MessageBox.Show(ex.Message, "Superior TalbeFen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
                 return;
             }
             frmStimulReport form = new frmStimulReport();
