@@ -9,5 +9,6 @@ namespace TalbeFen
     [Flags]
     public enum Packages
     {
+        None = 0
     }
 }

@@ -51,6 +51,7 @@ namespace TalbeFen
                 MyConfiguration.LastTaxServerName = name;
                 MyConfiguration.Save();
                 frmMain.gTaxServerName = name;
+                this.serverName = name;
                 base.DialogResult = DialogResult.OK;
             }
             catch (Exception exception)
@@ -133,7 +134,8 @@ namespace TalbeFen
 
         protected override void OnLoad(EventArgs e)
         {
-            this.txtServerName.Text = this.serverName;
+            // Without a name from frmMain the saved one is shown.
+            this.txtServerName.Text = string.IsNullOrEmpty(this.serverName) ? this.tInfo.Get_ServerName() : this.serverName;
             this.chkHaveLink.Checked = this.tInfo.Get_HaveLink();
             base.OnLoad(e);
         }
