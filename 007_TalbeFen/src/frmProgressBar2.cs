@@ -36,6 +36,21 @@ namespace TalbeFen
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// Shows the window until the worker is asked to stop. Under Mono it only waits on the
+        /// worker's thread: there a second thread's message loop takes the X events of the thread
+        /// that owns the other forms (whose scrolling then waits for ever for an event it never
+        /// gets), and a modal window disables that thread's forms from the wrong thread.
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+                return base.ShowDialog();
+            while (MyBackgroundWorker != null && !MyBackgroundWorker.CancellationPending)
+                System.Threading.Thread.Sleep(timer1.Interval);
+            return DialogResult.OK;
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             timer1.Start();

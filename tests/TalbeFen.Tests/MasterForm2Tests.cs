@@ -336,27 +336,34 @@ namespace TalbeFen.Tests
 		}
 
 		[Fact]
-		public void TheReportHeaderEditorGivesBackItsTextAndEndsTheWaitOnceLoaded()
+		public void AnEmployersReportHeaderIsSavedAndShownAgain()
 		{
+			string run = Run(), emp = "Employer " + run;
 			Ui.Run(ui =>
 			{
-				BackgroundWorker worker = new BackgroundWorker();
-				worker.WorkerSupportsCancellation = true;
-				frmViewRTF f = new frmViewRTF();
-				f.MyBackgroundWorker = worker;
-				f.rtfBody = "Old header";
-				ui.When<frmViewRTF>(v =>
+				// Master > Employer opens the screen as a dialog; the header editor opens over it
+				// while the wait window's worker runs.
+				ui.When<frmEmployer>(f =>
 				{
-					Assert.True(worker.CancellationPending);
-					RichTextBox box = Ui.Get<RichTextBox>(v, "richTextBox1");
-					Assert.Equal("Old header", box.Text);
-					box.Text = "New header";
-					Ui.Click(v, "btnOK");
+					Ui.Click(f, "btnAdd");
+					Ui.Fill(f, "txtEmpName", emp);
+					ui.When<frmViewRTF>(v => { Ui.Get<RichTextBox>(v, "richTextBox1").Text = "Header " + run; Ui.Click(v, "btnOK"); });
+					Ui.Click(f, "btnRtfHeader");
+					Ui.Click(f, "btnSave");
+					f.Close();
 				});
-				Assert.Equal(DialogResult.OK, f.ShowDialog());
-				Assert.StartsWith(@"{\rtf", f.rtfBody);
-				Assert.Contains("New header", f.rtfBody);
+				using (frmEmployer f = new frmEmployer()) f.ShowDialog();
+				ui.When<frmEmployer>(f =>
+				{
+					Focus(f, "EmpName", emp);
+					Ui.Click(f, "btnEdit");
+					ui.When<frmViewRTF>(v => { Assert.Equal("Header " + run, Ui.Get<RichTextBox>(v, "richTextBox1").Text.TrimEnd()); Ui.Click(v, "btnCancel"); });
+					Ui.Click(f, "btnRtfHeader");
+					f.Close();
+				});
+				using (frmEmployer f = new frmEmployer()) f.ShowDialog();
 			});
+			Assert.Contains("Header " + run, (string)Rows.Find(new EmployerInfo().All_Employers(false, false).Employer, "EmpName", emp)["RtfHeader"]);
 		}
 	}
 }
