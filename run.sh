@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # TalbeFen's one command.
-#   ./run.sh test    builds everything and runs the tests (the databases are made anew)
+#   ./run.sh test    builds everything and runs the tests (the databases are made anew, before and after)
 #   ./run.sh start   builds everything and starts the program (the databases are kept)
 # Both make sure MariaDB runs and holds the databases of db/, and that the SQL Server stand-in
 # (stubs/SqlServer) listens on 127.0.0.1:1433.
@@ -17,7 +17,11 @@ case "${1:-test}" in
     bash db/load.sh
     build
     if [ -f stubs/SqlServer/start.sh ]; then bash stubs/SqlServer/start.sh; fi
-    xvfb-run -a dotnet test TalbeFen.sln --no-build
+    status=0
+    xvfb-run -a dotnet test TalbeFen.sln --no-build || status=$?
+    # The databases anew, so that a start after the tests begins from the seed rows.
+    bash db/load.sh
+    exit $status
     ;;
   start)
     bash db/load.sh --keep

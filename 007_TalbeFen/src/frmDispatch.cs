@@ -130,8 +130,8 @@ namespace TalbeFen
                 MessageBox.Show("Please choose the dispatch in that goes out.", "Superior TalbeFen", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            decimal taken = 0;
-            foreach (DsDispatch.DispatchOutRow o in dsDispatch.DispatchOut.Select("GroupId = '" + inRow.GroupId + "'"))
+            decimal taken = inRow.TotalOutQty;
+            foreach (DsDispatch.DispatchOutRow o in dsDispatch.DispatchOut.Select("GroupId = '" + inRow.GroupId + "'", "", DataViewRowState.Added))
                 taken += o.OutQty;
             DsDispatch.DispatchOutRow row = dsDispatch.DispatchOut.NewDispatchOutRow();
             row.CustId = custId;

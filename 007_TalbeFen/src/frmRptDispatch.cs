@@ -47,7 +47,7 @@ namespace TalbeFen
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            frmStimulReport.Bind(lookUpCustomer, new CustomerInfo().GetAll(false, true).Customer, "CustName", "CustId");
+            frmStimulReport.Bind(lookUpCustomer, new CustomerInfo().GetAll(false, true).CustomerInfo, "CustName", "CustId");
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

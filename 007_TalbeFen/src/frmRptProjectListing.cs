@@ -26,10 +26,12 @@ namespace TalbeFen
         private LabelControl labelControl2;
         private LabelControl labelControl3;
         private LabelControl labelControl4;
+        private LabelControl labelControl5;
         private LookUpEdit lookUpUser;
         private LookUpEdit lookUpCustomer;
         private LookUpEdit lookUpJob;
         private ComboBoxEdit cbStage;
+        private ComboBoxEdit cbGroupBy;
         private CheckEdit chkIncludeIsProjectEnded;
         private SimpleButton btnView;
         private SimpleButton btnPreview;
@@ -54,11 +56,12 @@ namespace TalbeFen
         {
             base.OnLoad(e);
             frmStimulReport.BindUsers(lookUpUser, userId, frmMain.gUserName, privilege);
-            frmStimulReport.Bind(lookUpCustomer, new CustomerInfo().GetAll(false, true).Customer, "CustName", "CustId");
+            frmStimulReport.Bind(lookUpCustomer, new CustomerInfo().GetAll(false, true).CustomerInfo, "CustName", "CustId");
             frmStimulReport.Bind(lookUpJob, new JobInfo().GetAll(false, true).Job, "JobName", "JobId");
             labelControl3.Text = frmMain.gSetDesc_Job + " :";
             labelControl4.Text = frmMain.gSetDesc_Stage + " :";
             cbStage.SelectedIndex = 0;
+            cbGroupBy.SelectedIndex = 0;
         }
 
         /// <summary>The listing's rows; stage 0 = the current stage, 1 = the last one completed.</summary>
@@ -90,7 +93,7 @@ namespace TalbeFen
             using (new WaitCursor(this))
             {
                 frmRptProjectListingView form = new frmRptProjectListingView();
-                form.groupBy = 0;
+                form.groupBy = cbGroupBy.SelectedIndex;
                 form.BindData(GetListing());
                 form.MdiParent = this.MdiParent;
                 form.Show();
@@ -119,10 +122,12 @@ namespace TalbeFen
             this.labelControl2 = new LabelControl();
             this.labelControl3 = new LabelControl();
             this.labelControl4 = new LabelControl();
+            this.labelControl5 = new LabelControl();
             this.lookUpUser = new LookUpEdit();
             this.lookUpCustomer = new LookUpEdit();
             this.lookUpJob = new LookUpEdit();
             this.cbStage = new ComboBoxEdit();
+            this.cbGroupBy = new ComboBoxEdit();
             this.chkIncludeIsProjectEnded = new CheckEdit();
             this.btnView = new SimpleButton();
             this.btnPreview = new SimpleButton();
@@ -184,47 +189,62 @@ namespace TalbeFen
             this.cbStage.Size = new Size(150, 20);
             this.cbStage.TabIndex = 3;
             // 
+            // labelControl5
+            // 
+            this.labelControl5.Location = new Point(12, 135);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Text = "View by :";
+            // 
+            // cbGroupBy
+            // 
+            this.cbGroupBy.Location = new Point(90, 132);
+            this.cbGroupBy.Name = "cbGroupBy";
+            this.cbGroupBy.Properties.Items.AddRange(new object[] { "User", "Customer" });
+            this.cbGroupBy.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cbGroupBy.Size = new Size(150, 20);
+            this.cbGroupBy.TabIndex = 4;
+            // 
             // chkIncludeIsProjectEnded
             // 
-            this.chkIncludeIsProjectEnded.Location = new Point(90, 130);
+            this.chkIncludeIsProjectEnded.Location = new Point(90, 160);
             this.chkIncludeIsProjectEnded.Name = "chkIncludeIsProjectEnded";
             this.chkIncludeIsProjectEnded.Size = new Size(290, 20);
-            this.chkIncludeIsProjectEnded.TabIndex = 4;
+            this.chkIncludeIsProjectEnded.TabIndex = 5;
             this.chkIncludeIsProjectEnded.Text = "Include ended projects";
             // 
             // btnView
             // 
-            this.btnView.Location = new Point(63, 165);
+            this.btnView.Location = new Point(63, 195);
             this.btnView.Name = "btnView";
             this.btnView.Size = new Size(75, 23);
-            this.btnView.TabIndex = 5;
+            this.btnView.TabIndex = 6;
             this.btnView.Text = "View";
             this.btnView.Click += new EventHandler(this.btnView_Click);
             // 
             // btnPreview
             // 
-            this.btnPreview.Location = new Point(144, 165);
+            this.btnPreview.Location = new Point(144, 195);
             this.btnPreview.Name = "btnPreview";
             this.btnPreview.Size = new Size(75, 23);
-            this.btnPreview.TabIndex = 6;
+            this.btnPreview.TabIndex = 7;
             this.btnPreview.Text = "Preview";
             this.btnPreview.Click += new EventHandler(this.btnPreview_Click);
             // 
             // btnPrint
             // 
-            this.btnPrint.Location = new Point(225, 165);
+            this.btnPrint.Location = new Point(225, 195);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new Size(75, 23);
-            this.btnPrint.TabIndex = 7;
+            this.btnPrint.TabIndex = 8;
             this.btnPrint.Text = "Print";
             this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
             // 
             // btnClose
             // 
-            this.btnClose.Location = new Point(306, 165);
+            this.btnClose.Location = new Point(306, 195);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new Size(75, 23);
-            this.btnClose.TabIndex = 8;
+            this.btnClose.TabIndex = 9;
             this.btnClose.Text = "Close";
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             // 
@@ -232,7 +252,7 @@ namespace TalbeFen
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(395, 200);
+            this.ClientSize = new Size(395, 230);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.lookUpUser);
             this.Controls.Add(this.labelControl2);
@@ -241,6 +261,8 @@ namespace TalbeFen
             this.Controls.Add(this.lookUpJob);
             this.Controls.Add(this.labelControl4);
             this.Controls.Add(this.cbStage);
+            this.Controls.Add(this.labelControl5);
+            this.Controls.Add(this.cbGroupBy);
             this.Controls.Add(this.chkIncludeIsProjectEnded);
             this.Controls.Add(this.btnView);
             this.Controls.Add(this.btnPreview);

@@ -182,6 +182,8 @@ namespace TalbeFen.Common {
                 this.columnStageId.AutoIncrementStep = -1;
                 this.columnStageId.AllowDBNull = false;
                 this.columnStageName.DefaultValue = ((string)(""));
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnStageName}, false));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

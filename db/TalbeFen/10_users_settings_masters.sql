@@ -76,7 +76,7 @@ CREATE TABLE Employer (
   TelNo0 VARCHAR(3) NULL, TelNo1 VARCHAR(10) NULL, HPNo0 VARCHAR(3) NULL, HPNo1 VARCHAR(10) NULL,
   FaxNo0 VARCHAR(3) NULL, FaxNo1 VARCHAR(10) NULL, Email VARCHAR(100) NULL, ContactPerson VARCHAR(100) NULL,
   BusRegisterNo VARCHAR(20) NULL, LicenseNo VARCHAR(50) NULL, OTRate DECIMAL(18,2) NOT NULL DEFAULT 0,
-  RtfHeader MEDIUMTEXT NULL, IncludeLunchAsWorkHour BOOLEAN NOT NULL DEFAULT 0, HaveMinOverTime BOOLEAN NOT NULL DEFAULT 0,
+  RtfHeader MEDIUMTEXT NOT NULL DEFAULT '', IncludeLunchAsWorkHour BOOLEAN NOT NULL DEFAULT 0, HaveMinOverTime BOOLEAN NOT NULL DEFAULT 0,
   MinOverTime INT NOT NULL DEFAULT 0, TrackId VARCHAR(128) NOT NULL);
 CREATE TABLE Dept (DeptId INT AUTO_INCREMENT PRIMARY KEY, DeptName VARCHAR(500) NOT NULL, TrackId VARCHAR(128) NOT NULL);
 CREATE TABLE EmployerDept (EmpId INT NOT NULL, DeptId INT NOT NULL, TrackId VARCHAR(128) NOT NULL, PRIMARY KEY (EmpId, DeptId));
@@ -288,6 +288,7 @@ CREATE PROCEDURE sp_upd_User_Password(IN p_UserId INT, IN p_Password VARCHAR(100
 BEGIN
   UPDATE `User` SET Password = p_Password, TrackId = UUID() WHERE UserId = p_UserId;
   SET p_RETURN_VALUE = (ROW_COUNT() > 0);
+  SELECT UserId, Password, TrackId FROM `User` WHERE UserId = p_UserId;
 END//
 
 CREATE PROCEDURE sp_upd_User_ShowWorkTimeOnly(IN p_UserId INT, IN p_ShowWorkTimeOnly BOOLEAN, OUT p_RETURN_VALUE INT)
@@ -637,7 +638,7 @@ BEGIN
   INSERT INTO Employer (OrderNo, EmpName, Address, PostCode, State, Town, TelNo0, TelNo1, HPNo0, HPNo1, FaxNo0, FaxNo1,
     Email, ContactPerson, BusRegisterNo, LicenseNo, OTRate, RtfHeader, IncludeLunchAsWorkHour, HaveMinOverTime, MinOverTime, TrackId)
   VALUES (COALESCE(p_OrderNo, 0), p_EmpName, p_Address, p_PostCode, p_State, p_Town, p_TelNo0, p_TelNo1, p_HPNo0, p_HPNo1,
-    p_FaxNo0, p_FaxNo1, p_Email, p_ContactPerson, p_BusRegisterNo, p_LicenseNo, COALESCE(p_OTRate, 0), p_RtfHeader,
+    p_FaxNo0, p_FaxNo1, p_Email, p_ContactPerson, p_BusRegisterNo, p_LicenseNo, COALESCE(p_OTRate, 0), COALESCE(p_RtfHeader, ''),
     COALESCE(p_IncludeLunchAsWorkHour, 0), COALESCE(p_HaveMinOverTime, 0), COALESCE(p_MinOverTime, 0), UUID());
   SELECT * FROM Employer WHERE EmpId = LAST_INSERT_ID();
 END//
@@ -652,7 +653,7 @@ BEGIN
   UPDATE Employer SET OrderNo = COALESCE(p_OrderNo, 0), EmpName = p_EmpName, Address = p_Address, PostCode = p_PostCode,
     State = p_State, Town = p_Town, TelNo0 = p_TelNo0, TelNo1 = p_TelNo1, HPNo0 = p_HPNo0, HPNo1 = p_HPNo1,
     FaxNo0 = p_FaxNo0, FaxNo1 = p_FaxNo1, Email = p_Email, ContactPerson = p_ContactPerson, BusRegisterNo = p_BusRegisterNo,
-    LicenseNo = p_LicenseNo, OTRate = COALESCE(p_OTRate, 0), RtfHeader = p_RtfHeader,
+    LicenseNo = p_LicenseNo, OTRate = COALESCE(p_OTRate, 0), RtfHeader = COALESCE(p_RtfHeader, ''),
     IncludeLunchAsWorkHour = COALESCE(p_IncludeLunchAsWorkHour, 0), HaveMinOverTime = COALESCE(p_HaveMinOverTime, 0),
     MinOverTime = COALESCE(p_MinOverTime, 0), TrackId = UUID()
    WHERE EmpId = p_EmpId AND TrackId = p_TrackId;

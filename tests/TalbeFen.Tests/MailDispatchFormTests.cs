@@ -251,6 +251,11 @@ namespace TalbeFen.Tests
 				Dispatchs(form).DispatchOut[0].OutClear = true;
 				Ui.Click(form, "btnSave");
 				Assert.Empty(Dispatchs(form).DispatchOut);
+				// A new dispatch out proposes what is left: 5 less the cleared 2, less the unsaved 3.
+				Ui.Click(form, "btnOut");
+				Ui.Click(form, "btnOut");
+				Assert.Equal(new[] { 3m, 0m }, Dispatchs(form).DispatchOut.Cast<DsDispatch.DispatchOutRow>().Select(r => r.OutQty));
+				Dispatchs(form).DispatchOut.RejectChanges();
 				before = ui.MessageBoxes;
 				Ui.Click(form, "btnDeleteIn");
 				Assert.Equal(before + 1, ui.MessageBoxes);

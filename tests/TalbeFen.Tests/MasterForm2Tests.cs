@@ -5,6 +5,8 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using TalbeFen.BusinessFacade;
 using TalbeFen.Common;
 using TalbeFen.Common.Configuration;
@@ -336,17 +338,49 @@ namespace TalbeFen.Tests
 		}
 
 		[Fact]
-		public void AnEmployersReportHeaderIsSavedAndShownAgain()
+		public void AStageNamedTwiceOnTheScreenIsRefusedAsADuplicate()
+		{
+			string name = "Stage " + Run();
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmStage");
+				GridControl grid = Ui.Get<GridControl>(f, "gridControl1");
+				GridView view = (GridView)grid.MainView;
+				DataGridView newRow = Ui.Get<DataGridView>(grid, "NewRowGrid");
+				int before = ui.MessageBoxes;
+				foreach (string typed in new[] { name, name, name + " B" })
+				{
+					// Typed into the new-item row and entered (the duplicate stays there).
+					newRow.Focus();
+					newRow.CurrentCell = newRow.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly);
+					newRow.BeginEdit(false);
+					newRow.CancelEdit();
+					view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns["StageName"], typed);
+					typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(newRow, new object[] { new KeyEventArgs(Keys.Enter) });
+				}
+				Assert.Equal(before + 1, ui.MessageBoxes);
+				Assert.Equal(new object[] { name, name + " B" }, Ui.Get<DsStage>(f, "dsstage").Stage.Select("StageName LIKE '" + name + "*'").Select(r => r["StageName"]));
+			});
+		}
+
+		[Fact]
+		public void AnEmployerAddedWithoutAReportHeaderTakesOneOnItsScreenAndShowsItAgain()
 		{
 			string run = Run(), emp = "Employer " + run;
+			EmployerInfo info = new EmployerInfo();
+			DsEmployer ds = info.All_Employers(false, false);
+			DataRow row = Rows.Add(ds.Employer, "OrderNo", ds.Employer.Count + 1, "EmpName", emp);
+			foreach (string column in new[] { "Address", "State", "Town", "PostCode", "TelNo0", "TelNo1", "HPNo0", "HPNo1", "FaxNo0", "FaxNo1", "Email", "ContactPerson", "BusRegisterNo", "LicenseNo" })
+				row[column] = "";
+			info.Update(ds);
 			Ui.Run(ui =>
 			{
 				// Master > Employer opens the screen as a dialog; the header editor opens over it
 				// while the wait window's worker runs.
 				ui.When<frmEmployer>(f =>
 				{
-					Ui.Click(f, "btnAdd");
-					Ui.Fill(f, "txtEmpName", emp);
+					Focus(f, "EmpName", emp);
+					Ui.Click(f, "btnEdit");
 					ui.When<frmViewRTF>(v => { Ui.Get<RichTextBox>(v, "richTextBox1").Text = "Header " + run; Ui.Click(v, "btnOK"); });
 					Ui.Click(f, "btnRtfHeader");
 					Ui.Click(f, "btnSave");
@@ -363,7 +397,7 @@ namespace TalbeFen.Tests
 				});
 				using (frmEmployer f = new frmEmployer()) f.ShowDialog();
 			});
-			Assert.Contains("Header " + run, (string)Rows.Find(new EmployerInfo().All_Employers(false, false).Employer, "EmpName", emp)["RtfHeader"]);
+			Assert.Contains("Header " + run, (string)Rows.Find(info.All_Employers(false, false).Employer, "EmpName", emp)["RtfHeader"]);
 		}
 	}
 }

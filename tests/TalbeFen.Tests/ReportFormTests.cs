@@ -101,7 +101,13 @@ namespace TalbeFen.Tests
 		static void Choose(Form screen, string field, object value)
 		{
 			object control = Ui.Get<object>(screen, field);
-			if (control is LookUpEdit) ((LookUpEdit)control).EditValue = value;
+			LookUpEdit lookUp = control as LookUpEdit;
+			if (lookUp != null)
+			{
+				// Chosen from the look-up's list, as a click does.
+				Assert.Contains(((DataTable)lookUp.Properties.DataSource).Rows.Cast<DataRow>(), r => Equals(r[lookUp.Properties.ValueMember], value));
+				lookUp.EditValue = value;
+			}
 			else ((ComboBoxEdit)control).SelectedIndex = (int)value;
 		}
 
@@ -218,6 +224,12 @@ namespace TalbeFen.Tests
 				DataTable rows = ((DataSet)Ui.Get<DevExpress.XtraGrid.GridControl>(view, "gridControl2").DataSource).Tables["DataInfo"];
 				Assert.Equal(new object[] { seed.ProId, seed.CustName, seed.JobName }, new[] { rows.Rows[0]["tmpProId"], rows.Rows[0]["tmpCustomer"], rows.Rows[0]["tmpJobName"] });
 				Assert.Equal(1, rows.Rows.Count);
+
+				// Viewed by customer, the customer column comes first.
+				Choose(screen, "cbGroupBy", 1);
+				Ui.Click(screen, "btnView");
+				view = Application.OpenForms.OfType<frmRptProjectListingView>().Last();
+				Assert.Equal(0, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(view, "gCCustomer").VisibleIndex);
 			});
 		}
 

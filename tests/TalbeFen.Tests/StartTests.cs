@@ -120,9 +120,18 @@ namespace TalbeFen.Tests
 						Ui.Click(f, "btnOK");
 					});
 					Ui.Get<ToolStripItem>(main, "toolStripChangePassword").PerformClick();
+					// A second change in the same session takes the first one's password as the old one.
+					ui.When<frmChgPassword>(f =>
+					{
+						Ui.Fill(f, "txtOldPassword", "s3cret", "txtNewPassword", "s3cret2", "txtConfirmPassword", "s3cret2");
+						Ui.Click(f, "btnOK");
+						if (f.Visible) f.Close();
+					});
+					Ui.Get<ToolStripItem>(main, "toolStripChangePassword").PerformClick();
+					Assert.Equal(before + 1, ui.MessageBoxes);
 					main.Close();
 
-					Assert.True(ui.LogIn("admin", "s3cret"));
+					Assert.True(ui.LogIn("admin", "s3cret2"));
 					Assert.False(ui.LogIn("admin", "admin"));
 				});
 			}
