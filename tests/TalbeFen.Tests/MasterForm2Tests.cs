@@ -338,6 +338,36 @@ namespace TalbeFen.Tests
 		}
 
 		[Fact]
+		public void ARowRenamedAfterTheRowAboveItWasDeletedIsSaved()
+		{
+			string run = Run();
+			LeaveInfo info = new LeaveInfo();
+			DsLeave ds = info.GetAll(false, false);
+			Rows.Add(ds.Leave, "LeaveName", "C " + run);
+			Rows.Add(ds.Leave, "LeaveName", "D " + run);
+			info.Update(ds);
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmLeave");
+				DataGridView rows = Ui.Get<DataGridView>(Ui.Get<GridControl>(f, "gridControl1"), "Grid");
+				CurrencyManager cm = Ui.Get<CurrencyManager>(f, "cm");
+				int c = Enumerable.Range(0, cm.Count).Single(i => Equals(((DataRowView)cm.List[i])["LeaveName"], "C " + run));
+				// C clicked and deleted; D, current now, renamed (F2, Return); Save.
+				rows.Focus();
+				rows.CurrentCell = rows.Rows[c].Cells.Cast<DataGridViewCell>().First(cell => cell.Visible);
+				typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rows, new object[] { new KeyEventArgs(Keys.Delete) });
+				rows.BeginEdit(true);
+				rows.EditingControl.Text = "D2 " + run;
+				rows.EndEdit();
+				Ui.Get<Control>(f, "btnSave").Focus();
+				Ui.Click(f, "btnSave");
+			});
+			string[] names = new LeaveInfo().GetAll(false, false).Leave.Rows.Cast<DataRow>().Select(r => (string)r["LeaveName"]).ToArray();
+			Assert.Contains("D2 " + run, names);
+			Assert.DoesNotContain("C " + run, names);
+		}
+
+		[Fact]
 		public void AStageNamedTwiceOnTheScreenIsRefusedAsADuplicate()
 		{
 			string name = "Stage " + Run();

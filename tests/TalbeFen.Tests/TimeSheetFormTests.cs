@@ -182,6 +182,32 @@ namespace TalbeFen.Tests
 		}
 
 		[Fact]
+		public void ATaskDraggedOnTheSchedulerIsSavedAtItsNewTime()
+		{
+			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+			TimeSheetData.Work w = NewUser(run, 0);
+			Ui.Run(ui =>
+			{
+				Assert.True(ui.LogIn("admin", "admin"));
+				frmTimeSheet ts = OpenFor(w.UserId);
+				Go(ts, Monday);
+				AddOnScheduler(ui, ts, w, 10, 0, 11, 0);
+				SchedulerControl scheduler = Ui.Get<SchedulerControl>(ts, "schedulerControl1");
+				// The free cells at 11:00 and 12:00 give the height of an hour; the task is dragged down by one.
+				Func<int, int> top = hour => Enumerable.Range(0, scheduler.Height).First(y =>
+				{
+					DevExpress.XtraScheduler.Drawing.SchedulerHitInfo hi = scheduler.ActiveView.ViewInfo.CalcHitInfo(new System.Drawing.Point(scheduler.Width / 2, y), false);
+					return hi.HitTest == DevExpress.XtraScheduler.Drawing.SchedulerHitTest.Cell && hi.ViewInfo.Interval.Start == Monday.AddHours(hour);
+				});
+				int hourHeight = top(12) - top(11), x = scheduler.Width / 2, from = top(11) - hourHeight / 2;
+				Raise(scheduler, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, from, 0));
+				Raise(scheduler, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x, from + hourHeight, 0));
+				Raise(scheduler, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, from + hourHeight, 0));
+				Assert.Equal(Monday.AddHours(11), new TimeSheetInfo().GetAll(w.UserId, Monday, Monday.AddDays(1)).TimeSheet.Cast<DataRow>().Single()["StartDateTime"]);
+			});
+		}
+
+		[Fact]
 		public void APublicHolidayIsNamedInTheDaysHeader()
 		{
 			string run = Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -197,6 +197,13 @@ namespace TalbeFen.Tests
 					Criteria(f, "Due " + run, custId);
 					Rows.Find(Ui.Get<DsUser>(f, "dsUser").SchUser, "UserId", viewer)["IsSelect"] = true;
 					Ui.Click(f, "btnSave");
+					// Clicked into the new-item row before its grid has the focus: the defaults go to the new row.
+					DevExpress.XtraGrid.GridControl grid = Ui.Get<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+					DataGridView newRow = Ui.Get<DataGridView>(grid, "NewRowGrid");
+					newRow.CurrentCell = newRow.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly);
+					newRow.BeginEdit(false);
+					Assert.DoesNotContain(Ui.Get<DsBroadCast>(f, "dsBroadCast").BroadCastCriteria.Rows.Cast<DataRow>(), r => (string)r["TitleName"] == "");
+					Assert.Equal(-1, ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).GetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "StatusId"));
 					f.Close();
 				});
 				Menu(main, "Setting", "Broadcast Setting").PerformClick();

@@ -188,6 +188,15 @@ namespace DevExpress.XtraGrid
                 return false;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            // Mono keeps the current cell's old row index when a row above it goes (e.g. a
+            // deleted row): the address follows the cell again, so its edit is the row committed.
+            if (CurrentCell != null && CurrentCell.RowIndex != CurrentCellAddress.Y)
+                base.SetCurrentCellAddressCore(CurrentCell.ColumnIndex, CurrentCell.RowIndex, true, false, false);
+        }
     }
 
     public class ViewRepositoryCollection

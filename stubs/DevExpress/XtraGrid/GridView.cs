@@ -143,7 +143,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (cm == null || grid == null)
                     return GridControl.InvalidRowHandle;
-                if (newGrid.ContainsFocus)
+                if (newGrid.ContainsFocus || inInitNewRow)
                     return GridControl.NewItemRowHandle;
                 int row = grid.CurrentCellAddress.Y;
                 return row >= 0 ? row : cm.Position;

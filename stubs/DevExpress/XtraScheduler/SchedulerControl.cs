@@ -3,7 +3,8 @@
 // ruler, TimeScale slots, the storage's appointments by start and end) and raises the events the
 // time sheet handles: FetchAppointments before a new day is shown, VisibleIntervalChanged,
 // SelectionChanged, EditAppointmentFormShowing on a double-click, AppointmentDrop and
-// AppointmentResized after a drag, PopupMenuShowing on a right-click and CustomDrawDayHeader.
+// AppointmentResized after a drag (the moved appointment then becomes the selection),
+// PopupMenuShowing on a right-click and CustomDrawDayHeader.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -450,6 +451,7 @@ namespace DevExpress.XtraScheduler
                     {
                         apt.Start = args.EditedAppointment.Start;
                         apt.End = args.EditedAppointment.End;
+                        Select(new TimeInterval(apt.Start, apt.End), apt);
                     }
                 }
                 else
@@ -457,6 +459,7 @@ namespace DevExpress.XtraScheduler
                     apt.Start = dragStart;
                     apt.End = dragEnd;
                     if (AppointmentResized != null) AppointmentResized(this, new AppointmentResizeEventArgs(apt));
+                    Select(new TimeInterval(apt.Start, apt.End), apt);
                 }
             }
             dragApt = null;
