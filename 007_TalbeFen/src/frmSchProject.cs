@@ -81,7 +81,6 @@ namespace TalbeFen
             gridControl1.DataSource = dsProject;
             gridControl1.DataMember = "SchProject";
             cm = (CurrencyManager)this.BindingContext[dsProject, "SchProject"];
-            lblFound.Text = string.Format("{0} project(s) found", dsProject.SchProject.Count);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -147,7 +146,6 @@ namespace TalbeFen
         private GridColumn gCTeamName;
         private GridColumn gCHandleByUserCount;
         private GridColumn gCIsProjectEnded;
-        private LabelControl lblFound;
         private SimpleButton btnOpen;
         private SimpleButton btnClose;
 
@@ -185,7 +183,6 @@ namespace TalbeFen
             this.gCTeamName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gCHandleByUserCount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gCIsProjectEnded = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.lblFound = new DevExpress.XtraEditors.LabelControl();
             this.btnOpen = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
@@ -381,11 +378,6 @@ namespace TalbeFen
             this.gCIsProjectEnded.VisibleIndex = 7;
             this.gCIsProjectEnded.Width = 50;
             // 
-            // lblFound
-            // 
-            this.lblFound.Location = new System.Drawing.Point(12, 455);
-            this.lblFound.Name = "lblFound";
-            // 
             // btnOpen
             // 
             this.btnOpen.Location = new System.Drawing.Point(624, 450);
@@ -415,7 +407,6 @@ namespace TalbeFen
             this.ClientSize = new System.Drawing.Size(792, 485);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnOpen);
-            this.Controls.Add(this.lblFound);
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.btnSearch);
             this.Controls.Add(this.chkIncludeIsProjectEnded);
