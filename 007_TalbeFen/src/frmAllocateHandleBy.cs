@@ -33,7 +33,6 @@ namespace TalbeFen
         private DsUser dsUser;
         private DsJob dsJob;
         private DsTimeSheet dsAllocate = new DsTimeSheet();
-        private bool allowEdit;
 
         private TimeSheetInfo tsInfo = new TimeSheetInfo();
 
@@ -56,7 +55,6 @@ namespace TalbeFen
         /// </summary>
         private void LoadAllocation()
         {
-            dsAllocate = new DsTimeSheet();
             foreach (DsUser.UserRow rUser in dsUser.User)
             {
                 if (rUser.RowState == DataRowState.Deleted || !rUser.IsSelect)
@@ -84,7 +82,7 @@ namespace TalbeFen
         {
             gCJobName.Caption = frmMain.gSetDesc_Job;
             lblPeriod.Text = string.Format("Projects handled from {0:dd-MMM-yyyy} to {1:dd-MMM-yyyy}", fromDate, toDate);
-            allowEdit = new UserInfo().GetIsAllowEditProjectAllocate(frmMain.gUserId);
+            bool allowEdit = new UserInfo().GetIsAllowEditProjectAllocate(frmMain.gUserId);
             gridView1.OptionsBehavior.Editable = allowEdit;
             btnSave.Visible = allowEdit;
             LoadAllocation();
@@ -112,10 +110,6 @@ namespace TalbeFen
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!allowEdit)
-            {
-                return;
-            }
             this.BindingContext[dsAllocate, "ProjectHandleAllocate"].EndCurrentEdit();
             if (!dsAllocate.HasChanges() || !ValidEntry())
             {
@@ -139,11 +133,6 @@ namespace TalbeFen
             }
         }
 
-        private void btnRefresh_Click(object sender, EventArgs e)
-        {
-            LoadAllocation();
-        }
-
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
@@ -162,7 +151,6 @@ namespace TalbeFen
         private GridColumn gCStartDate;
         private GridColumn gCDueDate;
         private RepositoryItemDateEdit repDate;
-        private SimpleButton btnRefresh;
         private SimpleButton btnSave;
         private SimpleButton btnClose;
 
@@ -187,7 +175,6 @@ namespace TalbeFen
             this.gCStartDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gCDueDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repDate = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
-            this.btnRefresh = new DevExpress.XtraEditors.SimpleButton();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
@@ -290,16 +277,6 @@ namespace TalbeFen
             // 
             this.repDate.Name = "repDate";
             // 
-            // btnRefresh
-            // 
-            this.btnRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnRefresh.Location = new System.Drawing.Point(12, 560);
-            this.btnRefresh.Name = "btnRefresh";
-            this.btnRefresh.Size = new System.Drawing.Size(75, 23);
-            this.btnRefresh.TabIndex = 1;
-            this.btnRefresh.Text = "Refresh";
-            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
-            // 
             // btnSave
             // 
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
@@ -329,7 +306,6 @@ namespace TalbeFen
             this.ClientSize = new System.Drawing.Size(800, 595);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnSave);
-            this.Controls.Add(this.btnRefresh);
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.lblPeriod);
             this.Name = "frmAllocateHandleBy";
