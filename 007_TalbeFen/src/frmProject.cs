@@ -37,8 +37,6 @@ namespace TalbeFen
         private DsProject dsProject = new DsProject();
         private DataRow rowProject;
         private CurrencyManager cmHandleBy;
-        private DsJob dsJob = new DsJob();
-        private DsJob dsTitle = new DsJob();
         private int custId;
         /// <summary>True while OnLoad fills the editors, so a job set from the row keeps the
         /// project's check list.</summary>
@@ -61,8 +59,7 @@ namespace TalbeFen
 
         private void LoadLists()
         {
-            dsJob = jInfo.GetAll(true, false);
-            cbJob.Properties.DataSource = dsJob.Job;
+            cbJob.Properties.DataSource = jInfo.GetAll(true, false).Job;
             cbJob.Properties.DisplayMember = "JobName";
             cbJob.Properties.ValueMember = "JobId";
             cbTeam.Properties.DataSource = new TeamInfo().GetAll(true, false).Team;
@@ -78,7 +75,7 @@ namespace TalbeFen
         /// </summary>
         private void LoadTitle(int jobId)
         {
-            dsTitle = new DsJob();
+            DsJob dsTitle = new DsJob();
             jInfo.Get_TitleInJob2(dsTitle, custId, jobId, false, true);
             cbTitle.Properties.DataSource = dsTitle.Title;
             cbTitle.Properties.DisplayMember = "TitleName";
@@ -93,10 +90,6 @@ namespace TalbeFen
         {
             dsProject = new DsProject();
             pInfo.Get_Project(dsProject, proId);
-            if (dsProject.Project.Count == 0)
-            {
-                throw new ApplicationException("The project no longer exists.");
-            }
             rowProject = dsProject.Project.Rows[0];
             custId = Convert.ToInt32(rowProject["CustId"]);
             txtCustName.Text = Convert.ToString(rowProject["CustName"]);
