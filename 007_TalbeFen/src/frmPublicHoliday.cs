@@ -325,9 +325,6 @@ namespace TalbeFen
                 string error = null;
                 if (row.HolidayName.Trim().Length == 0)
                     error = "Public Holiday is blank.";
-                // The grid shows one year: a day of another year would not be seen again here.
-                else if (row.HolidayDate.Year != this.aYear)
-                    error = string.Format("{0:d} is not in {1}.", row.HolidayDate, this.aYear);
                 // A new day is also checked against the days saved by others.
                 else if ((row.RowState == DataRowState.Added) && this.phInfo.Exists(row.HolidayDate))
                     error = string.Format("{0:d} is already a Public Holiday.", row.HolidayDate);
