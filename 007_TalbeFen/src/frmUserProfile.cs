@@ -398,12 +398,9 @@ namespace TalbeFen
             {
                 return this.Refuse(this.txtName, string.Format("Name [{0}] already exist.", name));
             }
-            foreach (DsUser.UserRow row in this.dsUser.User)
+            if (((this.currentAction == ActionCode.Add) || !string.Equals(loginName, Convert.ToString(this.Value("LoginName")), StringComparison.OrdinalIgnoreCase)) && this.uInfo.Exist(loginName))
             {
-                if ((row != this.rowUser) && (row.RowState != DataRowState.Deleted) && string.Equals(Convert.ToString(row["LoginName"]), loginName, StringComparison.OrdinalIgnoreCase))
-                {
-                    return this.Refuse(this.txtLoginName, string.Format("Login Name [{0}] already exist.", loginName));
-                }
+                return this.Refuse(this.txtLoginName, string.Format("Login Name [{0}] already exist.", loginName));
             }
             return true;
         }
