@@ -138,9 +138,7 @@ namespace TalbeFen
         private void FilterActive()
         {
             int activeId = (this.cbActive.EditValue == null) ? 0 : Convert.ToInt32(this.cbActive.EditValue);
-            DataColumn column = this.dsCustList.Tables["CustomerInfo"].Columns["IsActive"];
-            string isTrue = ((column != null) && (column.DataType == typeof(bool))) ? "true" : "1";
-            ((DataView)this.cm.List).RowFilter = (activeId == 1) ? ("IsActive = " + isTrue) : ((activeId == 2) ? ("IsActive <> " + isTrue) : string.Empty);
+            ((DataView)this.cm.List).RowFilter = (activeId == 1) ? "IsActive = true" : ((activeId == 2) ? "IsActive <> true" : string.Empty);
         }
 
         private void cbActive_EditValueChanged(object sender, EventArgs e)
