@@ -67,14 +67,7 @@ namespace TalbeFen
             report.Render(true);
             if (!preview)
             {
-                try
-                {
-                    report.Print(true);
-                }
-                catch (System.Drawing.Printing.InvalidPrinterException ex)
-                {
-                    MessageBox.Show(ex.Message, "Superior TalbeFen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
+                report.Print(true);
                 return;
             }
             frmStimulReport form = new frmStimulReport();
