@@ -30,7 +30,7 @@ namespace TalbeFen
 
         public static string Encryption(string text)
         {
-            byte[] plain = Encoding.UTF8.GetBytes(text ?? string.Empty);
+            byte[] plain = Encoding.UTF8.GetBytes(text);
             using (SymmetricAlgorithm cipher = CreateCipher())
             using (ICryptoTransform t = cipher.CreateEncryptor())
             {
@@ -40,7 +40,7 @@ namespace TalbeFen
 
         public static string Decryption(string text)
         {
-            byte[] data = Convert.FromBase64String(text ?? string.Empty);
+            byte[] data = Convert.FromBase64String(text);
             using (SymmetricAlgorithm cipher = CreateCipher())
             using (ICryptoTransform t = cipher.CreateDecryptor())
             {
@@ -66,7 +66,6 @@ namespace TalbeFen
         /// <summary>Each word with a capital first letter and the rest small: "JALAN AMPANG" gives "Jalan Ampang".</summary>
         public static string ProperCase(string text)
         {
-            if (string.IsNullOrEmpty(text)) return text;
             return CultureInfo.CurrentCulture.TextInfo.ToTitleCase(text.ToLower());
         }
         #endregion
@@ -88,7 +87,7 @@ namespace TalbeFen
         {
             using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(RegistryKey))
             {
-                rk.SetValue(key, value ?? string.Empty);
+                rk.SetValue(key, value);
             }
         }
         #endregion

@@ -9,6 +9,5 @@ namespace TalbeFen
     [Flags]
     public enum Packages
     {
-        None = 0
     }
 }

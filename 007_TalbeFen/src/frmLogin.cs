@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -49,23 +48,15 @@ namespace TalbeFen
             }
 
             DsUser ds = new DsUser();
-            try
+            using (new WaitCursor(this))
             {
-                using (new WaitCursor(this))
+                if (!new UserInfo().IsValidUser(ds, loginName, GlobalFunction.Encryption(txtPassword.Text)))
                 {
-                    if (!new UserInfo().IsValidUser(ds, loginName, GlobalFunction.Encryption(txtPassword.Text)))
-                    {
-                        MessageBox.Show(this, "Invalid Login Name or Password.", "Superior TalbeFen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        txtPassword.Text = string.Empty;
-                        txtPassword.Focus();
-                        return;
-                    }
+                    MessageBox.Show(this, "Invalid Login Name or Password.", "Superior TalbeFen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    txtPassword.Text = string.Empty;
+                    txtPassword.Focus();
+                    return;
                 }
-            }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(this, ex.Message, "Superior TalbeFen", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
             }
 
             dsuser = ds;
@@ -76,24 +67,19 @@ namespace TalbeFen
             }
             DialogResult = DialogResult.OK;
         }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-        }
         #endregion
 
         #region SetServerNames
         /// <summary>
-        /// The names come from the settings. "(local)" (or ".") names this computer, so a main
-        /// server "(local)" gives the computer's own name and this machine counts as the server.
+        /// The names come from the settings. "(local)" names this computer, so a main server
+        /// "(local)" gives the computer's own name and this machine counts as the server.
         /// </summary>
         private static void SetServerNames()
         {
             string server = MyConfiguration.LastServerName;
             string host = server.Split('\\')[0];
             string instance = server.Substring(host.Length);
-            if (host == "(local)" || host == "." || host.Length == 0)
+            if (host == "(local)")
             {
                 host = Environment.MachineName;
             }
@@ -172,7 +158,6 @@ namespace TalbeFen
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 5;
             this.btnCancel.Text = "Cancel";
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // frmLogin
             // 

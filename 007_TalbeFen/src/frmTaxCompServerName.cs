@@ -51,7 +51,6 @@ namespace TalbeFen
                 MyConfiguration.LastTaxServerName = name;
                 MyConfiguration.Save();
                 frmMain.gTaxServerName = name;
-                this.serverName = name;
                 base.DialogResult = DialogResult.OK;
             }
             catch (Exception exception)
@@ -134,8 +133,7 @@ namespace TalbeFen
 
         protected override void OnLoad(EventArgs e)
         {
-            // Without a name from frmMain the saved one is shown.
-            this.txtServerName.Text = string.IsNullOrEmpty(this.serverName) ? this.tInfo.Get_ServerName() : this.serverName;
+            this.txtServerName.Text = this.serverName;
             this.chkHaveLink.Checked = this.tInfo.Get_HaveLink();
             base.OnLoad(e);
         }

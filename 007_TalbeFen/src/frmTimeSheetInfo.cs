@@ -166,7 +166,7 @@ namespace TalbeFen
 
             timeStart.EditValue = startDateTime.TimeOfDay;
             timeEnd.EditValue = endDateTime.TimeOfDay;
-            if (IsByHour && (Package == Selection.EditByHour))
+            if (Package == Selection.EditByHour)
             {
                 txtHour.Text = totalHour.ToString();
                 txtMinutes.Text = totalMinutes.ToString();
