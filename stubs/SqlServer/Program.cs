@@ -4,9 +4,8 @@
 // log-in names as its catalog, and every request is handed on: a stored-procedure call (RPC)
 // becomes `CALL name(...)` with the parameter @Name given to the procedure's parameter p_Name,
 // SQL batches are passed through as text, and SqlTransaction's requests become START
-// TRANSACTION / COMMIT / ROLLBACK. Settings (environment): TDS_PORT (1433), MARIADB_HOST
-// (127.0.0.1, or a unix socket path), MARIADB_PORT (3306), MARIADB_USER and MARIADB_PASSWORD
-// (talbefen), TDS_TRACE=1 to log every request.
+// TRANSACTION / COMMIT / ROLLBACK. It reaches MariaDB at 127.0.0.1:3306 as the user talbefen
+// (db/load.sh makes it); TDS_TRACE=1 in the environment logs every request.
 using System;
 using System.Net;
 using System.Net.Sockets;
@@ -18,18 +17,10 @@ namespace SqlServer
 	{
 		internal static bool Trace = Environment.GetEnvironmentVariable("TDS_TRACE") == "1";
 
-		static string Env(string name, string fallback)
-		{
-			string v = Environment.GetEnvironmentVariable(name);
-			return string.IsNullOrEmpty(v) ? fallback : v;
-		}
-
 		internal static string MariaDb(string database)
 		{
-			return "Server=" + Env("MARIADB_HOST", "127.0.0.1") + ";Port=" + Env("MARIADB_PORT", "3306")
-				+ ";User ID=" + Env("MARIADB_USER", "talbefen") + ";Password=" + Env("MARIADB_PASSWORD", "talbefen")
-				+ ";Database=" + database.Replace(";", "") + ";SslMode=None;Pooling=False;AllowUserVariables=True;GuidFormat=None;"
-				+ "ConvertZeroDateTime=True;CharacterSet=utf8mb4;DefaultCommandTimeout=0";
+			return "Server=127.0.0.1;Port=3306;User ID=talbefen;Password=talbefen;Database=" + database.Replace(";", "")
+				+ ";SslMode=None;Pooling=False;AllowUserVariables=True;GuidFormat=None;ConvertZeroDateTime=True;CharacterSet=utf8mb4;DefaultCommandTimeout=0";
 		}
 
 		internal static void Log(string text)
@@ -39,10 +30,9 @@ namespace SqlServer
 
 		static void Main()
 		{
-			int port = int.Parse(Env("TDS_PORT", "1433"));
-			var listener = new TcpListener(IPAddress.Loopback, port);
+			var listener = new TcpListener(IPAddress.Loopback, 1433);
 			listener.Start();
-			Log("SQL Server stand-in (TDS -> MariaDB) listening on 127.0.0.1:" + port);
+			Log("SQL Server stand-in (TDS -> MariaDB) listening on 127.0.0.1:1433");
 			while (true)
 			{
 				TcpClient client = listener.AcceptTcpClient();

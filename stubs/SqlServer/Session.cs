@@ -6,7 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
-using System.Text.RegularExpressions;
 using MySqlConnector;
 
 namespace SqlServer
@@ -150,31 +149,14 @@ namespace SqlServer
 		#endregion
 
 		#region Requests
-		static readonly Regex BareProc = new Regex(@"^\s*(?:exec(?:ute)?\s+)?([\w\.\[\]]+)\s*;?\s*$", RegexOptions.IgnoreCase);
-
 		void Batch(byte[] msg, TdsWriter w)
 		{
 			var r = new TdsReader(msg, 0);
 			r.SkipAllHeaders();
 			string text = r.Chars((msg.Length - r.P) / 2);
 			if (Program.Trace) Program.Log("batch: " + text);
-			Match m = BareProc.Match(text);
-			if (m.Success)
-			{
-				Call(m.Groups[1].Value, new List<Param>(), w, false);
-				w.Done(0xFD, 0, 0, 0);
-				return;
-			}
-			try
-			{
-				long n = WriteResults(new MySqlCommand(text, db), w, 0xFD);
-				w.Done(0xFD, n >= 0 ? 0x10 : 0, 0, Math.Max(n, 0));
-			}
-			catch (MySqlException e)
-			{
-				w.Error(e.Number, 16, e.Message);
-				w.Done(0xFD, 0x02, 0, 0);
-			}
+			long n = WriteResults(new MySqlCommand(text, db), w, 0xFD);
+			w.Done(0xFD, n >= 0 ? 0x10 : 0, 0, Math.Max(n, 0));
 		}
 
 		void Rpc(byte[] msg, TdsWriter w)
@@ -184,7 +166,7 @@ namespace SqlServer
 			while (r.More)
 			{
 				int len = r.U16();
-				string name = len == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "unknown system procedure") : r.Chars(len);
+				string name = len == 0xFFFF ? "system procedure " + r.U16() : r.Chars(len);
 				r.U16(); // option flags
 				var ps = new List<Param>();
 				while (r.More && r.B[r.P] != 0xFF && r.B[r.P] != 0xFE && r.B[r.P] != 0x80)
@@ -209,48 +191,44 @@ namespace SqlServer
 			{
 				string proc = name.Substring(name.LastIndexOf('.') + 1).Trim('[', ']');
 				if (Program.Trace) Program.Log("rpc: " + proc + "(" + string.Join(", ", ps.ConvertAll(p => p.Name + "=" + p.Value)) + ")");
-				if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase)) { count = ExecuteSql(ps, w); }
-				else
+				List<string[]> pars = ProcParams(proc);
+				var cmd = new MySqlCommand { Connection = db };
+				var sql = new StringBuilder();
+				var call = new StringBuilder("CALL `" + proc + "`(");
+				var outs = new List<int>();
+				for (int i = 0; i < pars.Count; i++)
 				{
-					List<string[]> pars = ProcParams(proc);
-					var cmd = new MySqlCommand { Connection = db };
-					var sql = new StringBuilder();
-					var call = new StringBuilder("CALL `" + proc + "`(");
-					var outs = new List<int>();
-					for (int i = 0; i < pars.Count; i++)
+					string pn = pars[i][0], bare = pn.StartsWith("p_", StringComparison.OrdinalIgnoreCase) ? pn.Substring(2) : pn;
+					Param cp = ps.Find(p => string.Equals(p.Name.TrimStart('@'), bare, StringComparison.OrdinalIgnoreCase));
+					if (cp != null) { cp.ProcIndex = i; cmd.Parameters.AddWithValue("@a" + i, cp.Value); }
+					if (i > 0) call.Append(", ");
+					if (pars[i][1] == "IN") { call.Append(cp != null ? "@a" + i : "NULL"); continue; }
+					sql.Append("SET @o" + i + " = " + (cp != null && pars[i][1] == "INOUT" ? "@a" + i : "NULL") + "; ");
+					call.Append("@o" + i);
+					outs.Add(i);
+				}
+				Param extra = pars.Count > 0 ? ps.Find(p => p.ProcIndex < 0) : null;
+				if (extra != null) throw new ArgumentException(extra.Name + " is not a parameter for procedure " + proc + ".");
+				cmd.CommandText = sql.Append(call).Append(")").ToString();
+				count = WriteResults(cmd, w, 0xFF);
+				int ret = 0;
+				if (outs.Count > 0)
+				{
+					var get = new MySqlCommand("SELECT " + string.Join(", ", outs.ConvertAll(i => "@o" + i)), db);
+					using (var rd = get.ExecuteReader())
 					{
-						string pn = pars[i][0], bare = pn.StartsWith("p_", StringComparison.OrdinalIgnoreCase) ? pn.Substring(2) : pn;
-						Param cp = ps.Find(p => string.Equals(p.Name.TrimStart('@'), bare, StringComparison.OrdinalIgnoreCase));
-						if (cp != null) { cp.ProcIndex = i; cmd.Parameters.AddWithValue("@a" + i, cp.Value); }
-						if (i > 0) call.Append(", ");
-						if (pars[i][1] == "IN") { call.Append(cp != null ? "@a" + i : "NULL"); continue; }
-						sql.Append("SET @o" + i + " = " + (cp != null && pars[i][1] == "INOUT" ? "@a" + i : "NULL") + "; ");
-						call.Append("@o" + i);
-						outs.Add(i);
-					}
-					Param extra = pars.Count > 0 ? ps.Find(p => p.ProcIndex < 0) : null;
-					if (extra != null) throw new ArgumentException(extra.Name + " is not a parameter for procedure " + proc + ".");
-					cmd.CommandText = sql.Append(call).Append(")").ToString();
-					count = WriteResults(cmd, w, 0xFF);
-					int ret = 0;
-					if (outs.Count > 0)
-					{
-						var get = new MySqlCommand("SELECT " + string.Join(", ", outs.ConvertAll(i => "@o" + i)), db);
-						using (var rd = get.ExecuteReader())
+						rd.Read();
+						for (int k = 0; k < outs.Count; k++)
 						{
-							rd.Read();
-							for (int k = 0; k < outs.Count; k++)
-							{
-								int i = outs[k];
-								if (pars[i][0].Equals("p_RETURN_VALUE", StringComparison.OrdinalIgnoreCase))
-								{ if (!rd.IsDBNull(k)) ret = Convert.ToInt32(rd.GetValue(k), CultureInfo.InvariantCulture); }
-								Param cp = ps.Find(p => p.ProcIndex == i);
-								if (cp != null) cp.Value = rd.GetValue(k);
-							}
+							int i = outs[k];
+							if (pars[i][0].Equals("p_RETURN_VALUE", StringComparison.OrdinalIgnoreCase))
+							{ if (!rd.IsDBNull(k)) ret = Convert.ToInt32(rd.GetValue(k), CultureInfo.InvariantCulture); }
+							Param cp = ps.Find(p => p.ProcIndex == i);
+							if (cp != null) cp.Value = rd.GetValue(k);
 						}
 					}
-					w.U8(0x79); w.I32(ret);
 				}
+				w.U8(0x79); w.I32(ret);
 				for (int i = 0; i < ps.Count; i++)
 				{
 					Param p = ps[i];
@@ -268,19 +246,6 @@ namespace SqlServer
 				status |= 0x02;
 			}
 			w.Done(0xFE, status, 0xE0, Math.Max(count, 0));
-		}
-
-		/// <summary>sp_executesql (a text command with parameters): the text goes to MariaDB as it is,
-		/// with the client's parameters by name.</summary>
-		long ExecuteSql(List<Param> ps, TdsWriter w)
-		{
-			string text = Convert.ToString(ps[0].Value);
-			var rest = ps.GetRange(Math.Min(2, ps.Count), ps.Count - Math.Min(2, ps.Count));
-			var cmd = new MySqlCommand(text, db);
-			foreach (Param p in rest) cmd.Parameters.AddWithValue(p.Name, p.Value);
-			ps.Clear();
-			ps.AddRange(rest);
-			return WriteResults(cmd, w, 0xFF);
 		}
 
 		List<string[]> ProcParams(string proc)
@@ -337,39 +302,30 @@ namespace SqlServer
 
 		static int Int(object v) { return v == null || v is DBNull ? 0 : (int)Math.Min(int.MaxValue, Convert.ToInt64(v, CultureInfo.InvariantCulture)); }
 
-		/// <summary>Transaction manager request (SqlTransaction): begin, commit, rollback, save.</summary>
+		/// <summary>Transaction manager request (SqlTransaction): begin, commit, rollback.</summary>
 		void Transaction(byte[] msg, TdsWriter w)
 		{
 			var r = new TdsReader(msg, 0);
 			r.SkipAllHeaders();
 			int request = r.U16();
 			if (Program.Trace) Program.Log("transaction request " + request);
-			string name = "";
 			switch (request)
 			{
-				case 5: Begin(r, w); break;
+				case 5:
+					int isolation = r.More ? r.U8() : 0;
+					string[] levels = { null, "READ UNCOMMITTED", "READ COMMITTED", "REPEATABLE READ", "SERIALIZABLE", "REPEATABLE READ" };
+					if (isolation > 0 && isolation < levels.Length) Exec("SET TRANSACTION ISOLATION LEVEL " + levels[isolation]);
+					Exec("START TRANSACTION");
+					w.EnvChange(8, BitConverter.GetBytes(++tranId), new byte[0]);
+					break;
 				case 7:
 				case 8:
-					name = r.BVarChar();
-					int flags = r.More ? r.U8() : 0;
-					if (request == 8 && name != "") { Exec("ROLLBACK TO SAVEPOINT `" + name + "`"); break; }
 					Exec(request == 7 ? "COMMIT" : "ROLLBACK");
 					w.EnvChange(request == 7 ? 9 : 10, new byte[0], BitConverter.GetBytes(tranId));
-					if ((flags & 1) != 0) Begin(r, w);
 					break;
-				case 9: Exec("SAVEPOINT `" + r.BVarChar() + "`"); break;
 				default: throw new NotSupportedException("transaction manager request " + request + " is not supported by the stand-in");
 			}
 			w.Done(0xFD, 0, 0, 0);
-		}
-
-		void Begin(TdsReader r, TdsWriter w)
-		{
-			int isolation = r.More ? r.U8() : 0;
-			string[] levels = { null, "READ UNCOMMITTED", "READ COMMITTED", "REPEATABLE READ", "SERIALIZABLE", "REPEATABLE READ" };
-			if (isolation > 0 && isolation < levels.Length) Exec("SET TRANSACTION ISOLATION LEVEL " + levels[isolation]);
-			Exec("START TRANSACTION");
-			w.EnvChange(8, BitConverter.GetBytes(++tranId), new byte[0]);
 		}
 
 		void Exec(string sql) { new MySqlCommand(sql, db).ExecuteNonQuery(); }

@@ -68,10 +68,8 @@ namespace SqlServer
 	/// <summary>One TYPE_INFO: a column's or parameter's wire type, and its values.</summary>
 	class TdsType
 	{
-		public const byte IntN = 0x26, BitN = 0x68, DecimalN = 0x6A, NumericN = 0x6C, FltN = 0x6D, MoneyN = 0x6E,
-			DateTimeN = 0x6F, Guid = 0x24, DateN = 0x28, TimeN = 0x29, DateTime2N = 0x2A, BigVarChar = 0xA7,
-			BigChar = 0xAF, NVarChar = 0xE7, NChar = 0xEF, BigVarBinary = 0xA5, BigBinary = 0xAD, Text = 0x23,
-			NText = 0x63, Image = 0x22;
+		public const byte IntN = 0x26, BitN = 0x68, DecimalN = 0x6A, NumericN = 0x6C, FltN = 0x6D, DateTimeN = 0x6F,
+			BigVarChar = 0xA7, NVarChar = 0xE7, BigVarBinary = 0xA5, Text = 0x23, NText = 0x63, Image = 0x22;
 		/// <summary>SQL_Latin1_General_CP1_CI_AS: code page 1252.</summary>
 		public static readonly byte[] DefaultCollation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 		static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
@@ -93,22 +91,18 @@ namespace SqlServer
 
 		public bool IsPlp { get { return Len == 0xFFFF && (Type == BigVarChar || Type == NVarChar || Type == BigVarBinary); } }
 		public bool IsLong { get { return Type == Text || Type == NText || Type == Image; } }
-		bool IsChar { get { return Type == BigVarChar || Type == BigChar || Type == NVarChar || Type == NChar || Type == Text || Type == NText; } }
-		bool IsUnicode { get { return Type == NVarChar || Type == NChar || Type == NText; } }
+		bool IsChar { get { return Type == BigVarChar || Type == NVarChar || Type == Text || Type == NText; } }
+		bool IsUnicode { get { return Type == NVarChar || Type == NText; } }
 
 		public static TdsType Read(TdsReader r)
 		{
 			var t = new TdsType { Type = r.U8() };
 			switch (t.Type)
 			{
-				case IntN: case BitN: case FltN: case MoneyN: case DateTimeN: case Guid: t.Len = r.U8(); break;
+				case IntN: case BitN: case DateTimeN: t.Len = r.U8(); break;
 				case DecimalN: case NumericN: t.Len = r.U8(); t.Prec = r.U8(); t.Scale = r.U8(); break;
-				case DateN: break;
-				case TimeN: case DateTime2N: t.Scale = r.U8(); break;
-				case BigVarChar: case BigChar: case NVarChar: case NChar: t.Len = r.U16(); t.Collation = r.Bytes(5); break;
-				case BigVarBinary: case BigBinary: t.Len = r.U16(); break;
-				case Text: case NText: t.Len = r.I32(); t.Collation = r.Bytes(5); break;
-				case Image: t.Len = r.I32(); break;
+				case BigVarChar: case NVarChar: t.Len = r.U16(); t.Collation = r.Bytes(5); break;
+				case Text: t.Len = r.I32(); t.Collation = r.Bytes(5); break;
 				default: throw new NotSupportedException("TDS type 0x" + t.Type.ToString("X2") + " is not supported by the stand-in");
 			}
 			return t;
@@ -120,18 +114,14 @@ namespace SqlServer
 			switch (Type)
 			{
 				case DecimalN: case NumericN: w.U8(Len); w.U8(Prec); w.U8(Scale); break;
-				case DateN: break;
-				case TimeN: case DateTime2N: w.U8(Scale); break;
-				case BigVarChar: case BigChar: case NVarChar: case NChar: w.U16(Len); w.Bytes(Collation); break;
-				case BigVarBinary: case BigBinary: w.U16(Len); break;
+				case BigVarChar: case NVarChar: w.U16(Len); w.Bytes(Collation); break;
+				case BigVarBinary: w.U16(Len); break;
 				case Text: case NText: w.I32(Len); w.Bytes(Collation); break;
 				case Image: w.I32(Len); break;
 				default: w.U8(Len); break;
 			}
 		}
 
-		static int TimeBytes(int scale) { return scale <= 2 ? 3 : scale <= 4 ? 4 : 5; }
-		static long Pow10(int n) { long p = 1; while (n-- > 0) p *= 10; return p; }
 		static int DecimalLen(int prec) { return prec <= 9 ? 5 : prec <= 19 ? 9 : prec <= 28 ? 13 : 17; }
 
 		/// <summary>Reads a parameter value (RPC form) as a .NET value, DBNull for NULL.</summary>
@@ -145,7 +135,7 @@ namespace SqlServer
 				return FromBytes(ms.ToArray());
 			}
 			if (IsLong) { int n = r.I32(); return n == -1 ? DBNull.Value : FromBytes(r.Bytes(n)); }
-			if (Type == BigVarChar || Type == BigChar || Type == NVarChar || Type == NChar || Type == BigVarBinary || Type == BigBinary)
+			if (Type == BigVarChar || Type == NVarChar)
 			{
 				int n = r.U16(); return n == 0xFFFF ? DBNull.Value : FromBytes(r.Bytes(n));
 			}
@@ -158,17 +148,7 @@ namespace SqlServer
 			{
 				case IntN: return len == 1 ? b[start] : len == 2 ? BitConverter.ToInt16(b, start) : len == 4 ? BitConverter.ToInt32(b, start) : (object)BitConverter.ToInt64(b, start);
 				case BitN: return b[start] != 0;
-				case FltN: return len == 4 ? BitConverter.ToSingle(b, start) : (object)BitConverter.ToDouble(b, start);
-				case MoneyN: return (len == 4 ? BitConverter.ToInt32(b, start) : ((long)BitConverter.ToInt32(b, start) << 32) | BitConverter.ToUInt32(b, start + 4)) / 10000m;
-				case DateTimeN:
-					if (len == 4) return Base1900.AddDays(BitConverter.ToUInt16(b, start)).AddMinutes(BitConverter.ToUInt16(b, start + 2));
-					return Base1900.AddDays(BitConverter.ToInt32(b, start)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, start + 4) * (TimeSpan.TicksPerSecond / 300.0)));
-				case Guid: var g = new byte[16]; Buffer.BlockCopy(b, start, g, 0, 16); return new System.Guid(g);
-				case DateN: return new DateTime(Int(b, start, 3) * TimeSpan.TicksPerDay);
-				case TimeN: return new TimeSpan(Int(b, start, len) * Pow10(7 - Scale));
-				case DateTime2N:
-					int tb = len - 3;
-					return new DateTime(Int(b, start + tb, 3) * TimeSpan.TicksPerDay + Int(b, start, tb) * Pow10(7 - Scale));
+				case DateTimeN: return Base1900.AddDays(BitConverter.ToInt32(b, start)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, start + 4) * (TimeSpan.TicksPerSecond / 300.0)));
 				default: // DecimalN, NumericN: sign, then the unscaled value
 					var mag = new byte[len]; Buffer.BlockCopy(b, start + 1, mag, 0, len - 1);
 					var ints = new int[4];
@@ -176,8 +156,6 @@ namespace SqlServer
 					return new decimal(ints[0], ints[1], ints[2], b[start] == 0, Math.Min(Scale, (byte)28));
 			}
 		}
-
-		static long Int(byte[] b, int start, int n) { long v = 0; for (int i = n - 1; i >= 0; i--) v = (v << 8) | b[start + i]; return v; }
 
 		object FromBytes(byte[] data)
 		{
@@ -206,7 +184,7 @@ namespace SqlServer
 				w.I32(0);
 				return;
 			}
-			if (Type == BigVarChar || Type == BigChar || Type == NVarChar || Type == NChar || Type == BigVarBinary || Type == BigBinary)
+			if (Type == BigVarChar || Type == NVarChar || Type == BigVarBinary)
 			{
 				if (nul) { w.U16(0xFFFF); return; }
 				byte[] data = ToBytes(v);
@@ -216,7 +194,7 @@ namespace SqlServer
 			}
 			if (nul) { w.U8(0); return; }
 			if (v is byte[]) v = Encoding.UTF8.GetString((byte[])v);
-			if (v is string && (Type == IntN || Type == BitN || Type == FltN || Type == MoneyN || Type == DecimalN || Type == NumericN))
+			if (v is string && (Type == IntN || Type == BitN || Type == FltN || Type == DecimalN || Type == NumericN))
 				v = decimal.Parse((string)v, NumberStyles.Float, inv);
 			switch (Type)
 			{
@@ -230,31 +208,13 @@ namespace SqlServer
 					w.U8(Len);
 					if (Len == 4) w.Bytes(BitConverter.GetBytes(Convert.ToSingle(v, inv))); else w.Bytes(BitConverter.GetBytes(Convert.ToDouble(v, inv)));
 					break;
-				case MoneyN:
-					long m = (long)Math.Round(Convert.ToDecimal(v, inv) * 10000m);
-					w.U8(Len);
-					if (Len == 4) w.I32((int)m); else { w.I32((int)(m >> 32)); w.I32((int)m); }
-					break;
 				case DateTimeN:
 					DateTime d = ToDateTime(v);
-					w.U8(Len);
-					if (Len == 4) { w.U16((int)(d.Date - Base1900).TotalDays); w.U16((int)d.TimeOfDay.TotalMinutes); break; }
+					w.U8(8);
 					long ticks = (long)Math.Round(d.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond);
 					int days = (int)(d.Date - Base1900).TotalDays;
 					if (ticks >= 300L * 86400) { ticks = 0; days++; }
 					w.I32(days); w.I32((int)ticks);
-					break;
-				case Guid: w.U8(16); w.Bytes((v is System.Guid ? (System.Guid)v : new System.Guid(Convert.ToString(v, inv))).ToByteArray()); break;
-				case DateN: w.U8(3); WriteInt(w, ToDateTime(v).Ticks / TimeSpan.TicksPerDay, 3); break;
-				case TimeN:
-					w.U8(TimeBytes(Scale));
-					WriteInt(w, (v is TimeSpan ? ((TimeSpan)v).Ticks : ToDateTime(v).TimeOfDay.Ticks) / Pow10(7 - Scale), TimeBytes(Scale));
-					break;
-				case DateTime2N:
-					DateTime d2 = ToDateTime(v);
-					w.U8(TimeBytes(Scale) + 3);
-					WriteInt(w, d2.TimeOfDay.Ticks / Pow10(7 - Scale), TimeBytes(Scale));
-					WriteInt(w, d2.Ticks / TimeSpan.TicksPerDay, 3);
 					break;
 				default: // DecimalN, NumericN
 					decimal dec = Math.Round(Convert.ToDecimal(v, inv), Scale, MidpointRounding.AwayFromZero);
@@ -270,8 +230,6 @@ namespace SqlServer
 					break;
 			}
 		}
-
-		static void WriteInt(TdsWriter w, long v, int n) { for (int i = 0; i < n; i++) w.U8((int)(v >> (8 * i))); }
 
 		static DateTime ToDateTime(object v)
 		{

@@ -1,14 +1,12 @@
 #!/usr/bin/env bash
 # Starts the SQL Server stand-in (this folder's SqlServer.exe, built by `dotnet build`; it builds
 # nothing) in the background under mono, unless something already listens on 127.0.0.1:1433, and
-# waits until it listens. Its log goes to $SQLSERVER_LOG (default /tmp/talbefen-sqlserver.log).
-# The MariaDB settings it reads (MARIADB_HOST, MARIADB_PORT, MARIADB_USER, MARIADB_PASSWORD) pass through.
+# waits until it listens. Its log goes to /tmp/talbefen-sqlserver.log.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-port=${TDS_PORT:-1433}
-log=${SQLSERVER_LOG:-/tmp/talbefen-sqlserver.log}
-listening() { (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; }
-if listening; then echo "SQL Server stand-in: 127.0.0.1:$port already listening"; exit 0; fi
+log=/tmp/talbefen-sqlserver.log
+listening() { (exec 3<>"/dev/tcp/127.0.0.1/1433") 2>/dev/null; }
+if listening; then echo "SQL Server stand-in: 127.0.0.1:1433 already listening"; exit 0; fi
 exe=$(ls -t "$here"/bin/*/net48/SqlServer.exe 2>/dev/null | head -1 || true)
 [ -n "$exe" ] || { echo "stubs/SqlServer/start.sh: SqlServer.exe is not built (dotnet build first)" >&2; exit 1; }
 nohup mono "$exe" </dev/null >>"$log" 2>&1 &
@@ -18,6 +16,6 @@ for _ in $(seq 1 60); do
   kill -0 "$pid" 2>/dev/null || break
   sleep 0.5
 done
-echo "stubs/SqlServer/start.sh: the stand-in did not start listening on 127.0.0.1:$port; see $log" >&2
+echo "stubs/SqlServer/start.sh: the stand-in did not start listening on 127.0.0.1:1433; see $log" >&2
 tail -20 "$log" >&2 || true
 exit 1
