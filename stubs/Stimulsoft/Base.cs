@@ -19,7 +19,6 @@ namespace Stimulsoft.Base.Drawing
         public double Width { get; }
         public double Height { get; }
         public double Bottom => Y + Height;
-        public double Right => X + Width;
     }
 
     public struct SizeD

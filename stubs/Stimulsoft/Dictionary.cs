@@ -120,7 +120,7 @@ namespace Stimulsoft.Report.Dictionary
     public class StiDataRelation
     {
         internal readonly string NameInSource, Name;
-        internal readonly StiDataSource ParentSource, ChildSource;
+        internal readonly StiDataSource ParentSource;
         private readonly string[] parentColumns, childColumns;
 
         public StiDataRelation(string nameInSource, string name, string alias, StiDataSource parentSource, StiDataSource childSource, string[] parentColumns, string[] childColumns)
@@ -128,7 +128,6 @@ namespace Stimulsoft.Report.Dictionary
             NameInSource = nameInSource;
             Name = name;
             ParentSource = parentSource;
-            ChildSource = childSource;
             this.parentColumns = parentColumns;
             this.childColumns = childColumns;
             childSource?.ParentRelations.Add(this);
@@ -176,7 +175,6 @@ namespace Stimulsoft.Report.Dictionary
     {
         public abstract void Init();
         public abstract void CalcItem(object value);
-        public abstract object GetValue();
 
         internal static bool IsNull(object value) => value == null || value is DBNull;
     }
@@ -192,7 +190,7 @@ namespace Stimulsoft.Report.Dictionary
             if (!IsNull(value)) sum += Convert.ToDecimal(value);
         }
 
-        public override object GetValue() => sum;
+        public object GetValue() => sum;
     }
 
     /// <summary>Sums each distinct value once.</summary>
@@ -207,7 +205,7 @@ namespace Stimulsoft.Report.Dictionary
             if (!IsNull(value)) values.Add(Convert.ToDecimal(value));
         }
 
-        public override object GetValue() => values.Sum();
+        public object GetValue() => values.Sum();
     }
 
     public static class StiFunctionsProgrammingShortcut
