@@ -234,8 +234,8 @@ namespace Stimulsoft.Report.Components
         public StiTextQuality TextQuality { get; set; }
         public StiSystemTextType Type { get; set; }
 
-        /// <summary>The value for an export to Excel; kept on the printed copy.</summary>
-        public event StiGetExcelValueEventHandler GetExcelValue;
+        /// <summary>The value for an export to Excel, which this stand-in does not do: not raised.</summary>
+        public event StiGetExcelValueEventHandler GetExcelValue { add { } remove { } }
         /// <summary>The tag of the printed copy.</summary>
         public event StiValueEventHandler GetTag;
 
@@ -252,20 +252,12 @@ namespace Stimulsoft.Report.Components
         {
         }
 
-        internal void InvokeExtras()
+        internal void InvokeGetTag()
         {
-            if (GetExcelValue != null)
-            {
-                var e = new StiGetExcelValueEventArgs();
-                GetExcelValue(this, e);
-                ExcelDataValue = e.Value;
-            }
-            if (GetTag != null)
-            {
-                var e = new StiValueEventArgs();
-                GetTag(this, e);
-                TagValue = e.Value?.ToString();
-            }
+            if (GetTag == null) return;
+            var e = new StiValueEventArgs();
+            GetTag(this, e);
+            TagValue = e.Value?.ToString();
         }
     }
 

@@ -385,7 +385,7 @@ namespace Stimulsoft.Report
                     if (!string.IsNullOrEmpty(column)) value = column;
                 }
                 text.TextValue = value ?? "";
-                (copy as StiText)?.InvokeExtras();
+                (copy as StiText)?.InvokeGetTag();
                 if (e.StoreToPrinted) ((StiSimpleText)c).Stored.Add(text);
             }
             copy.ClientRectangle = new RectangleD(dx + r.X, dy + r.Y, r.Width, r.Height);
