@@ -19,7 +19,6 @@ int GdipDisposeImage(void *image);
 
 #define PixelFormat32bppARGB 0x0026200A
 #define SHGFI_SMALLICON 0x001
-#define SHGFI_USEFILEATTRIBUTES 0x010
 #define SHGFI_ICON 0x100
 
 /* As frmTimeSheet.6.cs declares it: sequential, ANSI strings (UTF-8 under Mono), iIcon an IntPtr. */
@@ -71,16 +70,12 @@ void *SHGetFileInfo(const char *pszPath, uint32_t dwFileAttributes, SHFILEINFO *
     const char *name, *ext, *p;
     char type[80];
     uint32_t hash = 2166136261u;
-    int isDir = 0, i;
+    int isDir, i;
 
     (void)dwFileAttributes;
-    if (!pszPath || !psfi || cbFileInfo < sizeof(SHFILEINFO))
+    if (!pszPath || !psfi || cbFileInfo < sizeof(SHFILEINFO) || stat(pszPath, &st) != 0)
         return 0;
-    if (!(uFlags & SHGFI_USEFILEATTRIBUTES)) {
-        if (stat(pszPath, &st) != 0)
-            return 0;
-        isDir = S_ISDIR(st.st_mode);
-    }
+    isDir = S_ISDIR(st.st_mode);
     memset(psfi, 0, sizeof(SHFILEINFO));
 
     name = pszPath;
