@@ -136,8 +136,8 @@ INSERT INTO Active VALUES (1, 'Active'), (2, 'InActive');
 INSERT INTO SettingDesc VALUES (1, 'Title', 'Title', UUID()), (2, 'Job', 'Job', UUID()), (3, 'Stage', 'Stage', UUID());
 INSERT INTO SettingSystem VALUES (1, 0, 0, 2, 2, 0, NULL, UUID());
 INSERT INTO Version VALUES (1, 0, 0, 0);
-INSERT INTO `Leave` (LeaveId, LeaveName, IsSystem, TrackId) VALUES (1, 'Annual Leave', 1, UUID()), (2, 'Medical Leave', 1, UUID()),
-  (3, 'Emergency Leave', 0, UUID()), (4, 'Unpaid Leave', 0, UUID());
+-- LeaveId 1 is the leave frmTimeSheet gives a day set as leave.
+INSERT INTO `Leave` (LeaveId, LeaveName, IsSystem, TrackId) VALUES (1, 'Annual Leave', 1, UUID()), (2, 'Medical Leave', 1, UUID());
 INSERT INTO SuperiorTaxCompServerName VALUES ('(local)', 1);
 INSERT INTO SuperiorComSecServerName VALUES ('(local)', 1);
 -- The Administrator log-in; Password holds GlobalFunction.Encryption("admin").
@@ -463,7 +463,8 @@ BEGIN
 END//
 
 -- The InsertCommand of DsUser.UserJobHandle: IsCheck links the job to the user, else unlinks it.
--- Either way the last statement affects exactly one row, as DataAdapter.Update expects.
+-- Either way the CALL affects rows (MariaDB counts all its statements), so DataAdapter.Update
+-- does not take a tick set and cleared again for a stale row.
 CREATE PROCEDURE sp_upd_UserJobHandle(IN p_UserId INT, IN p_JobId INT, IN p_IsCheck BOOLEAN)
 BEGIN
   DELETE FROM UserJobHandle WHERE UserId = p_UserId AND JobId = p_JobId;
@@ -590,12 +591,12 @@ BEGIN
     FROM EmployerDept ed JOIN Dept d ON d.DeptId = ed.DeptId WHERE ed.EmpId = p_EmpId ORDER BY d.DeptName;
 END//
 
-CREATE PROCEDURE sp_add_EmployerDept(IN p_EmpId INT, IN p_DeptId VARCHAR(100))
+CREATE PROCEDURE sp_add_EmployerDept(IN p_EmpId INT, IN p_DeptId INT)
 BEGIN
-  INSERT INTO EmployerDept (EmpId, DeptId, TrackId) VALUES (p_EmpId, CAST(p_DeptId AS INT), UUID());
+  INSERT INTO EmployerDept (EmpId, DeptId, TrackId) VALUES (p_EmpId, p_DeptId, UUID());
   SELECT ed.EmpId, ed.DeptId, d.DeptName, ed.TrackId
     FROM EmployerDept ed LEFT JOIN Dept d ON d.DeptId = ed.DeptId
-   WHERE ed.EmpId = p_EmpId AND ed.DeptId = CAST(p_DeptId AS INT);
+   WHERE ed.EmpId = p_EmpId AND ed.DeptId = p_DeptId;
 END//
 
 CREATE PROCEDURE sp_del_EmployerDept(IN p_EmpId INT, IN p_DeptId INT, IN p_TrackId VARCHAR(128))

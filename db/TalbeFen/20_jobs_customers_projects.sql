@@ -189,9 +189,6 @@ CREATE TABLE MailMessage (
   Sender INT NOT NULL,
   Subject VARCHAR(500) NULL,
   Message TEXT NULL,
-  FolderId INT NOT NULL DEFAULT 0,
-  FolderName VARCHAR(50) NULL,
-  IsDelete BOOLEAN NOT NULL DEFAULT 0,
   SendDateTime DATETIME NULL
 );
 
@@ -1256,8 +1253,8 @@ END$$
 CREATE OR REPLACE PROCEDURE sp_add_MailMessage(IN p_MessageId VARCHAR(128), IN p_Sender INT, IN p_Subject VARCHAR(500), IN p_Message TEXT,
   IN p_FolderId INT, IN p_FolderName VARCHAR(50), IN p_IsDelete BOOLEAN)
 BEGIN
-  INSERT INTO MailMessage (MessageId, Sender, Subject, Message, FolderId, FolderName, IsDelete, SendDateTime)
-    VALUES (p_MessageId, p_Sender, p_Subject, p_Message, IFNULL(p_FolderId, 2), IFNULL(p_FolderName, 'Sent Items'), IFNULL(p_IsDelete, 0), NOW());
+  INSERT INTO MailMessage (MessageId, Sender, Subject, Message, SendDateTime)
+    VALUES (p_MessageId, p_Sender, p_Subject, p_Message, NOW());
   INSERT INTO MailMessageRecipient (MessageId, Recipient, IsSend, FolderId, FolderName, IsDelete, Readed, TrackId)
     VALUES (p_MessageId, p_Sender, 0, IFNULL(p_FolderId, 2), IFNULL(p_FolderName, 'Sent Items'), IFNULL(p_IsDelete, 0), 1, UUID());
   SELECT m.MessageId, m.Sender, m.Subject, m.Message, r.FolderId, r.FolderName, r.IsDelete, r.Recipient, r.Readed, r.TrackId, m.SendDateTime
@@ -1274,16 +1271,11 @@ BEGIN
   ON DUPLICATE KEY UPDATE IsSend = VALUES(IsSend), TrackId = VALUES(TrackId);
 END$$
 
--- Moves, marks read or deletes (IsDelete) the user's view of a message; for the sender's copy the
--- message keeps the same folder and deleted state.
+-- Moves, marks read or deletes (IsDelete) the user's view of a message (the sender's own copy too).
 CREATE OR REPLACE PROCEDURE sp_upd_MailMessage(IN p_MessageId VARCHAR(128), IN p_Recipient INT, IN p_FolderId INT, IN p_FolderName VARCHAR(50),
   IN p_IsDelete BOOLEAN, IN p_Readed BOOLEAN, IN p_TrackId VARCHAR(128))
 BEGIN
   DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-  IF EXISTS (SELECT 1 FROM MailMessageRecipient WHERE MessageId = p_MessageId AND Recipient = p_Recipient AND TrackId = p_TrackId) THEN
-    UPDATE MailMessage SET FolderId = IFNULL(p_FolderId, FolderId), FolderName = IFNULL(p_FolderName, FolderName), IsDelete = IFNULL(p_IsDelete, IsDelete)
-    WHERE MessageId = p_MessageId AND Sender = p_Recipient;
-  END IF;
   UPDATE MailMessageRecipient SET FolderId = IFNULL(p_FolderId, FolderId), FolderName = IFNULL(p_FolderName, FolderName),
     IsDelete = IFNULL(p_IsDelete, IsDelete), Readed = IFNULL(p_Readed, Readed), TrackId = v_TrackId
   WHERE MessageId = p_MessageId AND Recipient = p_Recipient AND TrackId = p_TrackId;
