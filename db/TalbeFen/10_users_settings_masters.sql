@@ -7,8 +7,9 @@
 --   * @Name of the code is p_Name here; a parameter a caller does not send arrives NULL.
 --   * p_RETURN_VALUE is what the code reads as the RETURN value (1 = true, never NULL).
 --   * TrackId is the row's concurrency stamp: a new UUID() on every insert and update. Update and
---     delete procedures match it in the WHERE and run that statement as the last DML, so a stale
---     row affects no record and DataAdapter.Update raises DBConcurrencyException.
+--     delete procedures match it in the WHERE, and their other writes happen only on a match, so
+--     for a stale row the CALL affects no record (MariaDB counts the rows of all its statements)
+--     and DataAdapter.Update raises DBConcurrencyException.
 --   * Insert and update procedures end by returning the saved row (FirstReturnedRecord).
 --   * Lists with @IncludeNil/@IncludeAll add one pseudo row with id 0: '<All>' (when asked) or
 --     else '<Nil>'.
