@@ -19,13 +19,6 @@ namespace TalbeFen.Tests
 			return ds.BroadCastUser.Cast<DsBroadCast.BroadCastUserRow>().Where(u => u.BroadCastId == broadCastId).Select(u => u.UserId).OrderBy(u => u).ToArray();
 		}
 
-		static void AddUser(DsBroadCast ds, int broadCastId, int userId)
-		{
-			DsBroadCast.BroadCastUserRow u = ds.BroadCastUser.NewBroadCastUserRow();
-			u.BroadCastId = broadCastId; u.UserId = userId;
-			ds.BroadCastUser.AddBroadCastUserRow(u);
-		}
-
 		[Fact]
 		public void CriteriaAreSavedWithTheirUsersAndDuplicatesAreFound()
 		{
@@ -43,7 +36,7 @@ namespace TalbeFen.Tests
 			c.TitleName = "Due soon " + run; c.UseIt = true; c.CustId = custId; c.CustGrpId = 0; c.IdentifierId = 0; c.PersonInCharge = 0;
 			c.JobId = 0; c.StatusId = 10; c.TitleId = 0; c.TeamId = 0; c.FromDueDate = from; c.ToDueDate = to; c.SortBy = 1;
 			ds.BroadCastCriteria.AddBroadCastCriteriaRow(c);
-			AddUser(ds, c.BroadCastId, first);
+			Rows.Add(ds.BroadCastUser, "BroadCastId", c.BroadCastId, "UserId", first);
 			info.Update(ds);
 			int id = c.BroadCastId;
 			Assert.True(id > 0);
@@ -63,7 +56,7 @@ namespace TalbeFen.Tests
 			read["FromDueDate"] = DBNull.Value;
 			read["ToDueDate"] = DBNull.Value;
 			ds.BroadCastUser.Cast<DsBroadCast.BroadCastUserRow>().Single(u => u.BroadCastId == id).Delete();
-			AddUser(ds, id, second);
+			Rows.Add(ds.BroadCastUser, "BroadCastId", id, "UserId", second);
 			info.Update(ds);
 			ds = new DsBroadCast();
 			info.GetAll(ds);

@@ -85,7 +85,7 @@ namespace TalbeFen.Tests
 		public void SearchCustomersFiltersByNameReferenceIdentifierGroupAndActive()
 		{
 			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
-			int identifier = Convert.ToInt32(Database.Call("sp_add_Identifier", "@IdentifierName", "Sdn Bhd " + run).Rows[0]["IdentifierId"]);
+			int identifier = JobTests.AddMaster("Identifier", "Sdn Bhd " + run);
 			int group = Convert.ToInt32(Database.Call("sp_add_CustomerGroup", "@CustGrpName", "Group " + run).Rows[0]["CustGrpId"]);
 			int trading = NewCustomer("Acme " + run + " Trading", "RA" + run, identifier, group).CustId;
 			int holdings = NewCustomer("Acme " + run + " Holdings", "RB" + run, 0, 0).CustId;

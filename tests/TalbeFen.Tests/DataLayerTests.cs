@@ -15,46 +15,6 @@ namespace TalbeFen.Tests
 		public DataLayerTests() { Database.Use(); }
 
 		[Fact]
-		public void LogInFillsUserAndVersionAndRefusesAWrongPassword()
-		{
-			UserInfo info = new UserInfo();
-			DsUser ds = new DsUser();
-			Assert.True(info.IsValidUser(ds, Database.AdminLogin, Database.AdminStoredPassword));
-			Assert.Equal("Administrator", ds.User[0].Name);
-			Assert.Equal(2, info.GetPrivilegeId(ds.User[0].UserId));
-			Assert.Equal(1, ds.Version.Rows.Count);
-
-			DsUser wrong = new DsUser();
-			Assert.False(info.IsValidUser(wrong, Database.AdminLogin, "not the password"));
-			Assert.Equal(0, wrong.User.Count);
-		}
-
-		[Fact]
-		public void PasswordChangeIsSavedAndReadBack()
-		{
-			UserInfo info = new UserInfo();
-			DsUser ds = new DsUser();
-			Assert.True(info.IsValidUser(ds, Database.AdminLogin, Database.AdminStoredPassword));
-			try
-			{
-				Assert.True(info.UpdatePassword(ds, "changed"));
-				Assert.Equal("changed", info.Get_UserInfo(ds.User[0].UserId).User[0].Password);
-				Assert.False(info.IsValidUser(new DsUser(), Database.AdminLogin, Database.AdminStoredPassword));
-			}
-			finally
-			{
-				info.UpdatePassword(ds, Database.AdminStoredPassword);
-			}
-		}
-
-		[Fact]
-		public void ReturnValueAnswersExists()
-		{
-			Assert.True(new UserInfo().Exist(Database.AdminLogin));
-			Assert.False(new UserInfo().Exist("nobody-of-that-name"));
-		}
-
-		[Fact]
 		public void DepartmentsAreAddedChangedAndDeletedInOneSave()
 		{
 			string run = System.Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -62,8 +22,8 @@ namespace TalbeFen.Tests
 			DeptInfo info = new DeptInfo();
 			DsDept ds = info.GetAll(false);
 			int before = ds.Dept.Count;
-			Add(ds, audit1);
-			Add(ds, tax);
+			Rows.Add(ds.Dept, "DeptName", audit1);
+			Rows.Add(ds.Dept, "DeptName", tax);
 			info.Update(ds);
 			Assert.True(ds.Dept.Cast<DsDept.DeptRow>().All(r => r.DeptId > 0 && r.TrackId != null));
 
@@ -87,13 +47,6 @@ namespace TalbeFen.Tests
 			Assert.Throws<System.Data.DBConcurrencyException>(() => info.Update(stale));
 		}
 
-		static void Add(DsDept ds, string name)
-		{
-			DsDept.DeptRow row = ds.Dept.NewDeptRow();
-			row["DeptName"] = (object)name ?? System.DBNull.Value;
-			ds.Dept.AddDeptRow(row);
-		}
-
 		[Fact]
 		public void AFailingSaveReachesTheCallerAndLeavesTheTableAsItWas()
 		{
@@ -101,8 +54,8 @@ namespace TalbeFen.Tests
 			DeptInfo info = new DeptInfo();
 			int before = info.GetAll(false).Dept.Count;
 			DsDept ds = info.GetAll(false);
-			Add(ds, payroll);
-			Add(ds, null); // DeptName may not be empty in the table
+			Rows.Add(ds.Dept, "DeptName", payroll);
+			Rows.Add(ds.Dept, "DeptName", null); // DeptName may not be empty in the table
 
 			Assert.Throws<SqlException>(() => info.Update(ds));
 			DsDept after = info.GetAll(false);

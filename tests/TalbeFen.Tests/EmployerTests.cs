@@ -21,7 +21,7 @@ namespace TalbeFen.Tests
 		public void EmployerWithDepartmentsAndWorkHoursIsSavedReloadedChangedAndDeleted()
 		{
 			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
-			int audit = NewDept("Audit " + run), tax = NewDept("Tax " + run);
+			int audit = JobTests.AddMaster("Dept", "Audit " + run), tax = JobTests.AddMaster("Dept", "Tax " + run);
 			EmployerInfo info = new EmployerInfo();
 
 			DsEmployer ds = info.All_Employers(false, false);
@@ -106,14 +106,6 @@ namespace TalbeFen.Tests
 			info.Get_EmployerDept(ds, empId);
 			info.Get_EmployerWorkHour(ds, empId);
 			return ds;
-		}
-
-		static int NewDept(string name)
-		{
-			DsDept ds = new DsDept();
-			DataRow row = Rows.Add(ds.Dept, "DeptName", name);
-			new DeptInfo().Update(ds);
-			return (int)row["DeptId"];
 		}
 	}
 }

@@ -15,13 +15,6 @@ namespace TalbeFen.Tests
 	{
 		public ExpenseTests() { Database.Use(); }
 
-		static void AddDescription(DsExpense ds, int expenseId, string desc)
-		{
-			DsExpense.ExpenseDescriptionRow d = ds.ExpenseDescription.NewExpenseDescriptionRow();
-			d.ExpenseId = expenseId; d.ExpenseDesc = desc;
-			ds.ExpenseDescription.AddExpenseDescriptionRow(d);
-		}
-
 		static DsExpense NewExpense(string name, params string[] descriptions)
 		{
 			DsExpense ds = new DsExpense();
@@ -29,7 +22,7 @@ namespace TalbeFen.Tests
 			e.ExpenseName = name;
 			ds.Expense.AddExpenseRow(e);
 			foreach (string desc in descriptions)
-				AddDescription(ds, e.ExpenseId, desc);
+				Rows.Add(ds.ExpenseDescription, "ExpenseId", e.ExpenseId, "ExpenseDesc", desc);
 			new ExpenseInfo().Update_Expense(ds);
 			return ds;
 		}
@@ -60,7 +53,7 @@ namespace TalbeFen.Tests
 			ds.Expense[0].ExpenseName = "Transport " + run;
 			ds.ExpenseDescription.Cast<DsExpense.ExpenseDescriptionRow>().Single(d => d.ExpenseDesc == "Taxi").ExpenseDesc = "Grab";
 			ds.ExpenseDescription.Cast<DsExpense.ExpenseDescriptionRow>().Single(d => d.ExpenseDesc == "Toll").Delete();
-			AddDescription(ds, expenseId, "Parking");
+			Rows.Add(ds.ExpenseDescription, "ExpenseId", expenseId, "ExpenseDesc", "Parking");
 			info.Update_Expense(ds);
 
 			DsExpense all = new DsExpense();

@@ -7,8 +7,8 @@ using Xunit;
 namespace TalbeFen.Tests
 {
 	/// <summary>
-	/// JobInfo: a job with its titles, stages and check lists saved in one Update_Job, the job
-	/// level, and the rules that keep a title, stage or check list in use from being taken off.
+	/// JobInfo: a job with its titles, stages and check lists saved in one Update_Job, and the
+	/// rules that keep a title, stage or check list in use from being taken off.
 	/// </summary>
 	public class JobTests
 	{
@@ -17,8 +17,7 @@ namespace TalbeFen.Tests
 		/// <summary>Adds a master row through its procedure and answers its new id.</summary>
 		internal static int AddMaster(string master, string name)
 		{
-			string nameColumn = master == "CheckList" ? "CheckListName" : master + "Name";
-			return Convert.ToInt32(Database.Call("sp_add_" + master, "@" + nameColumn, name).Rows[0][master + "Id"]);
+			return Convert.ToInt32(Database.Call("sp_add_" + master, "@" + master + "Name", name).Rows[0][master + "Id"]);
 		}
 
 		/// <summary>Saves a new job with the titles, the stage and the check list given.</summary>
@@ -104,23 +103,6 @@ namespace TalbeFen.Tests
 			ds = Read(jobId);
 			Assert.Equal(0, ds.Job.Count + ds.TitleInJob.Count + ds.StageInJob.Count + ds.CheckListInJob.Count);
 			Assert.False(info.Exists_JobName("Audit and tax job " + run));
-		}
-
-		[Fact]
-		public void JobLevelIsSavedAndReadBack()
-		{
-			JobInfo info = new JobInfo();
-			DsJob.JobLevelRow before = info.Get_JobLevel().JobLevel[0];
-			try
-			{
-				info.Update_JobLevel(3, 2, 1);
-				DsJob.JobLevelRow level = info.Get_JobLevel().JobLevel[0];
-				Assert.Equal(new[] { 3, 2, 1 }, new[] { level.Level1, level.Level2, level.Level3 });
-			}
-			finally
-			{
-				info.Update_JobLevel(before.Level1, before.Level2, before.Level3);
-			}
 		}
 
 		[Fact]

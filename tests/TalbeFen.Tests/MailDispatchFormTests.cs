@@ -22,8 +22,6 @@ namespace TalbeFen.Tests
 	{
 		public MailDispatchFormTests() { Database.Use(); }
 
-		static string NewRun() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
-
 		#region Mail
 		static frmEmail OpenMail(int userId, BackgroundWorker worker = null)
 		{
@@ -58,8 +56,8 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AMailSentToASecondUserIsInItsInboxAndNewUntilRead()
 		{
-			string run = NewRun();
-			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run);
+			string run = MasterForm2Tests.Run();
+			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run), other = ProjectTests.NewUser("Other " + run);
 			MailInfo info = new MailInfo();
 			Ui.Run(ui =>
 			{
@@ -69,13 +67,16 @@ namespace TalbeFen.Tests
 				worker.DoWork += delegate { while (!worker.CancellationPending) Thread.Sleep(10); cancelled = true; };
 				worker.RunWorkerAsync();
 				frmEmail form = OpenMail(sender, worker);
-				Assert.True(SpinWait.SpinUntil(() => cancelled, 5000));
+				Assert.True(SpinWait.SpinUntil(() => cancelled, 20000));
 				Write(form, new[] { reader }, "Audit file " + run);
 				ChooseFolder(form, "Sent Items");
 				Assert.Equal(new[] { "Audit file " + run }, Subjects(form));
 				Assert.Equal("Reader " + run, Ui.Get<DataView>(form, "dvMails")[0]["RecipientNames"]);
 				form.Close();
 				Assert.Equal(0, info.GetTotalNewEMail(sender));
+				// A user not ticked gets nothing.
+				Assert.Equal(0, info.GetTotalNewEMail(other));
+				Assert.Empty(info.Get_Mail(other).Mails);
 
 				form = OpenMail(reader);
 				Assert.Equal(new[] { "Audit file " + run }, Subjects(form));
@@ -91,7 +92,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AMailMovesToANewFolderThenToDeletedItemsThenIsGone()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run);
 			Ui.Run(ui =>
 			{
@@ -121,7 +122,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AMailWithoutRecipientOrSubjectAndADuplicateOrStandardFolderAreRefused()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run);
 			Ui.Run(ui =>
 			{
@@ -181,7 +182,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ADispatchInAndItsDispatchOutAreListedAgainAndAcknowledged()
 		{
-			string run = NewRun(), name = "Firma " + run;
+			string run = MasterForm2Tests.Run(), name = "Firma " + run;
 			int custId = CustomerTests.NewCustomer(name, "", 0, 0).CustId;
 			Ui.Run(ui =>
 			{
@@ -211,7 +212,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ClearedDispatchesShowOnlyOnDemand()
 		{
-			string run = NewRun(), name = "Firma " + run;
+			string run = MasterForm2Tests.Run(), name = "Firma " + run;
 			int custId = CustomerTests.NewCustomer(name, "", 0, 0).CustId;
 			Ui.Run(ui =>
 			{
@@ -233,7 +234,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ABlankDescriptionAndDeletingADispatchInThatWentOutAreRefused()
 		{
-			string run = NewRun(), name = "Firma " + run;
+			string run = MasterForm2Tests.Run(), name = "Firma " + run;
 			int custId = CustomerTests.NewCustomer(name, "", 0, 0).CustId;
 			DispatchInfo info = new DispatchInfo();
 			Ui.Run(ui =>

@@ -7,16 +7,16 @@ using Xunit;
 namespace TalbeFen.Tests
 {
 	/// <summary>
-	/// MailInfo: a message sent to the users ticked in the recipient list, the new-mail count,
-	/// and the user's folders.
+	/// MailInfo: a user's folders, the messages moved into them, and what renaming and deleting a
+	/// folder does to its messages.
 	/// </summary>
 	public class MailTests
 	{
 		public MailTests() { Database.Use(); }
 
 		/// <summary>Sends a message as the mail form saves it: the recipient list of the sender,
-		/// each row given the message's id, the ticked ones IsSend, and the message in Sent Items.</summary>
-		static void Send(int sender, string subject, int[] ticked, int[] notTicked)
+		/// the ticked rows given the message's id and IsSend, and the message in Sent Items.</summary>
+		static void Send(int sender, string subject, int[] ticked)
 		{
 			MailInfo info = new MailInfo();
 			DsMail ds = new DsMail();
@@ -24,9 +24,9 @@ namespace TalbeFen.Tests
 			string messageId = Guid.NewGuid().ToString();
 			foreach (DsMail.AllRecipientsRow r in ds.AllRecipients)
 			{
-				if (!ticked.Contains(r.Recipient) && !notTicked.Contains(r.Recipient)) continue;
+				if (!ticked.Contains(r.Recipient)) continue;
 				r.MessageId = messageId;
-				r.IsSend = ticked.Contains(r.Recipient);
+				r.IsSend = true;
 			}
 			DsMail.MailsRow m = ds.Mails.NewMailsRow();
 			m.MessageId = messageId; m.Sender = sender; m.Subject = subject; m.Message = "Please see the file.";
@@ -41,35 +41,11 @@ namespace TalbeFen.Tests
 		}
 
 		[Fact]
-		public void AMessageSentToAUserCountsAsNewMailUntilItIsRead()
-		{
-			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
-			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run), other = ProjectTests.NewUser("Other " + run);
-			MailInfo info = new MailInfo();
-			Send(sender, "Audit file " + run, new[] { reader }, new[] { other });
-
-			Assert.Equal(1, info.GetTotalNewEMail(reader));
-			Assert.Equal(0, info.GetTotalNewEMail(other));
-			Assert.Equal(0, info.GetTotalNewEMail(sender));
-			Assert.Equal(0, info.Get_Mail(other).Mails.Count);
-			DsMail.MailsRow copy = Message(info.Get_Mail(sender), "Audit file " + run);
-			Assert.Equal(new object[] { 2, sender, true }, new object[] { copy.FolderId, copy.Recipient, copy.Readed });
-
-			DsMail inbox = info.Get_Mail(reader);
-			DsMail.MailsRow mail = Message(inbox, "Audit file " + run);
-			Assert.Equal(new object[] { sender, 1, false, "Please see the file." }, new object[] { mail.Sender, mail.FolderId, mail.Readed, mail.Message });
-			mail.Readed = true;
-			info.Update(inbox);
-			Assert.Equal(0, info.GetTotalNewEMail(reader));
-			Assert.True(Message(info.Get_Mail(reader), "Audit file " + run).Readed);
-		}
-
-		[Fact]
 		public void AUsersFoldersHoldTheMessagesMovedIntoThem()
 		{
 			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
 			int sender = ProjectTests.NewUser("Sender " + run), reader = ProjectTests.NewUser("Reader " + run);
-			Send(sender, "Invoice " + run, new[] { reader }, new int[0]);
+			Send(sender, "Invoice " + run, new[] { reader });
 			MailInfo info = new MailInfo();
 
 			DsMail ds = info.Get_Mail(reader);

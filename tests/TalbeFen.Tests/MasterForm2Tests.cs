@@ -23,10 +23,10 @@ namespace TalbeFen.Tests
 	{
 		public MasterForm2Tests() { Database.Use(); }
 
-		static string Run() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
+		internal static string Run() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
 
 		/// <summary>The screen as its menu item makes it, shown (so it loads its list).</summary>
-		static Form Open(string form)
+		internal static Form Open(string form)
 		{
 			Form f = (Form)Activator.CreateInstance(typeof(frmMain).Assembly.GetType("TalbeFen." + form));
 			f.Show();
@@ -34,46 +34,16 @@ namespace TalbeFen.Tests
 		}
 
 		/// <summary>Focuses the row of the form's list whose column holds the value.</summary>
-		static void Focus(Form f, string column, object value)
+		internal static void Focus(Form f, string column, object value)
 		{
 			CurrencyManager cm = Ui.Get<CurrencyManager>(f, "cm");
 			cm.Position = Enumerable.Range(0, cm.Count).Single(i => Equals(((DataRowView)cm.List[i])[column], value));
 		}
 
 		/// <summary>Calls one of the form's own event handlers, as its control would.</summary>
-		static void Raise(Form f, string handler, EventArgs e)
+		internal static void Raise(Form f, string handler, EventArgs e)
 		{
 			f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, e });
-		}
-
-		static readonly Dictionary<string, Func<DataTable>> ReadBack = new Dictionary<string, Func<DataTable>>
-		{
-			{ "frmAction", () => new ActionInfo().GetAll(false, false).Action },
-			{ "frmLeave", () => new LeaveInfo().GetAll(false, false).Leave },
-			{ "frmDisTitle", () => new DisTitleInfo().GetAll().DisTitle },
-			{ "frmDisDescription", () => new DisDescriptionInfo().GetAll().DisDescription },
-			{ "frmProgressStatus", () => new ProjectInfo().GetAll_ProjectStatus2(false, false).ProjectStatus },
-			{ "frmStage", () => new StageInfo().GetAll(false).Stage },
-		};
-
-		[Theory]
-		[InlineData("frmAction", "dsAction", "Action", "ActionName")]
-		[InlineData("frmLeave", "dsLeave", "Leave", "LeaveName")]
-		[InlineData("frmDisTitle", "dsDisTitle", "DisTitle", "DisTitle")]
-		[InlineData("frmDisDescription", "dsDisDescription", "DisDescription", "DisDesc")]
-		[InlineData("frmProgressStatus", "dsPStatus", "ProjectStatus", "StatusName")]
-		[InlineData("frmStage", "dsstage", "Stage", "StageName")]
-		public void AListScreenSavesANewRowThatIsReadBack(string form, string field, string table, string column)
-		{
-			string name = "Row " + Run();
-			Ui.Run(ui =>
-			{
-				Form f = Open(form);
-				Rows.Add(Ui.Get<DataSet>(f, field).Tables[table], column, name);
-				Ui.Click(f, "btnSave");
-				Assert.Equal(DialogResult.OK, f.DialogResult);
-			});
-			Rows.Find(ReadBack[form](), column, name);
 		}
 
 		[Fact]
@@ -251,8 +221,7 @@ namespace TalbeFen.Tests
 						Rows.Find(Ui.Get<DsSettingDesc>(f, "dsSettingDesc").SettingDesc, "DescId", 1)["CustomDesc"] = caption;
 						Ui.Click(f, "btnSave");
 					});
-					ToolStripMenuItem setting = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Setting");
-					setting.DropDownItems.OfType<ToolStripItem>().Single(i => i.Text == "Setting Description").PerformClick();
+					UserCustomerFormTests.Menu(main, "Setting", "Setting Description").PerformClick();
 					Assert.Equal(caption, frmMain.gSetDesc_Title);
 					Assert.Equal(caption, Ui.Get<DevExpress.XtraBars.BarItem>(main, "barButtonTitle").Caption);
 					main.Close();
@@ -304,10 +273,7 @@ namespace TalbeFen.Tests
 		public void AnEmployerIsAddedWithAPickedDepartmentAndOpensForEditing()
 		{
 			string run = Run(), dept = "Dept " + run, emp = "Employer " + run;
-			DeptInfo deptInfo = new DeptInfo();
-			DsDept depts = deptInfo.GetAll(false);
-			Rows.Add(depts.Dept, "DeptName", dept);
-			deptInfo.Update(depts);
+			JobTests.AddMaster("Dept", dept);
 			EmployerInfo info = new EmployerInfo();
 			int empId = 0;
 

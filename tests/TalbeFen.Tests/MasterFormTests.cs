@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TalbeFen.BusinessFacade;
 using TalbeFen.Common;
@@ -11,36 +10,19 @@ using Xunit;
 namespace TalbeFen.Tests
 {
 	/// <summary>
-	/// The master screens of the Setting and Master menus (first half): each opened as its menu
-	/// item makes it, loaded from the database, a row added or changed in its grid, Save, and the
-	/// change read back through the facade; a duplicate name, the in-use check before a delete and
-	/// a stale save.
+	/// The master screens of the Setting and Master menus (first half, and the list screens of
+	/// both halves as one theory): each opened as its menu item makes it, loaded from the
+	/// database, a row added or changed in its grid, Save, and the change read back through the
+	/// facade; a duplicate name, the in-use check before a delete and a stale save.
 	/// </summary>
 	public class MasterFormTests
 	{
 		public MasterFormTests() { Database.Use(); }
 
-		static string Run() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-		/// <summary>The screen as its menu item makes it, shown (so it loads its list).</summary>
-		static Form Open(string form)
-		{
-			Form f = (Form)Activator.CreateInstance(typeof(frmMain).Assembly.GetType("TalbeFen." + form));
-			f.Show();
-			return f;
-		}
-
-		/// <summary>Moves the list to the row whose column holds the value, as a click on it does.</summary>
-		static void Focus(CurrencyManager cm, string column, object value)
-		{
-			cm.Position = Enumerable.Range(0, cm.Count).Single(i => Equals(((DataRowView)cm.List[i])[column], value));
-		}
-
 		/// <summary>Presses Delete in the grid's rows.</summary>
 		static void PressDelete(Form f, string grid)
 		{
-			Control rows = Ui.Get<Control>(f, grid).Controls.OfType<DataGridView>().First();
-			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rows, new object[] { new KeyEventArgs(Keys.Delete) });
+			TimeSheetFormTests.Raise(Ui.Get<Control>(f, grid).Controls.OfType<DataGridView>().First(), "OnKeyDown", new KeyEventArgs(Keys.Delete));
 		}
 
 		static readonly Dictionary<string, Func<DataTable>> ReadBack = new Dictionary<string, Func<DataTable>>
@@ -55,6 +37,11 @@ namespace TalbeFen.Tests
 			{ "frmCustomerGroup", () => new CustomerGroupInfo().GetAll(false, false).CustomerGroup },
 			{ "frmNonProductiveJob", () => new NonProductiveJobInfo().GetAll(false).NonProductiveJob },
 			{ "frmCheckList", () => new CheckListInfo().GetAll(false, false).CheckList },
+			{ "frmAction", () => new ActionInfo().GetAll(false, false).Action },
+			{ "frmLeave", () => new LeaveInfo().GetAll(false, false).Leave },
+			{ "frmDisTitle", () => new DisTitleInfo().GetAll().DisTitle },
+			{ "frmDisDescription", () => new DisDescriptionInfo().GetAll().DisDescription },
+			{ "frmStage", () => new StageInfo().GetAll(false).Stage },
 		};
 
 		[Theory]
@@ -68,12 +55,17 @@ namespace TalbeFen.Tests
 		[InlineData("frmCustomerGroup", "dscustgrp", "CustomerGroup", "CustGrpName")]
 		[InlineData("frmNonProductiveJob", "dsnpjob", "NonProductiveJob", "NPJobName")]
 		[InlineData("frmCheckList", "dschecklist", "CheckList", "CheckListName")]
+		[InlineData("frmAction", "dsAction", "Action", "ActionName")]
+		[InlineData("frmLeave", "dsLeave", "Leave", "LeaveName")]
+		[InlineData("frmDisTitle", "dsDisTitle", "DisTitle", "DisTitle")]
+		[InlineData("frmDisDescription", "dsDisDescription", "DisDescription", "DisDesc")]
+		[InlineData("frmStage", "dsstage", "Stage", "StageName")]
 		public void AListScreenSavesANewRowThatIsReadBack(string form, string field, string table, string column)
 		{
-			string name = "Row " + Run();
+			string name = "Row " + MasterForm2Tests.Run();
 			Ui.Run(ui =>
 			{
-				Form f = Open(form);
+				Form f = MasterForm2Tests.Open(form);
 				Rows.Add(Ui.Get<DataSet>(f, field).Tables[table], column, name);
 				Ui.Click(f, "btnSave");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -84,23 +76,23 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AJobIsSavedWithTheTitlesStagesAndCheckListsAddedToItOnTheScreen()
 		{
-			string run = Run();
+			string run = MasterForm2Tests.Run();
 			int audit = JobTests.AddMaster("Title", "Audit " + run), tax = JobTests.AddMaster("Title", "Tax " + run);
 			int planning = JobTests.AddMaster("Stage", "Planning " + run), letter = JobTests.AddMaster("CheckList", "Letter " + run);
 			int jobId = JobTests.NewJob("Audit job " + run, new[] { audit }, planning, letter).Job[0].JobId;
 			Ui.Run(ui =>
 			{
-				Form f = Open("frmJob");
+				Form f = MasterForm2Tests.Open("frmJob");
 				DsJob ds = Ui.Get<DsJob>(f, "dsjob");
-				CurrencyManager jobs = Ui.Get<CurrencyManager>(f, "cm"), titles = Ui.Get<CurrencyManager>(f, "cmTitle");
+				CurrencyManager titles = Ui.Get<CurrencyManager>(f, "cmTitle");
 				// The saved job, focused, shows its own titles, and a title added there is its.
-				Focus(jobs, "JobId", jobId);
+				MasterForm2Tests.Focus(f, "JobId", jobId);
 				Assert.Equal(new object[] { audit }, titles.List.Cast<DataRowView>().Select(r => r["TitleId"]));
 				Rows.Add(ds.TitleInJob, "TitleId", tax, "OrderNo", 2);
 				Rows.Find(ds.Job, "JobId", jobId)["Description"] = "changed " + run;
 				// A new job, focused, has none yet and takes a stage and a check list.
 				DataRow job = Rows.Add(ds.Job, "JobName", "Tax job " + run);
-				Focus(jobs, "JobId", job["JobId"]);
+				MasterForm2Tests.Focus(f, "JobId", job["JobId"]);
 				Assert.Equal(0, titles.Count);
 				Rows.Add(ds.StageInJob, "StageId", planning, "StatusId", 10);
 				Rows.Add(ds.CheckListInJob, "CheckListId", letter);
@@ -128,7 +120,7 @@ namespace TalbeFen.Tests
 			{
 				Ui.Run(ui =>
 				{
-					Form f = Open("frmJobLevel");
+					Form f = MasterForm2Tests.Open("frmJobLevel");
 					Assert.Equal(before.Level2.ToString(), Ui.Get<Control>(f, "txtLevel2").Text);
 					Ui.Fill(f, "txtLevel1", "7", "txtLevel2", "5", "txtLevel3", "3");
 					Ui.Click(f, "btnSave");
@@ -145,18 +137,17 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ATitleAJobUsesIsNotDeletedButAnUnusedOneIs()
 		{
-			string run = Run();
+			string run = MasterForm2Tests.Run();
 			int used = JobTests.AddMaster("Title", "Used " + run), unused = JobTests.AddMaster("Title", "Unused " + run);
 			JobTests.NewJob("Job " + run, new[] { used }, JobTests.AddMaster("Stage", "Stage " + run), JobTests.AddMaster("CheckList", "Check " + run));
 			Ui.Run(ui =>
 			{
-				Form f = Open("frmTitle");
-				CurrencyManager cm = Ui.Get<CurrencyManager>(f, "cm");
+				Form f = MasterForm2Tests.Open("frmTitle");
 				int before = ui.MessageBoxes;
-				Focus(cm, "TitleId", used);
+				MasterForm2Tests.Focus(f, "TitleId", used);
 				PressDelete(f, "gridControl1");
 				Assert.Equal(before + 1, ui.MessageBoxes);
-				Focus(cm, "TitleId", unused);
+				MasterForm2Tests.Focus(f, "TitleId", unused);
 				PressDelete(f, "gridControl1");
 				Assert.Equal(before + 1, ui.MessageBoxes);
 				Ui.Click(f, "btnSave");
@@ -169,14 +160,14 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void ANameAlreadyInTheListIsRefused()
 		{
-			string name = "Identifier " + Run();
+			string name = "Identifier " + MasterForm2Tests.Run();
 			IdentifierInfo info = new IdentifierInfo();
 			DsIdentifier ds = info.GetAll(false, false);
 			Rows.Add(ds.Identifier, "IdentifierName", name);
 			info.Update(ds);
 			Ui.Run(ui =>
 			{
-				Form f = Open("frmIdentifier");
+				Form f = MasterForm2Tests.Open("frmIdentifier");
 				Rows.Add(Ui.Get<DsIdentifier>(f, "dsidentifier").Identifier, "IdentifierName", name.ToUpper());
 				int before = ui.MessageBoxes;
 				Ui.Click(f, "btnSave");
@@ -189,7 +180,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AStaleSaveIsRefusedAndTheListReadAgain()
 		{
-			string name = "Team " + Run();
+			string name = "Team " + MasterForm2Tests.Run();
 			TeamInfo info = new TeamInfo();
 			DsTeam ds = info.GetAll(false, false);
 			DataRow row = Rows.Add(ds.Team, "TeamName", name);
@@ -197,7 +188,7 @@ namespace TalbeFen.Tests
 			int id = (int)row["TeamId"];
 			Ui.Run(ui =>
 			{
-				Form f = Open("frmTeam");
+				Form f = MasterForm2Tests.Open("frmTeam");
 				// Someone else renames it after the screen has read it.
 				DsTeam other = info.GetAll(false, false);
 				Rows.Find(other.Team, "TeamId", id)["TeamName"] = name + " by other";

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TalbeFen.BusinessFacade;
@@ -20,15 +19,6 @@ namespace TalbeFen.Tests
 	public class ProjectFormTests
 	{
 		public ProjectFormTests() { Database.Use(); }
-
-		static string NewRun() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-		static DsProject Read(int proId)
-		{
-			DsProject ds = new DsProject();
-			new ProjectInfo().Get_Project(ds, proId);
-			return ds;
-		}
 
 		/// <summary>A user picked in frmProjectHandleBy: searched by name, no membership (so
 		/// frmDialog01 asks), charged 80 an hour.</summary>
@@ -49,7 +39,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AProjectMadeWithTwoUsersIsFoundByTheSearchAndReopened()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			int audit = JobTests.AddMaster("Title", "Audit " + run), planning = JobTests.AddMaster("Stage", "Planning " + run);
 			int letter = JobTests.AddMaster("CheckList", "Letter " + run);
 			int jobId = JobTests.NewJob("Job " + run, new[] { audit }, planning, letter).Job[0].JobId;
@@ -104,7 +94,7 @@ namespace TalbeFen.Tests
 				}
 			});
 
-			DsProject ds = Read(proId);
+			DsProject ds = ProjectTests.Read(proId);
 			DataRow p0 = ds.Project.Rows[0];
 			Assert.Equal(new object[] { custId, jobId, audit, 1 }, new[] { p0["CustId"], p0["JobId"], p0["TitleId"], p0["CreateBy"] });
 			Assert.Equal(new[] { lead, helper }.OrderBy(i => i), ds.ProjectHandleBy.Cast<DsProject.ProjectHandleByRow>().Select(h => h.UserId).OrderBy(i => i));
@@ -115,7 +105,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AProjectWithTimeBookedIsNotDeleted()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			int user = ProjectTests.NewUser("Staff " + run);
 			int proId = (int)ProjectTests.NewProject(CustomerTests.NewCustomer("Kilang " + run, "", 0, 0).CustId, 0, 0, 10, new[] { user }, 0).Project.Rows[0]["ProId"];
 			DateTime start = new DateTime(1999, 1, 1).AddDays(new Random().Next(3000)).AddHours(9);
@@ -135,13 +125,13 @@ namespace TalbeFen.Tests
 					Assert.NotEqual(DialogResult.OK, form.DialogResult);
 				}
 			});
-			Assert.Equal(1, Read(proId).Project.Count);
+			Assert.Equal(1, ProjectTests.Read(proId).Project.Count);
 		}
 
 		[Fact]
 		public void QueryModeShowsTheProjectAndSavesNothing()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			int proId = (int)ProjectTests.NewProject(CustomerTests.NewCustomer("Gudang " + run, "", 0, 0).CustId, 0, 0, 10, new[] { 1 }, 0).Project.Rows[0]["ProId"];
 
 			Ui.Run(ui =>
@@ -176,7 +166,7 @@ namespace TalbeFen.Tests
 					form.ShowDialog();
 				}
 			});
-			Assert.Equal("made by a test", Read(proId).Project.Rows[0]["Note"]);
+			Assert.Equal("made by a test", ProjectTests.Read(proId).Project.Rows[0]["Note"]);
 		}
 
 		#endregion
@@ -186,7 +176,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AnAllocationPickedByJobIsChangedAndSaved()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			int jobId = JobTests.NewJob("Job " + run, new int[0], 0, 0).Job[0].JobId;
 			int proId = (int)ProjectTests.NewProject(CustomerTests.NewCustomer("Ladang " + run, "", 0, 0).CustId, jobId, 0, 10, new[] { 1 }, 0).Project.Rows[0]["ProId"];
 			DateTime due = DateTime.Today.AddDays(10);
@@ -224,7 +214,7 @@ namespace TalbeFen.Tests
 				Ui.Click(form, "btnSave");
 				form.Close();
 			});
-			Assert.Equal(due, Read(proId).ProjectHandleBy[0].DueDate);
+			Assert.Equal(due, ProjectTests.Read(proId).ProjectHandleBy[0].DueDate);
 		}
 
 		#endregion
@@ -234,7 +224,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AProjectWaitingIsAcknowledgedWhenTheUserLogsIn()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			string login = "junior" + run;
 			DsUser ds = new DsUser();
 			DataRow user = Rows.Add(ds.User, "Name", "Junior " + run, "LoginName", login, "Password", GlobalFunction.Encryption("pw"), "PrivilegeId", 10);
@@ -248,14 +238,16 @@ namespace TalbeFen.Tests
 				ui.When<frmAcknowledge>(a =>
 				{
 					DataRow wait = a.dsProjectWait.ProjectWaitAcknowledge.Rows.Cast<DataRow>().Single();
-					Assert.Equal("Butik " + run, wait["CustName"]);
+					Assert.Equal(new object[] { proId, "Butik " + run, false }, new[] { wait["ProId"], wait["CustName"], wait["IsAccept"] });
 					wait["IsAccept"] = true;
 					Ui.Click(a, "btnAcknowledge");
 				});
 				frmMain main = ui.OpenMain();
 				main.Close();
 			});
-			Assert.True(Read(proId).ProjectHandleBy.Cast<DsProject.ProjectHandleByRow>().Single(h => h.UserId == userId).IsAccept);
+			DsProject.ProjectHandleByRow accepted = ProjectTests.Read(proId).ProjectHandleBy.Cast<DsProject.ProjectHandleByRow>().Single(h => h.UserId == userId);
+			Assert.True(accepted.IsAccept);
+			Assert.False(accepted.IsAcceptOnDateTimeNull());
 			DsProject left = new DsProject();
 			new ProjectInfo().Get_Project_waiting_Acknowledge(left, userId);
 			Assert.Equal(0, left.ProjectWaitAcknowledge.Count);
@@ -268,7 +260,7 @@ namespace TalbeFen.Tests
 		[Fact]
 		public void AReminderAddedFromThePanelIsAlertedWhenDueAndNoted()
 		{
-			string run = NewRun();
+			string run = MasterForm2Tests.Run();
 			int custId = CustomerTests.NewCustomer("Syarikat " + run, "", 0, 0).CustId;
 			string note = "Call back " + run;
 
@@ -288,7 +280,7 @@ namespace TalbeFen.Tests
 				Ui.Click(main, "btnAddReminder");
 
 				// Due today: the reminder timer's tick alerts it, and More info opens it to be noted.
-				typeof(frmMain).GetMethod("timerReminder_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+				MasterForm2Tests.Raise(main, "timerReminder_Tick", EventArgs.Empty);
 				Application.DoEvents();
 				DevExpress.XtraBars.Alerter.AlertForm alert = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>()
 					.Single(a => Convert.ToString(a.Info.Text).Contains(note));

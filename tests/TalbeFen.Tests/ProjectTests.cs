@@ -9,16 +9,15 @@ namespace TalbeFen.Tests
 {
 	/// <summary>
 	/// ProjectInfo: a project with its handle-by users and check list, the project search's
-	/// filters, deleting a project that is not in use, ending a project and the handle-by users'
-	/// acknowledgement.
+	/// filters, deleting a project that is not in use and ending a project.
 	/// </summary>
 	public class ProjectTests
 	{
 		public ProjectTests() { Database.Use(); }
 
-		internal static int NewUser(string name)
+		internal static int NewUser(string name, int privilegeId = 10)
 		{
-			return Convert.ToInt32(Database.Call("sp_add_User", "@Name", name, "@LoginName", name, "@Password", "x").Rows[0]["UserId"]);
+			return Convert.ToInt32(Database.Call("sp_add_User", "@Name", name, "@LoginName", name, "@Password", "x", "@PrivilegeId", privilegeId).Rows[0]["UserId"]);
 		}
 
 		/// <summary>Saves a new project of the customer, job and title with the users to handle it
@@ -52,7 +51,7 @@ namespace TalbeFen.Tests
 			return ds;
 		}
 
-		static DsProject Read(int proId)
+		internal static DsProject Read(int proId)
 		{
 			DsProject ds = new DsProject();
 			new ProjectInfo().Get_Project(ds, proId);
@@ -182,29 +181,6 @@ namespace TalbeFen.Tests
 				new[] { p["IsProjectEnded"], p["CompleteDate"], p["ProjectEndedDate"], p["StatusId"] });
 
 			Assert.Throws<DBConcurrencyException>(() => info.Update_IsProjectEnded(-5, true, DateTime.Today, DateTime.Today, 30, 1));
-		}
-
-		[Fact]
-		public void AHandleByUserAcknowledgesAProjectWaitingForIt()
-		{
-			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
-			int user = NewUser("Junior " + run);
-			int custId = CustomerTests.NewCustomer("Butik " + run, "", 0, 0).CustId;
-			int proId = ProId(NewProject(custId, 0, 0, 10, new[] { 1, user }, 0));
-			ProjectInfo info = new ProjectInfo();
-
-			DsProject wait = new DsProject();
-			info.Get_Project_waiting_Acknowledge(wait, user);
-			DataRow row = wait.ProjectWaitAcknowledge.Rows.Cast<DataRow>().Single();
-			Assert.Equal(new object[] { proId, "Butik " + run, false }, new[] { row["ProId"], row["CustName"], row["IsAccept"] });
-
-			row["IsAccept"] = true;
-			info.Update_IsAccept(wait);
-			info.Get_Project_waiting_Acknowledge(wait, user);
-			Assert.Equal(0, wait.ProjectWaitAcknowledge.Count);
-			DsProject.ProjectHandleByRow accepted = Read(proId).ProjectHandleBy.Cast<DsProject.ProjectHandleByRow>().Single(h => h.UserId == user);
-			Assert.True(accepted.IsAccept);
-			Assert.False(accepted.IsAcceptOnDateTimeNull());
 		}
 	}
 }

@@ -39,10 +39,10 @@ namespace TalbeFen.Tests
 				W = TimeSheetData.NewWork(run, Monday, Monday.AddDays(2));
 				if (!new PublicHolidayInfo().Exists(Monday.AddDays(2)))
 					Database.Call("sp_add_PublicHoliday", "@HolidayDate", Monday.AddDays(2), "@HolidayName", "Report Day", "@Rate", 2m, "@OTRate", 3m);
-				MealsId = Convert.ToInt32(Database.Call("sp_add_Expense", "@ExpenseName", "Meals " + run).Rows[0]["ExpenseId"]);
-				Stage2Id = Convert.ToInt32(Database.Call("sp_add_Stage", "@StageName", "Reporting " + run).Rows[0]["StageId"]);
+				MealsId = JobTests.AddMaster("Expense", "Meals " + run);
+				Stage2Id = JobTests.AddMaster("Stage", "Reporting " + run);
 				Database.Call("sp_add_StageInJob", "@JobId", W.JobId, "@StageId", Stage2Id, "@StatusId", 20, "@OrderNo", 2, "@IsActive", true);
-				CheckListId = Convert.ToInt32(Database.Call("sp_add_CheckList", "@CheckListName", "Letter " + run).Rows[0]["CheckListId"]);
+				CheckListId = JobTests.AddMaster("CheckList", "Letter " + run);
 				Database.Call("sp_add_CheckListInJob", "@JobId", W.JobId, "@CheckListId", CheckListId, "@OrderNo", 1, "@IsActive", true);
 				Database.Call("sp_add_ProjectCheckList", "@ProId", W.ProId, "@CheckListId", CheckListId, "@UserId", W.UserId,
 					"@CheckDate", Monday.AddDays(4), "@Note", "sent");

@@ -30,39 +30,28 @@ namespace TalbeFen.Tests
 			public int UserId, ManagerId, OtherId, CustId, JobId, ProId;
 			public string UserName, ManagerName, OtherName, CustName, JobName, TitleName, StageName, ExpenseName, Document;
 
-			static int Id(DataTable added, string column) { return Convert.ToInt32(added.Rows[0][column]); }
-
-			int NewUser(string name, int privilegeId)
-			{
-				return Id(Database.Call("sp_add_User", "@Name", name, "@LoginName", name.Replace(" ", ""), "@Password", "x", "@PrivilegeId", privilegeId), "UserId");
-			}
-
 			public Seed()
 			{
 				Database.Use();
 				UserName = "Clerk " + Run; ManagerName = "Manager " + Run; OtherName = "Other " + Run; CustName = "Syarikat " + Run;
 				JobName = "Audit " + Run; TitleName = "Year end " + Run; StageName = "Fieldwork " + Run; ExpenseName = "Taxi " + Run; Document = "Deeds " + Run;
-				DateTime clock = new DateTime(1900, 1, 1);
-				int empId = Id(Database.Call("sp_add_Employer", "@EmpName", "Firm " + Run, "@OTRate", 1.5m, "@IncludeLunchAsWorkHour", false), "EmpId");
-				for (int day = 2; day <= 6; day++)
-					Database.Call("sp_add_EmployerWorkHour", "@EmpId", empId, "@DayId", day, "@OrderNo", day - 1, "@FromWorkHour", clock.AddHours(9),
-						"@ToWorkHour", clock.AddHours(18), "@FromLunchHour", clock.AddHours(13), "@ToLunchHour", clock.AddHours(14), "@Rate", 1m);
-				UserId = NewUser(UserName, 10);
-				ManagerId = NewUser(ManagerName, 5);
-				OtherId = NewUser(OtherName, 10);
+				int empId = TimeSheetData.NewEmployer(Run);
+				UserId = ProjectTests.NewUser(UserName);
+				ManagerId = ProjectTests.NewUser(ManagerName, 5);
+				OtherId = ProjectTests.NewUser(OtherName);
 				Database.Call("sp_add_UserBelong", "@UserId", UserId, "@EmpId", empId, "@DeptId", 0, "@UserLevelId", 0, "@ChargePerHour", 80m);
 				Database.Call("sp_add_UserSubOrdinate", "@UserId", ManagerId, "@SubUserId", UserId);
 
 				CustId = CustomerTests.NewCustomer(CustName, "R" + Run, 0, 0).CustId;
 				int titleId = JobTests.AddMaster("Title", TitleName), stageId = JobTests.AddMaster("Stage", StageName);
 				JobId = JobTests.NewJob(JobName, new[] { titleId }, stageId, JobTests.AddMaster("CheckList", "Letter " + Run)).Job[0].JobId;
-				ProId = Id(Database.Call("sp_add_Project", "@CustId", CustId, "@JobId", JobId, "@TitleId", titleId, "@CreateDateTime", Monday,
+				ProId = TimeSheetData.Id(Database.Call("sp_add_Project", "@CustId", CustId, "@JobId", JobId, "@TitleId", titleId, "@CreateDateTime", Monday,
 					"@DueDate", Monday.AddDays(30), "@EstHour", 10, "@BillAmt", 500m, "@Note", ""), "ProId");
 				Database.Call("sp_add_ProjectHandleBy", "@ProId", ProId, "@UserId", UserId, "@EmpId", empId, "@ChargePerHour", 100m,
 					"@IsLeader", true, "@StartDate", Monday, "@DueDate", Monday.AddDays(4), "@AcceptOnDateTime", Monday);
 
-				int npJobId = Id(Database.Call("sp_add_NonProductiveJob", "@NPJobName", "Training " + Run), "NPJobId");
-				int expenseId = Id(Database.Call("sp_add_Expense", "@ExpenseName", ExpenseName), "ExpenseId");
+				int npJobId = TimeSheetData.Id(Database.Call("sp_add_NonProductiveJob", "@NPJobName", "Training " + Run), "NPJobId");
+				int expenseId = JobTests.AddMaster("Expense", ExpenseName);
 				Database.Call("sp_add_TimeSheet", "@UserId", UserId, "@UniqueId", "p" + Run, "@ProId", ProId, "@StartDateTime", Monday.AddHours(9),
 					"@EndDateTime", Monday.AddHours(12), "@StageId", stageId, "@Note", "on site");
 				Database.Call("sp_add_TimeSheet", "@UserId", UserId, "@UniqueId", "n" + Run, "@NPJobId", npJobId, "@StartDateTime", Monday.AddHours(33),

@@ -44,14 +44,6 @@ namespace TalbeFen.Tests
 			return report;
 		}
 
-		/// <summary>Adds a row to the table from pairs of column name and value.</summary>
-		static void Row(DsReport ds, string table, params object[] values)
-		{
-			DataRow row = ds.Tables[table].NewRow();
-			for (int i = 0; i < values.Length; i += 2) row[(string)values[i]] = values[i + 1];
-			ds.Tables[table].Rows.Add(row);
-		}
-
 		static List<string> Texts(StiReport report)
 		{
 			return report.RenderedPages.SelectMany(p => p.Components).OfType<StiSimpleText>().Select(t => t.TextValue ?? "").ToList();
@@ -73,12 +65,12 @@ namespace TalbeFen.Tests
 
 		static void Projects(DsReport ds)
 		{
-			Row(ds, "ProjectInfo", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "BillAmt", 1000m,
+			Rows.Add(ds.Tables["ProjectInfo"], "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "BillAmt", 1000m,
 				"RecoveryPercent", 80m, "CreateDate", Jan2, "DueDate", Jan4);
-			Row(ds, "RptExpense", "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Taxi", "ExpenseCost", 10m);
-			Row(ds, "RptExpense", "ProId", 1, "UserName", "Bob", "UserLoginName", "bob", "ExpenseName", "Taxi", "ExpenseCost", 7m);
-			Row(ds, "RptExpense", "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Meal", "ExpenseCost", 20m);
-			Row(ds, "RptExpense", "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Taxi", "ExpenseCost", 5m);
+			Rows.Add(ds.Tables["RptExpense"], "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Taxi", "ExpenseCost", 10m);
+			Rows.Add(ds.Tables["RptExpense"], "ProId", 1, "UserName", "Bob", "UserLoginName", "bob", "ExpenseName", "Taxi", "ExpenseCost", 7m);
+			Rows.Add(ds.Tables["RptExpense"], "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Meal", "ExpenseCost", 20m);
+			Rows.Add(ds.Tables["RptExpense"], "ProId", 1, "UserName", "Alice", "UserLoginName", "alice", "ExpenseName", "Taxi", "ExpenseCost", 5m);
 		}
 
 		public static IEnumerable<object[]> ReportNames()
@@ -98,9 +90,9 @@ namespace TalbeFen.Tests
 				case "ShortTime":
 					report = Run(name, ds =>
 					{
-						Row(ds, "ShortTimeRpt", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan3, "ShortDecimal", 0.75m, "WorkingHour", 8m);
-						Row(ds, "ShortTimeRpt", "UserId", 2, "UserName", "Bob", "TimeSheetDate", Jan2, "ShortDecimal", 2m, "WorkingHour", 6m);
-						Row(ds, "ShortTimeRpt", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan2, "ShortDecimal", 1.5m, "WorkingHour", 7.5m);
+						Rows.Add(ds.Tables["ShortTimeRpt"], "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan3, "ShortDecimal", 0.75m, "WorkingHour", 8m);
+						Rows.Add(ds.Tables["ShortTimeRpt"], "UserId", 2, "UserName", "Bob", "TimeSheetDate", Jan2, "ShortDecimal", 2m, "WorkingHour", 6m);
+						Rows.Add(ds.Tables["ShortTimeRpt"], "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan2, "ShortDecimal", 1.5m, "WorkingHour", 7.5m);
 					}, "FromToCriteria", "From : 01-Jan-2024 To : 31-Jan-2024");
 					AssertInOrder(Texts(report), "(Short) Time Report", "From : 01-Jan-2024 To : 31-Jan-2024", "Alice", "02-01-2024", "1.50", "7.50",
 						"03-01-2024", "0.75", "8.00", "2.25", "Bob", "02-01-2024", "2.00", "6.00", "2.00");
@@ -108,17 +100,17 @@ namespace TalbeFen.Tests
 				case "ExpensesClaimForm":
 					report = Run(name, ds =>
 					{
-						Row(ds, "RptExpensesClaimFormHeader", "UserId", 1);
-						Row(ds, "RptExpensesClaimFormHeader", "UserId", 2);
-						Row(ds, "RptExpensesClaimForm", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan3, "ActivityName", "Audit", "JobName", "J1",
+						Rows.Add(ds.Tables["RptExpensesClaimFormHeader"], "UserId", 1);
+						Rows.Add(ds.Tables["RptExpensesClaimFormHeader"], "UserId", 2);
+						Rows.Add(ds.Tables["RptExpensesClaimForm"], "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan3, "ActivityName", "Audit", "JobName", "J1",
 							"TitleName", "T1", "ExpenseName", "Taxi", "ExpenseDesc", "to client", "ExpenseCost", 12.5m, "ExpenseNote", "n1");
-						Row(ds, "RptExpensesClaimForm", "UserId", 2, "UserName", "Bob", "TimeSheetDate", Jan4, "ActivityName", "Review", "JobName", "J2",
+						Rows.Add(ds.Tables["RptExpensesClaimForm"], "UserId", 2, "UserName", "Bob", "TimeSheetDate", Jan4, "ActivityName", "Review", "JobName", "J2",
 							"TitleName", "T2", "ExpenseName", "Parking", "ExpenseCost", 3m);
-						Row(ds, "RptExpensesClaimForm", "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan2, "ActivityName", "Audit", "JobName", "J1",
+						Rows.Add(ds.Tables["RptExpensesClaimForm"], "UserId", 1, "UserName", "Alice", "TimeSheetDate", Jan2, "ActivityName", "Audit", "JobName", "J1",
 							"TitleName", "T1", "ExpenseName", "Meal", "ExpenseCost", 1020m);
-						Row(ds, "RptExpensesClaimFormSummary", "UserId", 1, "ExpenseName", "Meal", "ExpenseCost", 1020m);
-						Row(ds, "RptExpensesClaimFormSummary", "UserId", 1, "ExpenseName", "Taxi", "ExpenseCost", 12.5m);
-						Row(ds, "RptExpensesClaimFormSummary", "UserId", 2, "ExpenseName", "Parking", "ExpenseCost", 3m);
+						Rows.Add(ds.Tables["RptExpensesClaimFormSummary"], "UserId", 1, "ExpenseName", "Meal", "ExpenseCost", 1020m);
+						Rows.Add(ds.Tables["RptExpensesClaimFormSummary"], "UserId", 1, "ExpenseName", "Taxi", "ExpenseCost", 12.5m);
+						Rows.Add(ds.Tables["RptExpensesClaimFormSummary"], "UserId", 2, "ExpenseName", "Parking", "ExpenseCost", 3m);
 					}, "FromDate", "01-Jan-2024", "ToDate", "31-Jan-2024", "lblJob", "Job", "lblTitle", "Title");
 					AssertInOrder(Texts(report), "Expenses Claim Form", "Period : 01-Jan-2024 to 31-Jan-2024", "User : Alice", "Job", "Title",
 						"Audit", "J1", "T1", "Meal", "1,020.00", "Taxi", "to client", "12.50", "n1", "1,032.50",
@@ -128,9 +120,9 @@ namespace TalbeFen.Tests
 				case "TimeSheetSummary":
 					report = Run(name, ds =>
 					{
-						Row(ds, "RptTimeSheetSummary", "UserId", 2, "UserName", "Bob", "TotalChargePercent", 0m, "TotalCharge", 0m, "TotalNonChargePercent", 0m,
+						Rows.Add(ds.Tables["RptTimeSheetSummary"], "UserId", 2, "UserName", "Bob", "TotalChargePercent", 0m, "TotalCharge", 0m, "TotalNonChargePercent", 0m,
 							"TotalNonCharge", 0m, "TotalAll", 0m, "TotalWorkHour", 160m, "TotalOverTimeHour", -160m);
-						Row(ds, "RptTimeSheetSummary", "UserId", 1, "UserName", "Alice", "TotalChargePercent", 62.5m, "TotalCharge", 1234.5m,
+						Rows.Add(ds.Tables["RptTimeSheetSummary"], "UserId", 1, "UserName", "Alice", "TotalChargePercent", 62.5m, "TotalCharge", 1234.5m,
 							"TotalNonChargePercent", 37.5m, "TotalNonCharge", 740.7m, "TotalAll", 1975.2m, "TotalWorkHour", 1800m, "TotalOverTimeHour", 175.2m);
 					}, "FromDate", "01-Jan-2024", "ToDate", "31-Jan-2024");
 					AssertInOrder(Texts(report), "TimeSheet Summary Report", "Period : 01-Jan-2024 to 31-Jan-2024",
@@ -141,8 +133,8 @@ namespace TalbeFen.Tests
 					report = Run(name, ds =>
 					{
 						Projects(ds);
-						Row(ds, "RptTalbeFenBill", "ProId", 1, "UserId", 1, "UserName", "Alice", "UserLevelName", "Senior", "ChargePerHour", 100m, "HourUsed", 3m, "Amount", 300m);
-						Row(ds, "RptTalbeFenBill", "ProId", 1, "UserId", 2, "UserName", "Bob", "UserLevelName", "Junior", "ChargePerHour", 50m, "HourUsed", 5m, "Amount", 250m);
+						Rows.Add(ds.Tables["RptTalbeFenBill"], "ProId", 1, "UserId", 1, "UserName", "Alice", "UserLevelName", "Senior", "ChargePerHour", 100m, "HourUsed", 3m, "Amount", 300m);
+						Rows.Add(ds.Tables["RptTalbeFenBill"], "ProId", 1, "UserId", 2, "UserName", "Bob", "UserLevelName", "Junior", "ChargePerHour", 50m, "HourUsed", 5m, "Amount", 250m);
 					}, "lblJob", "Job", "lblTitle", "Title");
 					AssertInOrder(Texts(report), "*TalbeFen Billing (Summary)", "Page 1 of 1", "Customer: Acme", "Job: Audit 2024", "Title: Tax",
 						"Create Date: 02-01-2024   Due Date:  04-01-2024", "User", "Alice", "Senior", "100", "3", "300.00", "Bob", "Junior", "50", "5", "250.00",
@@ -154,7 +146,7 @@ namespace TalbeFen.Tests
 					{
 						foreach (var c in new[] { Tuple.Create(2, "Signed", "05-01-2024"), Tuple.Create(1, "Received", "03-01-2024") })
 						{
-							Row(ds, "RptProjectListing", "ProId", 1, "LeaderName", "Lee", "CustName", "Acme", "JobName", "Audit", "TitleName", "Tax", "StageName", "Open",
+							Rows.Add(ds.Tables["RptProjectListing"], "ProId", 1, "LeaderName", "Lee", "CustName", "Acme", "JobName", "Audit", "TitleName", "Tax", "StageName", "Open",
 								"ProCreateDateStr", "01-01-2024", "AcceptOnDateTimeStr", "02-01-2024", "CheckListOrderNo", c.Item1, "CheckListName", c.Item2, "CheckDateStr", c.Item3);
 						}
 					}, "lblJob", "Job", "lblTitle", "Title", "printDate", "01-Feb-2024", "jobCondition", "All", "lblStage", "Stage");
@@ -164,10 +156,10 @@ namespace TalbeFen.Tests
 				case "DispatchIn":
 					report = Run(name, ds =>
 					{
-						Row(ds, "RptHeader", "CustId", 1, "CustName", "Acme", "PrintBy", "Clerk", "RtfHeader", @"{\rtf1 Acme letterhead}");
-						Row(ds, "DispatchIn", "CustId", 1, "ReferenceNo", "R-1", "InDateStr", "01-02-2024", "DisTitle", "Year end", "DisDesc", "Ledger",
+						Rows.Add(ds.Tables["RptHeader"], "CustId", 1, "CustName", "Acme", "PrintBy", "Clerk", "RtfHeader", @"{\rtf1 Acme letterhead}");
+						Rows.Add(ds.Tables["DispatchIn"], "CustId", 1, "ReferenceNo", "R-1", "InDateStr", "01-02-2024", "DisTitle", "Year end", "DisDesc", "Ledger",
 							"InQty", 2m, "InRemark", "original", "Note", "Keep safe");
-						Row(ds, "DispatchIn", "CustId", 1, "ReferenceNo", "R-1", "InDateStr", "01-02-2024", "DisTitle", "Year end", "DisDesc", "Bank statement",
+						Rows.Add(ds.Tables["DispatchIn"], "CustId", 1, "ReferenceNo", "R-1", "InDateStr", "01-02-2024", "DisTitle", "Year end", "DisDesc", "Bank statement",
 							"InQty", 1234m, "InRemark", "copy", "Note", "Keep safe");
 					});
 					AssertInOrder(Texts(report), "*Acme letterhead", "Acme", "01-02-2024", "Year end", "R-1",
@@ -176,14 +168,14 @@ namespace TalbeFen.Tests
 				case "AllocateProjectHandleBy":
 					report = Run(name, ds =>
 					{
-						Row(ds, "RptProjectHandleByAllocateUser", "UserId", 1, "UserName", "Alice");
-						Row(ds, "RptProjectHandleByAllocateUser", "UserId", 2, "UserName", "Bob");
+						Rows.Add(ds.Tables["RptProjectHandleByAllocateUser"], "UserId", 1, "UserName", "Alice");
+						Rows.Add(ds.Tables["RptProjectHandleByAllocateUser"], "UserId", 2, "UserName", "Bob");
 						foreach (int day in new[] { 3, 4 })
 						{
-							Row(ds, "RptProjectHandleByAllocate", "ItemNo", 1, "UserId", 1, "UserName", "Alice", "CustName", "Acme", "JobName", "Audit", "TitleName", "Tax",
+							Rows.Add(ds.Tables["RptProjectHandleByAllocate"], "ItemNo", 1, "UserId", 1, "UserName", "Alice", "CustName", "Acme", "JobName", "Audit", "TitleName", "Tax",
 								"TotalDay", 2, "MonthNoAndYear", "Jan 2024", "DateValue", 202401m, "DateNo", day, "IsBold", 1);
 						}
-						Row(ds, "RptProjectHandleByAllocate", "ItemNo", 1, "UserId", 2, "UserName", "Bob", "CustName", "Beta", "JobName", "Review", "TitleName", "Fees",
+						Rows.Add(ds.Tables["RptProjectHandleByAllocate"], "ItemNo", 1, "UserId", 2, "UserName", "Bob", "CustName", "Beta", "JobName", "Review", "TitleName", "Fees",
 							"TotalDay", 1, "MonthNoAndYear", "Feb 2024", "DateValue", 202402m, "DateNo", 5, "IsBold", 2);
 					}, "lblJob", "Job", "lblTitle", "Title", "lblIdentifier", "Any", "lblCustGrp", "All", "lblJobStr", "All jobs",
 						"lblFromDateToDate", "From : 01-Jan-2024 To : 29-Feb-2024");
@@ -200,11 +192,11 @@ namespace TalbeFen.Tests
 						Projects(ds);
 						foreach (DataRow e in ds.Tables["RptExpense"].Rows) e["ExpenseDate"] = Jan3;
 						ds.Tables["RptExpense"].Rows[2]["ExpenseDate"] = Jan2;
-						Row(ds, "RptTalbeFenBillDetail2", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 1, "UserName", "Alice",
+						Rows.Add(ds.Tables["RptTalbeFenBillDetail2"], "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 1, "UserName", "Alice",
 							"StageName", "Fieldwork", "UserLevelName", "Senior", "ChargePerHour", 100m, "HourUsed", 3m, "Amount", 300m, "StartDate", Jan3);
-						Row(ds, "RptTalbeFenBillDetail2", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 2, "UserName", "Bob",
+						Rows.Add(ds.Tables["RptTalbeFenBillDetail2"], "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 2, "UserName", "Bob",
 							"StageName", "Fieldwork", "UserLevelName", "Junior", "ChargePerHour", 50m, "HourUsed", 4m, "Amount", 200m, "StartDate", Jan2);
-						Row(ds, "RptTalbeFenBillDetail2", "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 1, "UserName", "Alice",
+						Rows.Add(ds.Tables["RptTalbeFenBillDetail2"], "ProId", 1, "CustName", "Acme", "JobName", "Audit 2024", "TitleName", "Tax", "UserId", 1, "UserName", "Alice",
 							"StageName", "Planning", "UserLevelName", "Senior", "ChargePerHour", 100m, "HourUsed", 2m, "Amount", 200m, "StartDate", Jan2);
 					}, "lblJob", "Job", "lblTitle", "Title");
 					AssertInOrder(Texts(report), "TalbeFen Billing (Detail)", "Customer: Acme", "Job: Audit 2024", "Title: Tax",
@@ -216,11 +208,11 @@ namespace TalbeFen.Tests
 				case "TimeSheetDetail":
 					report = Run(name, ds =>
 					{
-						Row(ds, "RptTimeSheetDetail", "UserId", 1, "UserName", "Alice", "StartDate", Jan3, "JobName", "Audit", "TitleName", "Tax", "StageName", "Fieldwork",
+						Rows.Add(ds.Tables["RptTimeSheetDetail"], "UserId", 1, "UserName", "Alice", "StartDate", Jan3, "JobName", "Audit", "TitleName", "Tax", "StageName", "Fieldwork",
 							"ActivityName", "Acme", "ActionName", "Visit", "Note", "on site", "NormalHour", 7.5m, "OTHour", 2m, "NPNormalHour", 0m, "NPOTHour", 0m);
-						Row(ds, "RptTimeSheetDetail", "UserId", 1, "UserName", "Alice", "StartDate", Jan2, "ActivityName", "Training", "NormalHour", 0m, "OTHour", 0m,
+						Rows.Add(ds.Tables["RptTimeSheetDetail"], "UserId", 1, "UserName", "Alice", "StartDate", Jan2, "ActivityName", "Training", "NormalHour", 0m, "OTHour", 0m,
 							"NPNormalHour", 4m, "NPOTHour", 0.25m);
-						Row(ds, "RptTimeSheetDetail", "UserId", 2, "UserName", "Bob", "StartDate", Jan2, "JobName", "Review", "TitleName", "Fees", "StageName", "Close",
+						Rows.Add(ds.Tables["RptTimeSheetDetail"], "UserId", 2, "UserName", "Bob", "StartDate", Jan2, "JobName", "Review", "TitleName", "Fees", "StageName", "Close",
 							"ActivityName", "Beta", "NormalHour", 8m, "OTHour", 0m, "NPNormalHour", 0m, "NPOTHour", 0m);
 					}, "lblJob", "Job", "lblTitle", "Title", "lblStage", "Stage", "FromToCriteria", "From : 01-Jan-2024 To : 31-Jan-2024");
 					AssertInOrder(Texts(report), "TimeSheet (Detail)", "From : 01-Jan-2024 To : 31-Jan-2024", "Staff : Alice", "Job", "Stage", "Title",
@@ -231,13 +223,13 @@ namespace TalbeFen.Tests
 				case "JobPerformanceSummary_ByCustomer":
 					report = Run(name, ds =>
 					{
-						Row(ds, "ProjectInfo2", "ProId", 1, "UserId", 1, "UserName", "Alice", "CustId", 1, "CustName", "Acme", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
+						Rows.Add(ds.Tables["ProjectInfo2"], "ProId", 1, "UserId", 1, "UserName", "Alice", "CustId", 1, "CustName", "Acme", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
 							"StatusName", "Open", "EstimateHour", 10m, "BillAmt", 1000m, "OriBillAmt", 1000m, "NormalHour", 6m, "OTHour", 1m, "PHHour", 0m, "PHOTHour", 0m,
 							"TotalHour", 7m, "TalbeFenAmt", 700m, "RecoveryRate", 70m);
-						Row(ds, "ProjectInfo2", "ProId", 2, "UserId", 1, "UserName", "Alice", "CustId", 2, "CustName", "Beta", "JobId", 1, "JobName", "Audit", "TitleId", 2, "TitleName", "Fees",
+						Rows.Add(ds.Tables["ProjectInfo2"], "ProId", 2, "UserId", 1, "UserName", "Alice", "CustId", 2, "CustName", "Beta", "JobId", 1, "JobName", "Audit", "TitleId", 2, "TitleName", "Fees",
 							"StatusName", "Open", "EstimateHour", 5m, "BillAmt", 400m, "OriBillAmt", 400m, "NormalHour", 2m, "OTHour", 0m, "PHHour", 0m, "PHOTHour", 0m,
 							"TotalHour", 2m, "TalbeFenAmt", 200m, "RecoveryRate", 50m);
-						Row(ds, "ProjectInfo2", "ProId", 1, "UserId", 2, "UserName", "Bob", "CustId", 1, "CustName", "Acme", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
+						Rows.Add(ds.Tables["ProjectInfo2"], "ProId", 1, "UserId", 2, "UserName", "Bob", "CustId", 1, "CustName", "Acme", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
 							"StatusName", "Open", "EstimateHour", 10m, "BillAmt", 1000m, "OriBillAmt", 1000m, "NormalHour", 3m, "OTHour", 0m, "PHHour", 0m, "PHOTHour", 0m,
 							"TotalHour", 3m, "TalbeFenAmt", 150m, "RecoveryRate", 15m);
 					}, "lblJob", "Job", "lblTitle", "Title", "printDate", "01-Feb-2024", "lblFromDateToDate", "From : 01-Jan-2024 To : 31-Jan-2024",
@@ -275,7 +267,7 @@ namespace TalbeFen.Tests
 			List<string> texts = Texts(Run("TalbeFenBillingSummary", ds =>
 			{
 				Projects(ds);
-				Row(ds, "RptTalbeFenBill", "ProId", 1, "UserId", 1, "UserName", "Alice", "ChargePerHour", 100m, "HourUsed", 0m, "Amount", 0m);
+				Rows.Add(ds.Tables["RptTalbeFenBill"], "ProId", 1, "UserId", 1, "UserName", "Alice", "ChargePerHour", 100m, "HourUsed", 0m, "Amount", 0m);
 			}));
 			AssertInOrder(texts, "Alice", "0.00", "Billing Amount", "1,000.00", "Recovery %");
 			Assert.DoesNotContain("80.00", texts);
@@ -283,8 +275,8 @@ namespace TalbeFen.Tests
 			// 010: the note band is left out when the dispatch has no note.
 			texts = Texts(Run("DispatchIn", ds =>
 			{
-				Row(ds, "RptHeader", "CustId", 1, "CustName", "Acme", "PrintBy", "Clerk");
-				Row(ds, "DispatchIn", "CustId", 1, "ReferenceNo", "R-2", "DisDesc", "Ledger", "InQty", 1m, "Note", " ");
+				Rows.Add(ds.Tables["RptHeader"], "CustId", 1, "CustName", "Acme", "PrintBy", "Clerk");
+				Rows.Add(ds.Tables["DispatchIn"], "CustId", 1, "ReferenceNo", "R-2", "DisDesc", "Ledger", "InQty", 1m, "Note", " ");
 			}));
 			AssertInOrder(texts, "R-2", "Ledger", "Name : Clerk");
 			Assert.DoesNotContain("Note :", texts);

@@ -35,8 +35,7 @@ namespace TalbeFen.Tests
 				foreach (string item in AdministratorItems)
 					Assert.True(Ui.Get<DevExpress.XtraBars.BarItem>(main, item).Enabled, item);
 				// The menu the user sees: Setting > User Profile, enabled.
-				ToolStripMenuItem setting = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Setting");
-				Assert.True(setting.DropDownItems.OfType<ToolStripItem>().Single(i => i.Text == "User Profile").Enabled);
+				Assert.True(UserCustomerFormTests.Menu(main, "Setting", "User Profile").Enabled);
 				// "(local)" is this computer, so this machine is the server: no reload from a server.
 				Assert.Equal(frmMain.gComputerName, frmMain.gServerName);
 				Assert.False(Ui.Get<DevExpress.XtraBars.BarItem>(main, "barButtonmReloadTalbeFenFromServer").Enabled);

@@ -452,7 +452,7 @@ namespace TalbeFen.Tests
 
 		static ToolStripItem Item(Form form, string name) { return Ui.Get<ToolStripItem>(form, name); }
 
-		static void Raise(Control control, string method, EventArgs e)
+		internal static void Raise(Control control, string method, EventArgs e)
 		{
 			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
 		}

@@ -172,24 +172,21 @@ namespace TalbeFen.Tests
 			public string UserName, CustName, JobName, TitleName;
 		}
 
-		static int Id(DataTable added, string column) { return Convert.ToInt32(added.Rows[0][column]); }
+		internal static int Id(DataTable added, string column) { return Convert.ToInt32(added.Rows[0][column]); }
 
-		/// <summary>Employer: Monday to Friday 9 to 6, lunch 1 to 2, rate 1; overtime rate 1.5. The
-		/// user charges 80 an hour there; as the project's leader 100, overtime and holiday rates on.
-		/// The handle-by row's allocation dates as given (null = none).</summary>
+		/// <summary>The employer of NewEmployer. The user charges 80 an hour there; as the project's
+		/// leader 100, overtime and holiday rates on. The handle-by row's allocation dates as given
+		/// (null = none).</summary>
 		public static Work NewWork(string run, DateTime? allocStart, DateTime? allocDue)
 		{
 			Work w = new Work { UserName = "Staff " + run, CustName = "Kedai " + run, JobName = "Audit " + run, TitleName = "Year end " + run };
-			w.EmpId = Id(Database.Call("sp_add_Employer", "@EmpName", "Firm " + run, "@OTRate", 1.5m, "@IncludeLunchAsWorkHour", false), "EmpId");
-			for (int day = 2; day <= 6; day++)
-				Database.Call("sp_add_EmployerWorkHour", "@EmpId", w.EmpId, "@DayId", day, "@OrderNo", day - 1, "@FromWorkHour", Clock.AddHours(9),
-					"@ToWorkHour", Clock.AddHours(18), "@FromLunchHour", Clock.AddHours(13), "@ToLunchHour", Clock.AddHours(14), "@Rate", 1m);
+			w.EmpId = NewEmployer(run);
 			w.UserId = Id(Database.Call("sp_add_User", "@Name", w.UserName, "@LoginName", "staff" + run, "@Password", "x"), "UserId");
 			Database.Call("sp_add_UserBelong", "@UserId", w.UserId, "@EmpId", w.EmpId, "@DeptId", 0, "@UserLevelId", 0, "@ChargePerHour", 80m);
 			w.CustId = Id(Database.Call("sp_add_Customer", "@CustName", w.CustName, "@ReferenceNo", "K" + run), "CustId");
 			w.JobId = Id(Database.Call("sp_add_Job", "@JobName", w.JobName, "@Level1", 1), "JobId");
-			w.TitleId = Id(Database.Call("sp_add_Title", "@TitleName", w.TitleName), "TitleId");
-			w.StageId = Id(Database.Call("sp_add_Stage", "@StageName", "Fieldwork " + run), "StageId");
+			w.TitleId = JobTests.AddMaster("Title", w.TitleName);
+			w.StageId = JobTests.AddMaster("Stage", "Fieldwork " + run);
 			Database.Call("sp_add_StageInJob", "@JobId", w.JobId, "@StageId", w.StageId, "@StatusId", 10, "@OrderNo", 1, "@IsActive", true);
 			w.ProId = Id(Database.Call("sp_add_Project", "@CustId", w.CustId, "@JobId", w.JobId, "@TitleId", w.TitleId, "@CreateDateTime", ProjectCreated,
 				"@DueDate", ProjectDue, "@EstHour", 10, "@BillAmt", 2000m, "@Note", ""), "ProId");
@@ -197,8 +194,18 @@ namespace TalbeFen.Tests
 				"@IsActivateOTRate", true, "@IsActivatePHRate", true, "@IsLeader", true, "@StartDate", (object)allocStart ?? DBNull.Value,
 				"@DueDate", (object)allocDue ?? DBNull.Value);
 			w.NPJobId = Id(Database.Call("sp_add_NonProductiveJob", "@NPJobName", "Training " + run), "NPJobId");
-			w.TravelId = Id(Database.Call("sp_add_Expense", "@ExpenseName", "Travel " + run), "ExpenseId");
+			w.TravelId = JobTests.AddMaster("Expense", "Travel " + run);
 			return w;
+		}
+
+		/// <summary>The employer "Firm {run}": Monday to Friday 9 to 6, lunch 1 to 2, rate 1; overtime rate 1.5.</summary>
+		public static int NewEmployer(string run)
+		{
+			int empId = Id(Database.Call("sp_add_Employer", "@EmpName", "Firm " + run, "@OTRate", 1.5m, "@IncludeLunchAsWorkHour", false), "EmpId");
+			for (int day = 2; day <= 6; day++)
+				Database.Call("sp_add_EmployerWorkHour", "@EmpId", empId, "@DayId", day, "@OrderNo", day - 1, "@FromWorkHour", Clock.AddHours(9),
+					"@ToWorkHour", Clock.AddHours(18), "@FromLunchHour", Clock.AddHours(13), "@ToLunchHour", Clock.AddHours(14), "@Rate", 1m);
+			return empId;
 		}
 
 		/// <summary>A task row as the scheduler (fill type 0) or the by-hour grid (1) adds it.</summary>

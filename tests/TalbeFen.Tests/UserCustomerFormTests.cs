@@ -72,10 +72,10 @@ namespace TalbeFen.Tests
 				ui.When<frmUserProfile>(f =>
 				{
 					int before = ui.MessageBoxes;
-					Focus(f, "UserId", busy);
+					MasterForm2Tests.Focus(f, "UserId", busy);
 					Ui.Click(f, "btnDelete");
 					Assert.Equal(before + 1, ui.MessageBoxes);
-					Focus(f, "UserId", idle);
+					MasterForm2Tests.Focus(f, "UserId", idle);
 					Ui.Click(f, "btnDelete");
 					Assert.Equal(before + 2, ui.MessageBoxes);
 
@@ -153,7 +153,7 @@ namespace TalbeFen.Tests
 				ui.When<frmCustomer>(f =>
 				{
 					int before = ui.MessageBoxes;
-					Focus(f, "CustId", from);
+					MasterForm2Tests.Focus(f, "CustId", from);
 					Ui.Click(f, "btnDelete");
 					Assert.Equal(before + 1, ui.MessageBoxes);
 
@@ -254,13 +254,13 @@ namespace TalbeFen.Tests
 			DsBroadCast ds = Ui.Get<DsBroadCast>(f, "dsBroadCast");
 			DataRow row = Rows.Add(ds.BroadCastCriteria, "TitleName", title, "UseIt", true, "CustId", custId, "CustGrpId", 0, "IdentifierId", 0,
 				"PersonInCharge", 0, "JobId", 0, "StatusId", -1, "TitleId", 0, "TeamId", 0, "SortBy", 0);
-			Focus(f, "BroadCastId", row["BroadCastId"]);
+			MasterForm2Tests.Focus(f, "BroadCastId", row["BroadCastId"]);
 			return row;
 		}
 		#endregion
 
 		/// <summary>The item of a main-menu drop-down (at any depth) with that text.</summary>
-		static ToolStripItem Menu(frmMain main, string menu, string item)
+		internal static ToolStripItem Menu(frmMain main, string menu, string item)
 		{
 			ToolStripMenuItem top = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == menu);
 			return Items(top).Single(i => i.Text == item);
@@ -275,19 +275,6 @@ namespace TalbeFen.Tests
 					foreach (ToolStripItem child in Items((ToolStripMenuItem)item))
 						yield return child;
 			}
-		}
-
-		/// <summary>Focuses the list row whose column holds id (the form's list CurrencyManager).</summary>
-		static void Focus(Form f, string column, object id)
-		{
-			CurrencyManager cm = Ui.Get<CurrencyManager>(f, "cm");
-			for (int i = 0; i < cm.Count; i++)
-				if (Convert.ToInt64(((DataRowView)cm.List[i])[column]) == Convert.ToInt64(id))
-				{
-					cm.Position = i;
-					return;
-				}
-			throw new InvalidOperationException(column + " " + id + " is not listed");
 		}
 	}
 }

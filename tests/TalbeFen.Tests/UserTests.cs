@@ -19,11 +19,9 @@ namespace TalbeFen.Tests
 		public void UserWithItsLinksIsSavedReloadedAndUnlinked()
 		{
 			string run = Guid.NewGuid().ToString("N").Substring(0, 8);
-			int empId = NewRow(new DsEmployer(), "Employer", "EmpId", "EmpName", "Employer " + run, s => new EmployerInfo().Update((DsEmployer)s));
-			int audit = NewRow(new DsDept(), "Dept", "DeptId", "DeptName", "Audit " + run, s => new DeptInfo().Update((DsDept)s));
-			int tax = NewRow(new DsDept(), "Dept", "DeptId", "DeptName", "Tax " + run, s => new DeptInfo().Update((DsDept)s));
-			int levelId = NewRow(new DsUserLevel(), "UserLevel", "UserLevelId", "UserLevelName", "Senior " + run, s => new UserLevelInfo().Update((DsUserLevel)s));
-			int jobId = NewRow(new DsJob(), "Job", "JobId", "JobName", "Job " + run, s => new JobInfo().Update_Job((DsJob)s));
+			int empId = TimeSheetData.Id(Database.Call("sp_add_Employer", "@EmpName", "Employer " + run), "EmpId");
+			int audit = JobTests.AddMaster("Dept", "Audit " + run), tax = JobTests.AddMaster("Dept", "Tax " + run);
+			int levelId = JobTests.AddMaster("UserLevel", "Senior " + run), jobId = JobTests.AddMaster("Job", "Job " + run);
 			int subId = NewUsers(run, "junior")[0];
 			UserInfo info = new UserInfo();
 
@@ -166,14 +164,6 @@ namespace TalbeFen.Tests
 			DataRow[] rows = names.Select(n => Rows.Add(ds.User, "Name", "User " + n + " " + run, "LoginName", n + run, "Password", "x", "PrivilegeId", 10)).ToArray();
 			new UserInfo().UpdateUser(ds);
 			return rows.Select(r => (int)r["UserId"]).ToArray();
-		}
-
-		/// <summary>One new row of a master list saved through its facade; returns its new id.</summary>
-		static int NewRow(DataSet ds, string table, string idColumn, string nameColumn, string name, Action<DataSet> update)
-		{
-			DataRow row = Rows.Add(ds.Tables[table], nameColumn, name);
-			update(ds);
-			return (int)row[idColumn];
 		}
 	}
 }
