@@ -316,12 +316,10 @@ namespace TalbeFen.Tests
 			{
 				Form f = Open("frmLeave");
 				DataGridView rows = Ui.Get<DataGridView>(Ui.Get<GridControl>(f, "gridControl1"), "Grid");
-				CurrencyManager cm = Ui.Get<CurrencyManager>(f, "cm");
-				int c = Enumerable.Range(0, cm.Count).Single(i => Equals(((DataRowView)cm.List[i])["LeaveName"], "C " + run));
 				// C clicked and deleted; D, current now, renamed (F2, Return); Save.
 				rows.Focus();
-				rows.CurrentCell = rows.Rows[c].Cells.Cast<DataGridViewCell>().First(cell => cell.Visible);
-				typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rows, new object[] { new KeyEventArgs(Keys.Delete) });
+				Focus(f, "LeaveName", "C " + run);
+				TimeSheetFormTests.Raise(rows, "OnKeyDown", new KeyEventArgs(Keys.Delete));
 				rows.BeginEdit(true);
 				rows.EditingControl.Text = "D2 " + run;
 				rows.EndEdit();
@@ -352,7 +350,7 @@ namespace TalbeFen.Tests
 					newRow.BeginEdit(false);
 					newRow.CancelEdit();
 					view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns["StageName"], typed);
-					typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(newRow, new object[] { new KeyEventArgs(Keys.Enter) });
+					TimeSheetFormTests.Raise(newRow, "OnKeyDown", new KeyEventArgs(Keys.Enter));
 				}
 				Assert.Equal(before + 1, ui.MessageBoxes);
 				Assert.Equal(new object[] { name, name + " B" }, Ui.Get<DsStage>(f, "dsstage").Stage.Select("StageName LIKE '" + name + "*'").Select(r => r["StageName"]));
