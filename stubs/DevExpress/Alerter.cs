@@ -16,63 +16,52 @@ namespace DevExpress.XtraBars.Alerter
     /// <summary>What one Show call displayed; Tag is the tag given to Show.</summary>
     public class AlertInfo
     {
-        public AlertInfo(string caption, string text, string hotTrackedText, Image image, object tag)
+        public AlertInfo(string caption, string text, Image image, object tag)
         {
             Caption = caption;
             Text = text;
-            HotTrackedText = hotTrackedText;
             Image = image;
             Tag = tag;
         }
-        public string Caption { get; private set; }
+        internal string Caption { get; private set; }
         public string Text { get; private set; }
-        public string HotTrackedText { get; private set; }
-        public Image Image { get; private set; }
+        internal Image Image { get; private set; }
         public object Tag { get; private set; }
     }
 
     public class AlertButtonClickEventArgs : EventArgs
     {
-        public AlertButtonClickEventArgs(AlertButton button, AlertInfo info, AlertForm alertForm)
+        public AlertButtonClickEventArgs(string buttonName, AlertInfo info, AlertForm alertForm)
         {
-            Button = button;
+            ButtonName = buttonName;
             Info = info;
             AlertForm = alertForm;
         }
-        public AlertButton Button { get; private set; }
-        public string ButtonName { get { return Button.Name; } }
+        public string ButtonName { get; private set; }
         public AlertInfo Info { get; private set; }
         public AlertForm AlertForm { get; private set; }
     }
 
     public class AlertFormClosingEventArgs : EventArgs
     {
-        public AlertFormClosingEventArgs(AlertForm alertForm) { AlertForm = alertForm; }
-        public AlertForm AlertForm { get; private set; }
     }
 
     /// <summary>A button every alert window of the control shows; its Name comes back in ButtonClick.</summary>
     public class AlertButton
     {
-        public AlertButton() { }
-        public AlertButton(Image image) { Image = image; }
         public string Name { get; set; }
         /// <summary>The button's text (its Name when empty).</summary>
         public string Hint { get; set; }
-        public Image Image { get; set; }
     }
 
     public class AlertButtonCollection : IEnumerable
     {
         private readonly List<AlertButton> buttons = new List<AlertButton>();
-        public int Count { get { return buttons.Count; } }
-        public AlertButton this[int index] { get { return buttons[index]; } }
-        public void Add(AlertButton button) { buttons.Add(button); }
         public void AddRange(AlertButton[] buttons) { this.buttons.AddRange(buttons); }
         public IEnumerator GetEnumerator() { return buttons.GetEnumerator(); }
     }
 
-    /// <summary>The small window an alert shows; it closes itself after the control's AutoFormDelay.</summary>
+    /// <summary>The small window an alert shows; it closes itself after seven seconds.</summary>
     public class AlertForm : Form
     {
         private readonly Timer timer = new Timer();
@@ -101,10 +90,8 @@ namespace DevExpress.XtraBars.Alerter
                 AlertButton button = b;
                 Button view = new Button();
                 view.Text = string.IsNullOrEmpty(button.Hint) ? button.Name : button.Hint;
-                view.Image = button.Image;
-                view.TextImageRelation = TextImageRelation.ImageBeforeText;
                 view.AutoSize = true;
-                view.Click += delegate { control.OnButtonClick(new AlertButtonClickEventArgs(button, info, this)); };
+                view.Click += delegate { control.OnButtonClick(new AlertButtonClickEventArgs(button.Name, info, this)); };
                 buttons.Controls.Add(view);
             }
 
@@ -127,7 +114,7 @@ namespace DevExpress.XtraBars.Alerter
             Controls.Add(caption);
             Controls.Add(buttons);
 
-            timer.Interval = Math.Max(1, control.AutoFormDelay);
+            timer.Interval = 7000;
             timer.Tick += delegate { timer.Stop(); Close(); };
         }
 
@@ -158,12 +145,9 @@ namespace DevExpress.XtraBars.Alerter
         private readonly AlertButtonCollection buttons = new AlertButtonCollection();
         private readonly List<AlertForm> open = new List<AlertForm>();
 
-        public AlertControl() { AutoFormDelay = 7000; }
-        public AlertControl(IContainer container) : this() { if (container != null) container.Add(this); }
+        public AlertControl(IContainer container) { if (container != null) container.Add(this); }
 
         public AlertButtonCollection Buttons { get { return buttons; } }
-        /// <summary>Milliseconds an alert stays open.</summary>
-        public int AutoFormDelay { get; set; }
 
         public event AlertButtonClickEventHandler ButtonClick;
         public event AlertFormClosingEventHandler FormClosing;
@@ -175,12 +159,12 @@ namespace DevExpress.XtraBars.Alerter
 
         public void Show(Form owner, string caption, string text, string hotTrackedText, Image image, object tag)
         {
-            AlertForm form = new AlertForm(this, new AlertInfo(caption, text, hotTrackedText, image, tag));
+            AlertForm form = new AlertForm(this, new AlertInfo(caption, text, image, tag));
             Rectangle area = Screen.PrimaryScreen.WorkingArea;
             int bottom = area.Bottom;
             foreach (AlertForm other in open) bottom = Math.Min(bottom, other.Top);
             form.Location = new Point(area.Right - form.Width - 4, Math.Max(area.Top, bottom - form.Height - 4));
-            form.FormClosing += delegate { if (FormClosing != null) FormClosing(this, new AlertFormClosingEventArgs(form)); };
+            form.FormClosing += delegate { if (FormClosing != null) FormClosing(this, new AlertFormClosingEventArgs()); };
             form.FormClosed += delegate { open.Remove(form); };
             open.Add(form);
             form.Show();

@@ -13,8 +13,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarCanDockStyle { All, Left, Top, Right, Bottom }
-    public enum BarDockStyle { None, Left, Top, Right, Bottom }
+    public enum BarCanDockStyle { All, Bottom }
+    public enum BarDockStyle { None, Top, Bottom }
 
     internal enum StripKind { Menu, Tool, Status }
 
@@ -22,13 +22,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
-        {
-            Item = item;
-            Link = link;
-        }
-        public BarItem Item { get; private set; }
-        public BarItemLink Link { get; private set; }
     }
 
     #region Items
@@ -80,7 +73,7 @@ namespace DevExpress.XtraBars
 
         internal void OnItemClick()
         {
-            if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs(this, new BarItemLink(this)));
+            if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs());
         }
 
         /// <summary>Adds what shows this item to a strip or drop-down.</summary>
@@ -91,7 +84,7 @@ namespace DevExpress.XtraBars
             target.Add(Track(view));
         }
 
-        protected ToolStripItem Track(ToolStripItem view)
+        internal ToolStripItem Track(ToolStripItem view)
         {
             view.Text = caption;
             view.Enabled = enabled;
@@ -147,7 +140,6 @@ namespace DevExpress.XtraBars
         private readonly LinksInfo linksPersistInfo = new LinksInfo();
 
         public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
-        public BarItemLinkCollection ItemLinks { get { return new BarItemLinkCollection(linksPersistInfo); } }
 
         internal override void AddTo(ToolStripItemCollection target, ToolStripDropDownItem parent, StripKind kind, BarManager manager)
         {
@@ -223,15 +215,12 @@ namespace DevExpress.XtraBars
             BeginGroup = beginGroup;
         }
         public BarItem Item { get; private set; }
-        public bool BeginGroup { get; set; }
+        internal bool BeginGroup { get; private set; }
     }
 
     public class LinksInfo : IEnumerable
     {
         private readonly List<LinkPersistInfo> links = new List<LinkPersistInfo>();
-        public int Count { get { return links.Count; } }
-        public LinkPersistInfo this[int index] { get { return links[index]; } }
-        public void Add(LinkPersistInfo link) { links.Add(link); }
         public void AddRange(LinkPersistInfo[] links) { this.links.AddRange(links); }
         public IEnumerator GetEnumerator() { return links.GetEnumerator(); }
     }
@@ -254,27 +243,18 @@ namespace DevExpress.XtraBars
                 if (info.Item != null) links.Add(new BarItemLink(info.Item));
         }
 
-        public int Count { get { return links.Count; } }
-        public BarItemLink this[int index] { get { return links[index]; } }
         public IEnumerator GetEnumerator() { return links.GetEnumerator(); }
     }
 
-    public class BarItems : IEnumerable
+    public class BarItems
     {
         private readonly List<BarItem> items = new List<BarItem>();
-        public int Count { get { return items.Count; } }
-        public BarItem this[int index] { get { return items[index]; } }
-        public void Add(BarItem item) { items.Add(item); }
         public void AddRange(BarItem[] items) { this.items.AddRange(items); }
-        public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
     }
 
     public class Bars : IEnumerable
     {
         private readonly List<Bar> bars = new List<Bar>();
-        public int Count { get { return bars.Count; } }
-        public Bar this[int index] { get { return bars[index]; } }
-        public void Add(Bar bar) { bars.Add(bar); }
         public void AddRange(Bar[] bars) { this.bars.AddRange(bars); }
         public IEnumerator GetEnumerator() { return bars.GetEnumerator(); }
     }
@@ -306,7 +286,6 @@ namespace DevExpress.XtraBars
         public Bar()
         {
             DockStyle = BarDockStyle.Top;
-            Visible = true;
         }
 
         public string BarName { get; set; }
@@ -315,7 +294,6 @@ namespace DevExpress.XtraBars
         public int DockCol { get; set; }
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; }
-        public bool Visible { get; set; }
         public BarOptions OptionsBar { get { return optionsBar; } }
         public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
         public BarItemLinkCollection ItemLinks { get { return new BarItemLinkCollection(linksPersistInfo); } }
@@ -341,7 +319,6 @@ namespace DevExpress.XtraBars
         private Control form;
         private bool initializing, built;
 
-        public BarManager() { }
         public BarManager(IContainer container) { if (container != null) container.Add(this); }
 
         public Bars Bars { get { return bars; } }
@@ -389,29 +366,16 @@ namespace DevExpress.XtraBars
             Dictionary<DockStyle, ToolStrip> last = new Dictionary<DockStyle, ToolStrip>();
             foreach (Bar bar in bars)
             {
-                if (!bar.Visible) continue;
                 StripKind kind = bar == MainMenu ? StripKind.Menu : bar == StatusBar ? StripKind.Status : StripKind.Tool;
                 ToolStrip strip = kind == StripKind.Menu ? new MenuStrip() : kind == StripKind.Status ? new StatusStrip() : new ToolStrip();
                 strip.Text = bar.Text;
-                DockStyle dock = kind == StripKind.Status ? DockStyle.Bottom : ToDock(bar.DockStyle);
+                DockStyle dock = kind == StripKind.Status || bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : DockStyle.Top;
                 strip.Dock = dock;
-                if (dock == DockStyle.Left || dock == DockStyle.Right) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
                 BarItem.AddLinks(bar.LinksPersistInfo, strip.Items, null, kind, this);
                 Place(strip, dock, last);
                 strips.Add(strip);
                 Form f = form as Form;
                 if (kind == StripKind.Menu && f != null && f.MainMenuStrip == null) f.MainMenuStrip = (MenuStrip)strip;
-            }
-        }
-
-        private static DockStyle ToDock(BarDockStyle style)
-        {
-            switch (style)
-            {
-                case BarDockStyle.Left: return DockStyle.Left;
-                case BarDockStyle.Right: return DockStyle.Right;
-                case BarDockStyle.Bottom: return DockStyle.Bottom;
-                default: return DockStyle.Top;
             }
         }
 

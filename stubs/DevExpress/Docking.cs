@@ -13,7 +13,6 @@ namespace DevExpress.XtraBars.Docking
     /// <summary>Holds the form's dock panels; the panels dock themselves.</summary>
     public class DockManager : Component, ISupportInitialize
     {
-        public DockManager() { }
         public DockManager(IContainer container) { if (container != null) container.Add(this); }
 
         public ContainerControl Form { get; set; }

@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, MiddleCenter, TopCenter }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, Horizontal, Vertical }
 
     /// <summary>A plain Form whose Appearance font becomes the form's font.</summary>
     public class XtraForm : Form
@@ -40,7 +40,6 @@ namespace DevExpress.XtraEditors
     public class TextEdit : TextBox
     {
         private readonly RepositoryItem properties;
-        private string toolTip;
         private bool formatting;
 
         public TextEdit()
@@ -55,12 +54,11 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)properties; } }
         public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public string ToolTip { get { return toolTip; } set { toolTip = value; EditorSupport.SetToolTip(this, value); } }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
 
-        public virtual object EditValue
+        public object EditValue
         {
             get { return Text; }
             set { Text = value == null || value is DBNull ? string.Empty : Convert.ToString(value); }
@@ -72,7 +70,7 @@ namespace DevExpress.XtraEditors
             set { base.Text = Focused || !properties.HasMask ? value : properties.Mask.Format(value); }
         }
 
-        protected virtual void ApplyProperties()
+        private void ApplyProperties()
         {
             ReadOnly = properties.ReadOnly;
             MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
@@ -106,7 +104,7 @@ namespace DevExpress.XtraEditors
             if (properties.HasMask && e.KeyChar != '\b' && !properties.Mask.Accepts(candidate)) e.Handled = true;
             else if (EditValueChanging != null)
             {
-                ChangingEventArgs args = new ChangingEventArgs(text, candidate);
+                ChangingEventArgs args = new ChangingEventArgs(candidate);
                 EditValueChanging(this, args);
                 e.Handled = args.Cancel;
             }
@@ -156,8 +154,6 @@ namespace DevExpress.XtraEditors
             }
             set { Text = value.ToString(CultureInfo.CurrentCulture); }
         }
-
-        public override object EditValue { get { return Value; } set { base.EditValue = value; } }
     }
 
     #endregion
@@ -175,12 +171,9 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemComboBox Properties { get { return properties; } }
-        public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
 
         public event EventHandler EditValueChanged;
-
-        public object EditValue { get { return Text; } set { Text = Convert.ToString(value); } }
 
         private void ApplyProperties()
         {
@@ -233,7 +226,6 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemLookUpEdit Properties { get { return properties; } }
-        public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
 
         public event EventHandler EditValueChanged;
@@ -338,11 +330,8 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemDateEdit Properties { get { return properties; } }
-        public BarManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public string ToolTip { get { return toolTip; } set { toolTip = value; EditorSupport.SetToolTip(this, value); } }
-
-        public event EventHandler EditValueChanged;
 
         public DateTime DateTime
         {
@@ -380,7 +369,6 @@ namespace DevExpress.XtraEditors
             if (!empty) Value = value;
             setting = false;
             ShowFormat();
-            if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
 
         private void ShowFormat()
@@ -394,13 +382,12 @@ namespace DevExpress.XtraEditors
             if (setting) return;
             isNull = false;
             ShowFormat();
-            if (EditValueChanged != null) EditValueChanged(this, e);
         }
 
         protected override void OnCloseUp(EventArgs e)
         {
             base.OnCloseUp(e);
-            if (isNull) { isNull = false; ShowFormat(); if (EditValueChanged != null) EditValueChanged(this, e); }
+            if (isNull) { isNull = false; ShowFormat(); }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -419,15 +406,11 @@ namespace DevExpress.XtraEditors
     /// <summary>A time picker; EditValue takes a TimeSpan (time of day) or a DateTime.</summary>
     public class TimeEdit : DateTimePicker
     {
-        private readonly RepositoryItemTimeEdit properties = new RepositoryItemTimeEdit();
-
         public TimeEdit()
         {
             Format = DateTimePickerFormat.Time;
             ShowUpDown = true;
         }
-
-        public RepositoryItemTimeEdit Properties { get { return properties; } }
 
         public object EditValue
         {
@@ -446,7 +429,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A check box. Every change of Checked, by click or by code, first raises EditValueChanging
-    /// (old and new value), and a handler that sets Cancel keeps the old state.
+    /// (with the new value), and a handler that sets Cancel keeps the old state.
     /// </summary>
     public class CheckEdit : CheckBox
     {
@@ -477,15 +460,13 @@ namespace DevExpress.XtraEditors
                 if (value == base.Checked) return;
                 if (EditValueChanging != null)
                 {
-                    ChangingEventArgs args = new ChangingEventArgs(base.Checked, value);
+                    ChangingEventArgs args = new ChangingEventArgs(value);
                     EditValueChanging(this, args);
                     if (args.Cancel) return;
                 }
                 base.Checked = value;
             }
         }
-
-        public object EditValue { get { return Checked; } set { Checked = value != null && !(value is DBNull) && Convert.ToBoolean(value); } }
 
         protected override void OnClick(EventArgs e)
         {
@@ -506,7 +487,7 @@ namespace DevExpress.XtraEditors
         protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
         {
             base.OnLinkClicked(e);
-            if (OpenLink != null) OpenLink(this, new OpenLinkEventArgs(Text));
+            if (OpenLink != null) OpenLink(this, new OpenLinkEventArgs());
         }
     }
 
@@ -626,10 +607,8 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A captioned group box; Text is the caption.</summary>
-    public class GroupControl : GroupBox, ISupportInitialize
+    public class GroupControl : GroupBox
     {
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     /// <summary>Two panels with a movable splitter.</summary>

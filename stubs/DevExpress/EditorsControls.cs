@@ -10,9 +10,9 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder, Simple, Flat }
     public enum ButtonPredefines { Combo }
-    public enum ExceptionMode { DisplayError, NoAction, ThrowException, Ignore }
+    public enum ExceptionMode { DisplayError, NoAction, ThrowException }
     public enum ProgressViewStyle { Broken, Solid }
-    public enum ShowDropDown { SingleClick, DoubleClick, Never }
+    public enum ShowDropDown { SingleClick, DoubleClick }
     public enum TextEditStyles { Standard, DisableTextEditor }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
@@ -20,12 +20,10 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>Raised before an editor's value changes; Cancel keeps the old value.</summary>
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue)
+        public ChangingEventArgs(object newValue)
         {
-            OldValue = oldValue;
             NewValue = newValue;
         }
-        public object OldValue { get; private set; }
         public object NewValue { get; private set; }
     }
 
@@ -48,8 +46,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class OpenLinkEventArgs : EventArgs
     {
-        public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
-        public object EditValue { get; private set; }
     }
 
     /// <summary>The items of a combo box; the editor follows Changed.</summary>
@@ -57,9 +53,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         private readonly List<object> items = new List<object>();
         internal event EventHandler Changed;
-
-        public int Count { get { return items.Count; } }
-        public object this[int index] { get { return items[index]; } }
 
         public int Add(object item)
         {
@@ -88,47 +81,36 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    /// <summary>A button of a button editor (the drop-down arrow of combo and date editors).</summary>
+    /// <summary>
+    /// A button of a button editor, as the designer lists it; the stand-in's editors show the
+    /// drop-down arrow of their WinForms control instead.
+    /// </summary>
     public class EditorButton
     {
         public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
-    public class EditorButtonCollection : IEnumerable
+    public class EditorButtonCollection
     {
         private readonly List<EditorButton> buttons = new List<EditorButton>();
-        public int Count { get { return buttons.Count; } }
-        public void Add(EditorButton button) { buttons.Add(button); }
         public void AddRange(EditorButton[] buttons) { this.buttons.AddRange(buttons); }
-        public IEnumerator GetEnumerator() { return buttons.GetEnumerator(); }
     }
 
-    /// <summary>A column shown in a look-up editor's drop-down list.</summary>
+    /// <summary>
+    /// A column of a look-up editor's drop-down, as the designer lists it; the stand-in's list
+    /// shows the DisplayMember only.
+    /// </summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, 0, caption) { }
-        public LookUpColumnInfo(string fieldName, int width, string caption)
-        {
-            FieldName = fieldName;
-            Width = width;
-            Caption = caption;
-        }
-        public string FieldName { get; set; }
-        public int Width { get; set; }
-        public string Caption { get; set; }
+        public LookUpColumnInfo(string fieldName, string caption) { }
+        public LookUpColumnInfo(string fieldName, int width, string caption) { }
     }
 
-    public class LookUpColumnInfoCollection : IEnumerable
+    public class LookUpColumnInfoCollection
     {
         private readonly List<LookUpColumnInfo> columns = new List<LookUpColumnInfo>();
-        public int Count { get { return columns.Count; } }
-        public LookUpColumnInfo this[int index] { get { return columns[index]; } }
-        public void Add(LookUpColumnInfo column) { columns.Add(column); }
         public void AddRange(LookUpColumnInfo[] columns) { this.columns.AddRange(columns); }
-        public void Clear() { columns.Clear(); }
-        public IEnumerator GetEnumerator() { return columns.GetEnumerator(); }
     }
 }
 
@@ -220,7 +202,5 @@ namespace DevExpress.XtraEditors.Calendar
     /// <summary>Raised as a calendar paints a day cell.</summary>
     public class CustomDrawDayNumberCellEventArgs : EventArgs
     {
-        public CustomDrawDayNumberCellEventArgs(DateTime date) { Date = date; }
-        public DateTime Date { get; private set; }
     }
 }

@@ -22,16 +22,12 @@ namespace DevExpress.XtraNavBar
     public class NavBarItem : Component
     {
         private string caption = string.Empty;
-        private bool enabled = true, visible = true;
-
-        public NavBarItem() { }
-        public NavBarItem(string caption) { this.caption = caption; }
+        private bool enabled = true;
 
         internal NavBarControl NavBar { get; set; }
 
         public string Caption { get { return caption; } set { caption = value ?? string.Empty; Changed(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
-        public bool Visible { get { return visible; } set { visible = value; Changed(); } }
         public object Tag { get; set; }
 
         public event NavBarLinkEventHandler LinkClicked;
@@ -62,7 +58,6 @@ namespace DevExpress.XtraNavBar
         {
             itemLinks = new NavLinkCollection(this);
         }
-        public NavBarGroup(string caption) : this() { this.caption = caption; }
 
         internal NavBarControl NavBar { get; set; }
 
@@ -82,17 +77,6 @@ namespace DevExpress.XtraNavBar
 
         internal NavLinkCollection(NavBarGroup group) { this.group = group; }
 
-        public int Count { get { return links.Count; } }
-        public NavBarItemLink this[int index] { get { return links[index]; } }
-
-        public NavBarItemLink Add(NavBarItem item)
-        {
-            NavBarItemLink link = new NavBarItemLink(item);
-            links.Add(link);
-            group.Changed();
-            return link;
-        }
-
         public void AddRange(NavBarItemLink[] links)
         {
             this.links.AddRange(links);
@@ -109,15 +93,6 @@ namespace DevExpress.XtraNavBar
 
         internal NavGroupCollection(NavBarControl owner) { this.owner = owner; }
 
-        public int Count { get { return groups.Count; } }
-        public NavBarGroup this[int index] { get { return groups[index]; } }
-
-        public NavBarGroup Add(NavBarGroup group)
-        {
-            AddRange(new NavBarGroup[] { group });
-            return group;
-        }
-
         public void AddRange(NavBarGroup[] groups)
         {
             foreach (NavBarGroup g in groups) { g.NavBar = owner; this.groups.Add(g); }
@@ -133,15 +108,6 @@ namespace DevExpress.XtraNavBar
         private readonly List<NavBarItem> items = new List<NavBarItem>();
 
         internal NavItemCollection(NavBarControl owner) { this.owner = owner; }
-
-        public int Count { get { return items.Count; } }
-        public NavBarItem this[int index] { get { return items[index]; } }
-
-        public NavBarItem Add(NavBarItem item)
-        {
-            AddRange(new NavBarItem[] { item });
-            return item;
-        }
 
         public void AddRange(NavBarItem[] items)
         {
@@ -223,7 +189,7 @@ namespace DevExpress.XtraNavBar
                 foreach (NavBarItemLink link in g.ItemLinks)
                 {
                     NavBarItem item = link.Item;
-                    if (item == null || !item.Visible) continue;
+                    if (item == null) continue;
                     item.NavBar = this;
                     NavBarItemLink l = link;
                     LinkLabel label = new LinkLabel();

@@ -13,8 +13,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraPrinting
 {
-    public enum BorderSide { None, Left, Top, Right, Bottom, All }
-    public enum BrickAlignment { None, Near, Center, Far }
+    public enum BorderSide { None }
+    public enum BrickAlignment { None, Near }
 
     public class BrickStringFormat
     {
@@ -92,13 +92,10 @@ namespace DevExpress.XtraPrinting
         public BrickGraphics Graph { get; private set; }
     }
 
-    public class LinkCollection : IEnumerable
+    public class LinkCollection
     {
         private readonly List<object> links = new List<object>();
-        public int Count { get { return links.Count; } }
-        public void Add(object link) { links.Add(link); }
         public void AddRange(object[] links) { this.links.AddRange(links); }
-        public IEnumerator GetEnumerator() { return links.GetEnumerator(); }
     }
 
     /// <summary>
@@ -111,11 +108,9 @@ namespace DevExpress.XtraPrinting
         {
             Content = content ?? new string[0];
             Font = font;
-            LineAlignment = lineAlignment;
         }
-        public string[] Content { get; private set; }
-        public Font Font { get; set; }
-        public BrickAlignment LineAlignment { get; set; }
+        internal string[] Content { get; private set; }
+        internal Font Font { get; private set; }
 
         internal float Height(Graphics g)
         {
@@ -154,8 +149,8 @@ namespace DevExpress.XtraPrinting
             Header = header;
             Footer = footer;
         }
-        public PageHeaderArea Header { get; private set; }
-        public PageFooterArea Footer { get; private set; }
+        internal PageHeaderArea Header { get; private set; }
+        internal PageFooterArea Footer { get; private set; }
     }
 
     public class PrintingSystemBase : Component
@@ -166,7 +161,6 @@ namespace DevExpress.XtraPrinting
     {
         private readonly LinkCollection links = new LinkCollection();
 
-        public PrintingSystem() { }
         public PrintingSystem(IContainer container) { if (container != null) container.Add(this); }
 
         public LinkCollection Links { get { return links; } }
@@ -191,12 +185,12 @@ namespace DevExpress.XtraPrinting
         private Bitmap picture;
         private Font font;
 
-        public PrintableComponentLink()
+        public PrintableComponentLink(IContainer container)
         {
             Margins = new Margins(100, 100, 100, 100);
             PaperKind = PaperKind.A4;
+            if (container != null) container.Add(this);
         }
-        public PrintableComponentLink(IContainer container) : this() { if (container != null) container.Add(this); }
 
         public IComponent Component { get; set; }
         public ImageCollection ImageCollection { get { return imageCollection; } }

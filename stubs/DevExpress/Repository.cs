@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors.Repository
         private AppearanceObject appearance, appearanceDisabled, appearanceDropDown, appearanceDropDownHeader, appearanceFocused, appearanceReadOnly;
         private EditorButtonCollection buttons;
         private MaskProperties mask;
-        private FormatInfo displayFormat;
 
         /// <summary>Raised when a setting an editor shows has changed.</summary>
         internal event EventHandler Changed;
@@ -66,9 +65,6 @@ namespace DevExpress.XtraEditors.Repository
             }
         }
 
-        /// <summary>The format values are shown with when the editor is not editing.</summary>
-        public FormatInfo DisplayFormat { get { return displayFormat ?? (displayFormat = new FormatInfo()); } }
-
         internal virtual MaskType DefaultMaskType { get { return MaskType.None; } }
         internal bool HasMask { get { return mask != null; } }
 
@@ -82,16 +78,15 @@ namespace DevExpress.XtraEditors.Repository
             return a;
         }
 
-        protected void OnChanged()
+        internal void OnChanged()
         {
             if (Changed != null) Changed(this, EventArgs.Empty);
         }
 
-        /// <summary>The text a value is shown with: the display format, else a numeric mask's format.</summary>
-        public virtual string GetDisplayText(object value)
+        /// <summary>The text a value is shown with: a numeric mask's format, else the plain value.</summary>
+        internal virtual string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return nullText;
-            if (displayFormat != null && !string.IsNullOrEmpty(displayFormat.FormatString)) return displayFormat.GetDisplayText(value);
             string text = Convert.ToString(value);
             return mask != null ? mask.Format(text) : text;
         }
@@ -142,9 +137,9 @@ namespace DevExpress.XtraEditors.Repository
             get { return (HasMask ? Mask.DateFormat : null) ?? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; }
         }
 
-        public override string GetDisplayText(object value)
+        internal override string GetDisplayText(object value)
         {
-            if (value is DateTime && string.IsNullOrEmpty(DisplayFormat.FormatString)) return ((DateTime)value).ToString(DateFormat);
+            if (value is DateTime) return ((DateTime)value).ToString(DateFormat);
             return base.GetDisplayText(value);
         }
     }
@@ -152,13 +147,10 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>A time editor's settings; a DateTime or TimeSpan is shown as a short time.</summary>
     public class RepositoryItemTimeEdit : RepositoryItemTextEdit
     {
-        public override string GetDisplayText(object value)
+        internal override string GetDisplayText(object value)
         {
-            if (string.IsNullOrEmpty(DisplayFormat.FormatString))
-            {
-                if (value is DateTime) return ((DateTime)value).ToString("t");
-                if (value is TimeSpan) return DateTime.Today.Add((TimeSpan)value).ToString("t");
-            }
+            if (value is DateTime) return ((DateTime)value).ToString("t");
+            if (value is TimeSpan) return DateTime.Today.Add((TimeSpan)value).ToString("t");
             return base.GetDisplayText(value);
         }
     }
@@ -238,7 +230,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The DisplayMember of the row whose ValueMember is value; NullText when none.</summary>
-        public override string GetDisplayText(object value)
+        internal override string GetDisplayText(object value)
         {
             object row = FindRow(value);
             return row == null ? NullText : Convert.ToString(GetMember(row, displayMember));
@@ -253,7 +245,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The check box's text.</summary>
         public string Caption { get { return caption; } set { caption = value; OnChanged(); } }
 
-        public override string GetDisplayText(object value)
+        internal override string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return NullText;
             return Convert.ToBoolean(value) ? "Checked" : "Unchecked";
@@ -275,13 +267,9 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>The editors a grid holds for its columns.</summary>
-    public class RepositoryItemCollection : IEnumerable
+    public class RepositoryItemCollection
     {
         private readonly List<RepositoryItem> items = new List<RepositoryItem>();
-        public int Count { get { return items.Count; } }
-        public RepositoryItem this[int index] { get { return items[index]; } }
-        public void Add(RepositoryItem item) { if (!items.Contains(item)) items.Add(item); }
-        public void AddRange(RepositoryItem[] items) { foreach (RepositoryItem i in items) Add(i); }
-        public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+        public void AddRange(RepositoryItem[] items) { foreach (RepositoryItem i in items) if (!this.items.Contains(i)) this.items.Add(i); }
     }
 }

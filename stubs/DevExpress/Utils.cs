@@ -11,9 +11,9 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { Default, True, False }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum HorzAlignment { Default, Center }
+    public enum WordWrap { Default, NoWrap }
+    public enum FormatType { None, Numeric, DateTime }
 
     /// <summary>Colours, font and text options of a painted element; owners follow Changed.</summary>
     public class AppearanceObject
@@ -28,7 +28,7 @@ namespace DevExpress.Utils
             textOptions = new TextOptions(this);
         }
 
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         public Color BackColor { get { return backColor; } set { backColor = value; options.UseBackColor = true; OnChanged(); } }
         public Color BackColor2 { get { return backColor2; } set { backColor2 = value; OnChanged(); } }
@@ -50,18 +50,10 @@ namespace DevExpress.Utils
             if (!backColor.IsEmpty) control.BackColor = backColor;
         }
 
-        /// <summary>The text alignment TextOptions.HAlignment asks for (Near when unset).</summary>
+        /// <summary>The text alignment TextOptions.HAlignment asks for (left unless centred).</summary>
         internal ContentAlignment Alignment
         {
-            get
-            {
-                switch (textOptions.HAlignment)
-                {
-                    case HorzAlignment.Center: return ContentAlignment.MiddleCenter;
-                    case HorzAlignment.Far: return ContentAlignment.MiddleRight;
-                    default: return ContentAlignment.MiddleLeft;
-                }
-            }
+            get { return textOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft; }
         }
     }
 
@@ -90,7 +82,7 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
 
         /// <summary>The text shown for a value: empty for null, formatted when a format is set.</summary>
-        public string GetDisplayText(object value)
+        internal string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return string.Empty;
             IFormattable f = value as IFormattable;
@@ -106,8 +98,6 @@ namespace DevExpress.Utils
     /// <summary>Images streamed from a resource file; none are shipped, so it holds no images.</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
-        public ImageCollection() { }
-        public ImageCollection(IContainer container) { if (container != null) container.Add(this); }
         public ImageCollectionStreamer ImageStream { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -121,11 +111,9 @@ namespace DevExpress.Utils
     {
         public ToolTipControlInfo(object @object, string text)
         {
-            Object = @object;
             Text = text;
         }
-        public object Object { get; private set; }
-        public string Text { get; private set; }
+        internal string Text { get; private set; }
     }
 
     public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
@@ -152,7 +140,6 @@ namespace DevExpress.Utils
         private readonly ToolTip tip = new ToolTip();
         private readonly Dictionary<Control, string> shown = new Dictionary<Control, string>();
 
-        public ToolTipController() { }
         public ToolTipController(IContainer container) { if (container != null) container.Add(this); }
 
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
@@ -232,13 +219,10 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.Utils.Menu
 {
-    public class DXMenuItemCollection : System.Collections.IEnumerable
+    /// <summary>The items of a built-in menu; the stand-in's built-in menus hold none.</summary>
+    public class DXMenuItemCollection
     {
-        private readonly System.Collections.Generic.List<object> items = new System.Collections.Generic.List<object>();
-        public int Count { get { return items.Count; } }
-        public void Add(object item) { items.Add(item); }
-        public void Clear() { items.Clear(); }
-        public System.Collections.IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+        public void Clear() { }
     }
 
     /// <summary>A built-in context menu; its Items are what it would show.</summary>

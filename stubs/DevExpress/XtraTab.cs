@@ -25,9 +25,6 @@ namespace DevExpress.XtraTab
         private readonly TabControl.TabPageCollection pages;
         internal XtraTabPageCollection(TabControl.TabPageCollection pages) { this.pages = pages; }
 
-        public int Count { get { return pages.Count; } }
-        public XtraTabPage this[int index] { get { return (XtraTabPage)pages[index]; } }
-        public void Add(XtraTabPage page) { pages.Add(page); }
         public void AddRange(XtraTabPage[] pages) { this.pages.AddRange(pages); }
         public IEnumerator GetEnumerator() { return pages.GetEnumerator(); }
     }

@@ -151,8 +151,8 @@ namespace DevExpress.XtraGrid.Columns
             Column = column;
             SortOrder = sortOrder;
         }
-        public GridColumn Column { get; private set; }
-        public ColumnSortOrder SortOrder { get; private set; }
+        internal GridColumn Column { get; private set; }
+        internal ColumnSortOrder SortOrder { get; private set; }
     }
 
     /// <summary>The view's row order: applied to the bound list, so row handles follow it.</summary>

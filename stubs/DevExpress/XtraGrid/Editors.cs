@@ -32,7 +32,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
-                RepositoryItem item = View == null || RowIndex < 0 ? null : View.EditItemFor(DataGridView, RowIndex, ColumnIndex);
+                RepositoryItem item = View == null || RowIndex < 0 ? null : View.EditItemFor(DataGridView, ColumnIndex);
                 if (item is RepositoryItemLookUpEdit || item is RepositoryItemComboBox)
                     return typeof(GridComboEditor);
                 if (item is RepositoryItemDateEdit || item is RepositoryItemTimeEdit)

@@ -10,41 +10,28 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
-        public int PrevFocusedRowHandle { get; private set; }
         public int FocusedRowHandle { get; private set; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
+    /// <summary>The argument type of a handler the program keeps; no view raises it.</summary>
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            Value = value;
-        }
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
-        public object Value { get; private set; }
     }
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
     /// <summary>A row about to be committed; Valid = false keeps the focus on it.</summary>
     public class ValidateRowEventArgs : EventArgs
     {
-        public ValidateRowEventArgs(int rowHandle, object row)
+        public ValidateRowEventArgs(int rowHandle)
         {
             RowHandle = rowHandle;
-            Row = row;
             Valid = true;
         }
         public int RowHandle { get; private set; }
-        public object Row { get; private set; }
         public bool Valid { get; set; }
         public string ErrorText { get; set; }
     }
@@ -53,27 +40,18 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>A rejected or failed row commit; ExceptionMode says what the grid does next.</summary>
     public class InvalidRowExceptionEventArgs : EventArgs
     {
-        public InvalidRowExceptionEventArgs(string errorText, object row)
+        public InvalidRowExceptionEventArgs(string errorText)
         {
             ErrorText = errorText;
-            Row = row;
             ExceptionMode = ExceptionMode.DisplayError;
         }
-        public string ErrorText { get; set; }
-        public object Row { get; private set; }
+        public string ErrorText { get; private set; }
         public ExceptionMode ExceptionMode { get; set; }
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 
     public class RowObjectEventArgs : EventArgs
     {
-        public RowObjectEventArgs(int rowHandle, object row)
-        {
-            RowHandle = rowHandle;
-            Row = row;
-        }
-        public int RowHandle { get; private set; }
-        public object Row { get; private set; }
     }
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 }
@@ -103,13 +81,11 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>Raised before a cell editor opens; the RepositoryItem set here edits the cell.</summary>
     public class CustomRowCellEditEventArgs : EventArgs
     {
-        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem repositoryItem)
+        public CustomRowCellEditEventArgs(GridColumn column, RepositoryItem repositoryItem)
         {
-            RowHandle = rowHandle;
             Column = column;
             RepositoryItem = repositoryItem;
         }
-        public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
         public RepositoryItem RepositoryItem { get; set; }
     }

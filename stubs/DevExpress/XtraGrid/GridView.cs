@@ -137,7 +137,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The handle of the current row (see the class comment).</summary>
-        public int FocusedRowHandle
+        internal int FocusedRowHandle
         {
             get
             {
@@ -147,19 +147,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return GridControl.NewItemRowHandle;
                 int row = grid.CurrentCellAddress.Y;
                 return row >= 0 ? row : cm.Position;
-            }
-            set
-            {
-                if (cm == null)
-                    return;
-                if (value == GridControl.NewItemRowHandle)
-                {
-                    if (newGrid.Visible)
-                        newGrid.Focus();
-                }
-                else if (value >= 0 && value < grid.Rows.Count)
-                    SetCurrentRow(value);
-                CheckFocus();
             }
         }
 
@@ -186,7 +173,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event RowStyleEventHandler RowStyle;
         public event RowObjectEventHandler RowUpdated;
-        public event CellValueChangedEventHandler CellValueChanged;
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
         public event EventHandler ShowCustomizationForm;
@@ -228,8 +214,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dirty = true;
                 grid.InvalidateRow(rowHandle);
             }
-            if (CellValueChanged != null)
-                CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
         /// <summary>The cell's text as the grid shows it; a true check cell reads "Checked".</summary>
@@ -264,11 +248,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle == GridControl.NewItemRowHandle)
                 return pending;
             return rowHandle >= 0 && rowHandle < cm.Count ? cm.List[rowHandle] : null;
-        }
-
-        int HandleOf(DataGridView g, int row)
-        {
-            return g == newGrid ? GridControl.NewItemRowHandle : row;
         }
 
         static GridColumn ColumnOf(DataGridView g, int index)
@@ -606,10 +585,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             int h = FocusedRowHandle;
             if (h == lastFocused || building)
                 return;
-            int prev = lastFocused;
             lastFocused = h;
             if (FocusedRowChanged != null)
-                FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, h));
+                FocusedRowChanged(this, new FocusedRowChangedEventArgs(h));
         }
 
         void OnKeyDown(object sender, KeyEventArgs e)
@@ -656,13 +634,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Chooses the cell's editor: the column's, or the one CustomRowCellEditForEditing gives.</summary>
-        internal RepositoryItem EditItemFor(DataGridView g, int row, int column)
+        internal RepositoryItem EditItemFor(DataGridView g, int column)
         {
             GridColumn c = ColumnOf(g, column);
             EditItem = c == null ? null : c.ColumnEdit;
             if (c != null && CustomRowCellEditForEditing != null)
             {
-                CustomRowCellEditEventArgs a = new CustomRowCellEditEventArgs(HandleOf(g, row), c, EditItem);
+                CustomRowCellEditEventArgs a = new CustomRowCellEditEventArgs(c, EditItem);
                 CustomRowCellEditForEditing(this, a);
                 EditItem = a.RepositoryItem;
             }
@@ -758,8 +736,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             else
                 dirty = true;
-            if (CellValueChanged != null && c != null)
-                CellValueChanged(this, new CellValueChangedEventArgs(HandleOf(g, e.RowIndex), c, value));
         }
 
         void OnCurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -846,7 +822,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             string error = null;
             if (ValidateRow != null)
             {
-                ValidateRowEventArgs va = new ValidateRowEventArgs(handle, item);
+                ValidateRowEventArgs va = new ValidateRowEventArgs(handle);
                 ValidateRow(this, va);
                 if (!va.Valid)
                     error = va.ErrorText ?? "Invalid row";
@@ -865,10 +841,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (error == null)
             {
                 if (RowUpdated != null)
-                    RowUpdated(this, new RowObjectEventArgs(handle, item));
+                    RowUpdated(this, new RowObjectEventArgs());
                 return true;
             }
-            InvalidRowExceptionEventArgs ia = new InvalidRowExceptionEventArgs(error, item);
+            InvalidRowExceptionEventArgs ia = new InvalidRowExceptionEventArgs(error);
             if (InvalidRowException != null)
                 InvalidRowException(this, ia);
             switch (ia.ExceptionMode)

@@ -6,7 +6,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText }
+    public enum ColumnSortMode { Default, Value }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid.Columns
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum DrawFocusRectStyle { CellFocus, RowFocus }
-    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum NewItemRowPosition { None, Top }
 
     public class GridOptionsBehavior
     {
@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool columnAutoWidth = true, rowAutoHeight;
         internal GridOptionsView(GridView view) { this.view = view; }
 
-        /// <summary>Where the row for adding records shows; the stand-in shows it below the rows.</summary>
+        /// <summary>Where the row for adding records shows; the stand-in shows it above the rows (None hides it).</summary>
         public NewItemRowPosition NewItemRowPosition { get { return newItemRowPosition; } set { newItemRowPosition = value; view.ApplyOptions(); } }
         /// <summary>Columns share the grid's width in proportion to their Width.</summary>
         public bool ColumnAutoWidth { get { return columnAutoWidth; } set { columnAutoWidth = value; view.ApplyOptions(); } }

@@ -97,7 +97,7 @@ namespace DevExpress.XtraScheduler
                 {
                     DateTime d = first.AddDays(i);
                     Rectangle r = new Rectangle(i % 7 * cell.Width, CaptionHeight + DayNamesHeight + i / 7 * cell.Height, cell.Width, cell.Height);
-                    if (CustomDrawDayNumberCell != null) CustomDrawDayNumberCell(this, new CustomDrawDayNumberCellEventArgs(d));
+                    if (CustomDrawDayNumberCell != null) CustomDrawDayNumberCell(this, new CustomDrawDayNumberCellEventArgs());
                     if (d == selected) g.FillRectangle(SystemBrushes.Highlight, r);
                     if (d == DateTime.Today) g.DrawRectangle(Pens.Red, r.Left, r.Top, r.Width - 1, r.Height - 1);
                     Color fore = d == selected ? SystemColors.HighlightText : d.Month != month.Month ? SystemColors.GrayText : SystemColors.ControlText;

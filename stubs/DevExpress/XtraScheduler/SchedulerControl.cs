@@ -445,7 +445,7 @@ namespace DevExpress.XtraScheduler
             {
                 if (dragMode == DragMode.Move)
                 {
-                    AppointmentDragEventArgs args = new AppointmentDragEventArgs(apt, apt.CopyWithTimes(dragStart, dragEnd));
+                    AppointmentDragEventArgs args = new AppointmentDragEventArgs(apt.CopyWithTimes(dragStart, dragEnd));
                     if (AppointmentDrop != null) AppointmentDrop(this, args);
                     if (args.Allow)
                     {
@@ -458,7 +458,7 @@ namespace DevExpress.XtraScheduler
                 {
                     apt.Start = dragStart;
                     apt.End = dragEnd;
-                    if (AppointmentResized != null) AppointmentResized(this, new AppointmentResizeEventArgs(apt));
+                    if (AppointmentResized != null) AppointmentResized(this, new AppointmentResizeEventArgs());
                     Select(new TimeInterval(apt.Start, apt.End), apt);
                 }
             }

@@ -219,19 +219,18 @@ namespace DevExpress.XtraScheduler
             Name = name;
             Member = member;
         }
-        public string Name { get; set; }
-        public string Member { get; set; }
+        internal string Name { get; private set; }
+        internal string Member { get; private set; }
     }
 
     public class AppointmentCustomFieldMappingCollection
     {
         private readonly List<AppointmentCustomFieldMapping> items = new List<AppointmentCustomFieldMapping>();
 
-        public AppointmentCustomFieldMapping this[string name]
+        internal AppointmentCustomFieldMapping this[string name]
         {
             get { return items.Find(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase)); }
         }
-        public void Add(AppointmentCustomFieldMapping mapping) { items.Add(mapping); }
         public void AddRange(AppointmentCustomFieldMapping[] mappings) { items.AddRange(mappings); }
     }
 
@@ -399,14 +398,10 @@ namespace DevExpress.XtraScheduler
         private readonly AppointmentStorage appointments;
         private readonly ResourceStorage resources;
 
-        public SchedulerStorage()
+        public SchedulerStorage(IContainer container)
         {
             appointments = new AppointmentStorage(this);
             resources = new ResourceStorage(this);
-        }
-
-        public SchedulerStorage(IContainer container) : this()
-        {
             container.Add(this);
         }
 

@@ -101,13 +101,11 @@ namespace DevExpress.XtraScheduler
     /// <summary>Raised when a dragged appointment is dropped; Allow = false refuses the move.</summary>
     public class AppointmentDragEventArgs : EventArgs
     {
-        internal AppointmentDragEventArgs(Appointment source, Appointment edited)
+        internal AppointmentDragEventArgs(Appointment edited)
         {
-            SourceAppointment = source;
             EditedAppointment = edited;
             Allow = true;
         }
-        internal Appointment SourceAppointment { get; private set; }
         public Appointment EditedAppointment { get; private set; }
         public bool Allow { get; set; }
         public bool Handled { get; set; }
@@ -118,8 +116,6 @@ namespace DevExpress.XtraScheduler
     /// <summary>Raised after an appointment was resized.</summary>
     public class AppointmentResizeEventArgs : EventArgs
     {
-        internal AppointmentResizeEventArgs(Appointment apt) { Appointment = apt; }
-        internal Appointment Appointment { get; private set; }
     }
 
     public delegate void AppointmentFormEventHandler(object sender, AppointmentFormEventArgs e);
