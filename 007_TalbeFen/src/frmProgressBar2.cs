@@ -9,7 +9,8 @@ namespace TalbeFen
     /// <summary>
     /// The "please wait" window a background worker shows (ShowDialog on the worker's thread)
     /// while a form loads. It closes itself once the worker's CancellationPending is set: the
-    /// loading form calls CancelAsync when its OnLoad is done.
+    /// loading form calls CancelAsync when its OnLoad is done. Under Mono no window is shown (see
+    /// ShowDialog).
     /// </summary>
     public class frmProgressBar2 : XtraForm
     {
