@@ -40,6 +40,19 @@ namespace TalbeFen.Tests
 			cm.Position = Enumerable.Range(0, cm.Count).Single(i => Equals(((DataRowView)cm.List[i])[column], value));
 		}
 
+		/// <summary>Types the value into the grid's new-item row and presses Enter.</summary>
+		internal static void EnterNewRow(GridControl grid, string field, object value)
+		{
+			GridView view = (GridView)grid.MainView;
+			DataGridView newRow = Ui.Get<DataGridView>(grid, "NewRowGrid");
+			newRow.Focus();
+			newRow.CurrentCell = newRow.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly);
+			newRow.BeginEdit(false);
+			newRow.CancelEdit();
+			view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns[field], value);
+			TimeSheetFormTests.Raise(newRow, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+		}
+
 		/// <summary>Calls one of the form's own event handlers, as its control would.</summary>
 		internal static void Raise(Form f, string handler, EventArgs e)
 		{
@@ -157,6 +170,30 @@ namespace TalbeFen.Tests
 				Ui.Click(f, "btnSave");
 			});
 			Assert.Equal(new[] { "Train" }, descriptions(id));
+		}
+
+		[Fact]
+		public void TheFirstExpenseIsAddedWithItsDescriptionsOnAnEmptyList()
+		{
+			// The expense list as a new database holds it: empty.
+			ExpenseInfo info = new ExpenseInfo();
+			DsExpense all = info.GetAll(false);
+			foreach (DataRow r in all.Expense.Rows) r.Delete();
+			info.Update_Expense(all);
+			string name = "Expense " + Run();
+			Ui.Run(ui =>
+			{
+				Form f = Open("frmExpense");
+				EnterNewRow(Ui.Get<GridControl>(f, "gridControl1"), "ExpenseName", name);
+				EnterNewRow(Ui.Get<GridControl>(f, "gridControl2"), "ExpenseDesc", "Taxi");
+				EnterNewRow(Ui.Get<GridControl>(f, "gridControl2"), "ExpenseDesc", "Train");
+				Ui.Click(f, "btnSave");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+
+				f = Open("frmExpense");
+				GridView descriptions = Ui.Get<GridView>(f, "gridView2");
+				Assert.Equal(new[] { "Taxi", "Train" }, new[] { 0, 1 }.Select(i => (string)descriptions.GetRowCellValue(i, "ExpenseDesc")).OrderBy(s => s));
+			});
 		}
 
 		[Fact]
@@ -339,19 +376,10 @@ namespace TalbeFen.Tests
 			{
 				Form f = Open("frmStage");
 				GridControl grid = Ui.Get<GridControl>(f, "gridControl1");
-				GridView view = (GridView)grid.MainView;
-				DataGridView newRow = Ui.Get<DataGridView>(grid, "NewRowGrid");
 				int before = ui.MessageBoxes;
+				// The duplicate stays in the new-item row.
 				foreach (string typed in new[] { name, name, name + " B" })
-				{
-					// Typed into the new-item row and entered (the duplicate stays there).
-					newRow.Focus();
-					newRow.CurrentCell = newRow.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly);
-					newRow.BeginEdit(false);
-					newRow.CancelEdit();
-					view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns["StageName"], typed);
-					TimeSheetFormTests.Raise(newRow, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-				}
+					EnterNewRow(grid, "StageName", typed);
 				Assert.Equal(before + 1, ui.MessageBoxes);
 				Assert.Equal(new object[] { name, name + " B" }, Ui.Get<DsStage>(f, "dsstage").Stage.Select("StageName LIKE '" + name + "*'").Select(r => r["StageName"]));
 			});

@@ -87,6 +87,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         DataGridView grid, newGrid;
         CurrencyManager cm;
+        BindingManagerBase emptyParent;
         PropertyDescriptorCollection props;
         DataRow pending;
         bool autoColumns, building, dirty, dirtyNew, inInitNewRow;
@@ -307,7 +308,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             SetCurrencyManager(null);
             props = null;
-            if (gc.DataSource != null && gc.BindingContext != null)
+            if (emptyParent != null)
+                emptyParent.PositionChanged -= OnParentPositionChanged;
+            // Mono's manager of a relation ("Parent.Relation") reads the parent's Current, which an
+            // empty parent list has not: such a view is bound once its parent has a current row.
+            int dot = gc.DataMember == null ? -1 : gc.DataMember.LastIndexOf('.');
+            BindingManagerBase parent = dot < 0 || gc.DataSource == null || gc.BindingContext == null ? null : gc.BindingContext[gc.DataSource, gc.DataMember.Substring(0, dot)];
+            emptyParent = parent != null && parent.Position < 0 ? parent : null;
+            if (emptyParent != null)
+                emptyParent.PositionChanged += OnParentPositionChanged;
+            else if (gc.DataSource != null && gc.BindingContext != null)
             {
                 CurrencyManager m = (CurrencyManager)gc.BindingContext[gc.DataSource, gc.DataMember];
                 props = m.GetItemProperties();
@@ -578,6 +588,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid != null && cm.Position >= 0 && cm.Position < grid.Rows.Count && grid.CurrentCellAddress.Y != cm.Position)
                 SetCurrentRow(cm.Position);
             CheckFocus();
+        }
+
+        void OnParentPositionChanged(object sender, EventArgs e)
+        {
+            if (emptyParent.Position >= 0)
+                Bind();
         }
 
         void CheckFocus()
