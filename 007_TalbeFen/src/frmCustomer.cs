@@ -240,6 +240,8 @@ namespace TalbeFen
             this.Row2Items();
             this.currentAction = ActionCode.Add;
             this.SetMode(true);
+            // The insert stores no IsActive: a new customer is active until it is edited.
+            this.chkIsActive.Enabled = false;
             this.txtCustName.Focus();
         }
 

@@ -114,9 +114,15 @@ namespace TalbeFen.Tests
 				ui.When<frmCustomer>(f =>
 				{
 					Ui.Click(f, "btnAdd");
+					DevExpress.XtraEditors.CheckEdit active = Ui.Get<DevExpress.XtraEditors.CheckEdit>(f, "chkIsActive");
+					Assert.Equal(new[] { true, false }, new[] { active.Checked, active.Enabled });
 					Ui.Fill(f, "txtCustName", "Syarikat " + run, "txtReferenceNo", run.Substring(0, 6), "txtContactPerson", "Encik Ali");
 					Ui.Get<DevExpress.XtraEditors.LookUpEdit>(f, "cbCustGrp").EditValue = group["CustGrpId"];
 					Rows.Add(Ui.Get<DsCustomer>(f, "dsCust").CustomerAddress, "CustId", 0, "OrderNo", 1, "Address", "1 Jalan Ampang", "PostCode", "50450", "Town", "Kuala Lumpur");
+					Ui.Click(f, "btnSave");
+					// Only Edit makes it inactive.
+					Ui.Click(f, "btnEdit");
+					active.Checked = false;
 					Ui.Click(f, "btnSave");
 					f.Close();
 				});
@@ -124,8 +130,8 @@ namespace TalbeFen.Tests
 				main.Close();
 			});
 
-			DataRow found = new CustomerInfo().Search_Customers("Syarikat " + run, 0, 0, 1, "", false).Tables["SchCustomer"].Rows.Cast<DataRow>().Single();
-			Assert.Equal(new object[] { run.Substring(0, 6), group["CustGrpId"], "Group " + run, "Encik Ali", true },
+			DataRow found = new CustomerInfo().Search_Customers("Syarikat " + run, 0, 0, 2, "", false).Tables["SchCustomer"].Rows.Cast<DataRow>().Single();
+			Assert.Equal(new object[] { run.Substring(0, 6), group["CustGrpId"], "Group " + run, "Encik Ali", false },
 				new[] { "ReferenceNo", "CustGrpId", "CustGrpName", "ContactPerson", "IsActive" }.Select(c => found[c]));
 			DsCustomer customer = new DsCustomer();
 			new CustomerInfo().Get_CustomerInfo(customer, Convert.ToInt32(found["CustId"]));
