@@ -243,6 +243,45 @@ namespace TalbeFen.Tests
 		}
 
 		[Fact]
+		public void ANewHolidayRefusedAsADuplicateIsCorrectedInItsRowOrClearedWithEscape()
+		{
+			int year = 3000 + new Random().Next(5000);
+			PublicHolidayInfo info = new PublicHolidayInfo();
+			try
+			{
+				Ui.Run(ui =>
+				{
+					frmPublicHoliday f = new frmPublicHoliday();
+					f.privilegeId = 2;
+					f.Show();
+					Ui.Fill(f, "cbYear", year.ToString());
+					GridControl grid = Ui.Get<GridControl>(f, "gridControl1");
+					GridView view = (GridView)grid.MainView;
+					DataGridView newRow = Ui.Get<DataGridView>(grid, "NewRowGrid");
+					int before = ui.MessageBoxes;
+					// A new row starts on 1 January.
+					EnterNewRow(grid, "HolidayName", "New Year");
+					EnterNewRow(grid, "HolidayName", "Second");
+					view.SetRowCellValue(GridControl.NewItemRowHandle, view.Columns["HolidayDate"], new DateTime(year, 1, 2));
+					TimeSheetFormTests.Raise(newRow, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+					EnterNewRow(grid, "HolidayName", "Third");
+					Assert.Equal(before + 2, ui.MessageBoxes);
+					TimeSheetFormTests.Raise(newRow, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+					Assert.Null(view.GetRowCellValue(GridControl.NewItemRowHandle, "HolidayName"));
+					Ui.Click(f, "btnSave");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+				});
+				Assert.Equal(new[] { "New Year", "Second" }, info.Get_PublicHoliday(year).PublicHoliday.Cast<DsPublicHoliday.PublicHolidayRow>().OrderBy(r => r.HolidayDate).Select(r => r.HolidayName));
+			}
+			finally
+			{
+				DsPublicHoliday ds = info.Get_PublicHoliday(year);
+				foreach (DataRow r in ds.PublicHoliday.Rows) r.Delete();
+				info.Update(ds);
+			}
+		}
+
+		[Fact]
 		public void ACaptionSavedInSettingDescriptionIsShownByTheMainWindow()
 		{
 			SettingDescInfo info = new SettingDescInfo();

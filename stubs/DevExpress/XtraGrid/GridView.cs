@@ -579,7 +579,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 };
             }
             else
-                g.Leave += delegate { if (!CommitNew()) g.BeginInvoke(new MethodInvoker(delegate { g.Focus(); })); };
+            {
+                // A rejected new row stays for the user to correct, or to clear with Escape.
+                g.Leave += delegate { CommitNew(); };
+                g.PreviewKeyDown += delegate(object s, PreviewKeyDownEventArgs e) { e.IsInputKey |= e.KeyCode == Keys.Escape && pending != null; };
+            }
         }
 
         void OnPositionChanged(object sender, EventArgs e)
@@ -614,7 +618,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (newGrid.IsCurrentCellInEditMode)
                     newGrid.EndEdit();
-                CommitNew();
+                // A rejected row keeps the focus, which the form's message took.
+                if (!CommitNew())
+                    newGrid.Focus();
+                e.Handled = true;
+            }
+            else if (!e.Handled && sender == newGrid && e.KeyCode == Keys.Escape && pending != null)
+            {
+                pending = null;
+                dirtyNew = false;
+                ShowPending();
                 e.Handled = true;
             }
         }
