@@ -177,7 +177,8 @@ namespace TalbeFen.Tests
 		{
 			// The expense list as a new database holds it: empty.
 			ExpenseInfo info = new ExpenseInfo();
-			DsExpense all = info.GetAll(false);
+			DsExpense all = new DsExpense();
+			info.GetAll_With_Description(all, false);
 			foreach (DataRow r in all.Expense.Rows) r.Delete();
 			info.Update_Expense(all);
 			string name = "Expense " + Run();

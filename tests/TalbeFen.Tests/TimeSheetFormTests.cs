@@ -83,11 +83,22 @@ namespace TalbeFen.Tests
 				Assert.Equal(before + 1, ui.MessageBoxes);
 				Assert.Equal("1", Ui.Get<Control>(ts, "lblTotalTask").Text);
 
-				// An expense line on the new task, through the grid's new-item row.
+				// A new expense type added through the link while a line is being typed: the grid
+				// keeps its columns and offers the type.
 				uniqueId = (string)Ui.Get<string>(ts, "selectedUniqueId");
 				GridControl expenses = Ui.Get<GridControl>(ts, "gridControl2");
 				GridView view = (GridView)expenses.MainView;
 				DataGridView newRow = Ui.Get<DataGridView>(expenses, "NewRowGrid");
+				newRow.Focus();
+				newRow.CurrentCell = newRow.Rows[0].Cells["gCExpenseDesc"];
+				newRow.BeginEdit(false);
+				newRow.EditingControl.Text = "Taxi";
+				ui.When<frmExpense>(f => { MasterForm2Tests.EnterNewRow(Ui.Get<GridControl>(f, "gridControl1"), "ExpenseName", "Parking " + run); Ui.Click(f, "btnSave"); });
+				MasterForm2Tests.Raise(ts, "btnAddNewExpenses_OpenLink", new DevExpress.XtraEditors.Controls.OpenLinkEventArgs());
+				Assert.Contains("ExpenseCost", Ui.Get<DataGridView>(expenses, "Grid").Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName));
+				Rows.Find((DataTable)Ui.Get<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(ts, "repExpenseId").DataSource, "ExpenseName", "Parking " + run);
+
+				// An expense line on the new task, through the grid's new-item row.
 				newRow.Focus();
 				newRow.CurrentCell = newRow.Rows[0].Cells[1];
 				newRow.BeginEdit(false);

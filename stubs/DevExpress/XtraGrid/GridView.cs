@@ -399,6 +399,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 grid.Columns.Clear();
+                // Mono keeps the current cell of a cleared row while it is edited: the edit ends first.
+                newGrid.EndEdit();
                 newGrid.Rows.Clear();
                 newGrid.Columns.Clear();
                 foreach (GridColumn c in Columns)
