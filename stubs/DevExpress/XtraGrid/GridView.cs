@@ -312,12 +312,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 emptyParent.PositionChanged -= OnParentPositionChanged;
             // Mono's manager of a relation ("Parent.Relation") reads the parent's Current, which an
             // empty parent list has not: such a view is bound once its parent has a current row.
-            int dot = gc.DataMember == null ? -1 : gc.DataMember.LastIndexOf('.');
-            BindingManagerBase parent = dot < 0 || gc.DataSource == null || gc.BindingContext == null ? null : gc.BindingContext[gc.DataSource, gc.DataMember.Substring(0, dot)];
+            bool bindable = gc.DataSource != null && gc.BindingContext != null;
+            int dot = gc.DataMember.LastIndexOf('.');
+            BindingManagerBase parent = bindable && dot >= 0 ? gc.BindingContext[gc.DataSource, gc.DataMember.Substring(0, dot)] : null;
             emptyParent = parent != null && parent.Position < 0 ? parent : null;
             if (emptyParent != null)
                 emptyParent.PositionChanged += OnParentPositionChanged;
-            else if (gc.DataSource != null && gc.BindingContext != null)
+            else if (bindable)
             {
                 CurrencyManager m = (CurrencyManager)gc.BindingContext[gc.DataSource, gc.DataMember];
                 props = m.GetItemProperties();
