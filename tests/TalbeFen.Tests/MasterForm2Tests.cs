@@ -197,6 +197,25 @@ namespace TalbeFen.Tests
 			});
 		}
 
+		/// <summary>Master > Public Holiday as a user of that privilege sees it.</summary>
+		static frmPublicHoliday OpenHolidays(int privilegeId)
+		{
+			frmPublicHoliday f = new frmPublicHoliday();
+			f.privilegeId = privilegeId;
+			f.Show();
+			return f;
+		}
+
+		static void DeleteHolidays(PublicHolidayInfo info, params int[] years)
+		{
+			foreach (int y in years)
+			{
+				DsPublicHoliday ds = info.Get_PublicHoliday(y);
+				foreach (DataRow r in ds.PublicHoliday.Rows) r.Delete();
+				info.Update(ds);
+			}
+		}
+
 		[Fact]
 		public void APublicHolidayIsSavedInItsYearWhichIsCopiedToAnother()
 		{
@@ -206,17 +225,13 @@ namespace TalbeFen.Tests
 			{
 				Ui.Run(ui =>
 				{
-					frmPublicHoliday f = new frmPublicHoliday();
-					f.privilegeId = 2;
-					f.Show();
+					frmPublicHoliday f = OpenHolidays(2);
 					Ui.Fill(f, "cbYear", year.ToString());
 					Rows.Add(Ui.Get<DsPublicHoliday>(f, "dsPH").PublicHoliday, "HolidayDate", new DateTime(year, 5, 1), "HolidayName", "Labour Day", "Rate", 2m, "OTRate", 3m);
 					Ui.Click(f, "btnSave");
 					Assert.Equal(DialogResult.OK, f.DialogResult);
 
-					f = new frmPublicHoliday();
-					f.privilegeId = 2;
-					f.Show();
+					f = OpenHolidays(2);
 					Ui.Fill(f, "cbYear", year.ToString(), "txtCopyToYear", (year + 1).ToString());
 					Ui.Click(f, "btnCopy");
 					Assert.Equal((year + 1).ToString(), Ui.Get<Control>(f, "cbYear").Text);
@@ -224,9 +239,7 @@ namespace TalbeFen.Tests
 					Assert.Equal(new object[] { 1, new DateTime(year + 1, 5, 1) }, new object[] { shown.PublicHoliday.Count, shown.PublicHoliday[0].HolidayDate });
 
 					// Only the Administrator changes them.
-					f = new frmPublicHoliday();
-					f.privilegeId = 10;
-					f.Show();
+					f = OpenHolidays(10);
 					Assert.False(Ui.Get<Button>(f, "btnSave").Enabled);
 				});
 				DsPublicHoliday.PublicHolidayRow copy = info.Get_PublicHoliday(year + 1).PublicHoliday[0];
@@ -234,12 +247,7 @@ namespace TalbeFen.Tests
 			}
 			finally
 			{
-				foreach (int y in new[] { year, year + 1 })
-				{
-					DsPublicHoliday ds = info.Get_PublicHoliday(y);
-					foreach (DataRow r in ds.PublicHoliday.Rows) r.Delete();
-					info.Update(ds);
-				}
+				DeleteHolidays(info, year, year + 1);
 			}
 		}
 
@@ -252,9 +260,7 @@ namespace TalbeFen.Tests
 			{
 				Ui.Run(ui =>
 				{
-					frmPublicHoliday f = new frmPublicHoliday();
-					f.privilegeId = 2;
-					f.Show();
+					frmPublicHoliday f = OpenHolidays(2);
 					Ui.Fill(f, "cbYear", year.ToString());
 					GridControl grid = Ui.Get<GridControl>(f, "gridControl1");
 					GridView view = (GridView)grid.MainView;
@@ -276,9 +282,7 @@ namespace TalbeFen.Tests
 			}
 			finally
 			{
-				DsPublicHoliday ds = info.Get_PublicHoliday(year);
-				foreach (DataRow r in ds.PublicHoliday.Rows) r.Delete();
-				info.Update(ds);
+				DeleteHolidays(info, year);
 			}
 		}
 
