@@ -2076,6 +2076,7 @@ namespace TalbeFen
             // match at the end of this method.
             this.rowEmp.OTRate = 2;
             this.rowEmp.RtfHeader = "";
+            this.rtfHeader = "";
             this.rowEmp.HaveMinOverTime = false;
             this.rowEmp.MinOverTime = 0;
 
