@@ -435,7 +435,9 @@ namespace TalbeFen
             {
                 // The reminder and mail timers stop while the login dialog is open, so they do not
                 // fire for the old user. Initial_Loading turns them on again after a successful
-                // switch.
+                // switch, and a cancel gives them back the state they had.
+                bool reminderOn = timerReminder.Enabled;
+                bool emailOn = timerEmail.Enabled;
                 timerReminder.Enabled = false;
                 timerEmail.Enabled = false;
 
@@ -456,6 +458,11 @@ namespace TalbeFen
                     // the previous user's id and privilege.
                     CloseAllForm();
                     Initial_Loading();
+                }
+                else
+                {
+                    timerReminder.Enabled = reminderOn;
+                    timerEmail.Enabled = emailOn;
                 }
             }
         }
