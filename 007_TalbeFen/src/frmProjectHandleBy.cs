@@ -580,6 +580,7 @@ namespace TalbeFen
                 if (frm.ShowDialog(this) == DialogResult.OK)
         {
           errorProvider1.SetError(txtUserName, string.Empty);
+                    int prevUserId = userId;
                     userId = frm.userId;
                     chkIsActivateOTRate.Checked = frm.isActivateOTRate;
                     chkIsActivatePHRate.Checked = frm.isActivatePHRate;
@@ -617,6 +618,7 @@ namespace TalbeFen
             else
             {
               // Cancelling the chooser returns before the user name text is updated.
+              userId = prevUserId;
               return;
             }
           }
