@@ -331,7 +331,7 @@ namespace TalbeFen
                         }
                         // If the same project has the same checklist name more than once, the last
                         // row read overwrites the earlier dates.
-                        rowAready[0][rpt.CheckListName] = rpt.CheckDate;
+                        rowAready[0][rpt.CheckListName] = rpt.IsCheckDateNull() ? (object)DBNull.Value : rpt.CheckDate;
 
                         //note column
                         if (rpt.CheckListNote.Trim().Length > 0)
