@@ -309,6 +309,7 @@ namespace TalbeFen
                 if (this.quit && this.selectClick)
                 {
                     this.selectClick = false;
+                    this.inSearchLoop = false;
                     this.btnSearch.Enabled = true;
                     this.ProcessTransfer();
                 }
