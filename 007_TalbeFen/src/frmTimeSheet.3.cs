@@ -621,8 +621,10 @@ namespace TalbeFen
                         cbLeave.Properties.ReadOnly = false;
                     }
                 }
-                // When a company lock exists, the method returns here, so the leave-based freeze
-                // at the end runs only when there is no company lock.
+                // When a company lock exists, the leave-based freeze is applied here and the
+                // method returns.
+                if (leaveId > 0)
+                    FreezeTimeSheetByTimePeriod();
                 return;
             }
             else
