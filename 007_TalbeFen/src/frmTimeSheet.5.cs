@@ -120,8 +120,8 @@ namespace TalbeFen
                 string[] fileData = getFileInfo(lvi.Tag.ToString());
                 // Subitem 0 is the item's own text. Size, type and modified date are then appended
                 // in that column order.
-                for (int y = 1; y < lvi.SubItems.Count; y++)
-                    lvi.SubItems.RemoveAt(y);
+                while (lvi.SubItems.Count > 1)
+                    lvi.SubItems.RemoveAt(1);
                 lvi.SubItems.Add(fileData[2]);
                 lvi.SubItems.Add(fileData[0]);
                 lvi.SubItems.Add(fileData[1]);
@@ -451,7 +451,7 @@ namespace TalbeFen
                         fDT.Package = frmDialogText.Selection.Edit;
                         // The user edits the name without its extension. The original extension is
                         // always kept on the copy.
-                        fDT.aName = Attach.Name.Replace(Attach.Extension, "");
+                        fDT.aName = Attach.Extension.Length > 0 ? Attach.Name.Replace(Attach.Extension, "") : Attach.Name;
                         fDT.dialogTitle = "Save attachment file name as";
                         if (fDT.ShowDialog(this) == DialogResult.OK)
                         {
@@ -493,7 +493,7 @@ namespace TalbeFen
 
                     fDT.maxLength = 0;
                     fDT.Package = TalbeFen.frmDialogText.Selection.Edit;
-                    fDT.aName = renameFile.Name.Replace(renameFile.Extension, "");
+                    fDT.aName = renameFile.Extension.Length > 0 ? renameFile.Name.Replace(renameFile.Extension, "") : renameFile.Name;
                     fDT.dialogTitle = "Rename attachment file name to";
                     if (fDT.ShowDialog(this) == DialogResult.OK)
                     {
@@ -569,8 +569,8 @@ namespace TalbeFen
             foreach (ListViewItem item in listView1.Items)
             {
                 string[] fileData = getFileInfo(item.Tag.ToString());
-                for (int y = 1; y < item.SubItems.Count; y++)
-                    item.SubItems.RemoveAt(y);
+                while (item.SubItems.Count > 1)
+                    item.SubItems.RemoveAt(1);
                 item.SubItems.Add(fileData[2]);
                 item.SubItems.Add(fileData[0]);
                 item.SubItems.Add(fileData[1]);
@@ -730,7 +730,7 @@ namespace TalbeFen
                 System.IO.FileInfo Attach = new System.IO.FileInfo(fName);
                 // A dropped file keeps its own name and extension, with no rename prompt and no
                 // extension check.
-                string fileName = Attach.Name.Replace(Attach.Extension, "");
+                string fileName = Attach.Extension.Length > 0 ? Attach.Name.Replace(Attach.Extension, "") : Attach.Name;
 
                 Win32.SHGetFileInfo(Attach.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), 0x101);
                 System.Drawing.Icon _icon = System.Drawing.Icon.FromHandle(shfi.hIcon);
