@@ -214,9 +214,10 @@ namespace TalbeFen.DataAccess
 				return;
 			}
 
-			// When this block ends the shared connection is disposed, yet the cached commands
+			// When this block ends the shared connection is closed, and the cached commands
 			// still point to it and reopen it on the next save.
-			using (SqlConnection cn = GetConnection())
+			SqlConnection cn = GetConnection();
+			try
 			{
 				cn.Open();
 				using (SqlTransaction tran = cn.BeginTransaction())
@@ -262,6 +263,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				cn.Close();
 			}
 		}
 
