@@ -329,7 +329,8 @@ namespace TalbeFen.DataAccess
 			if (dsBroadCast.BroadCastSetting.Count == 0)
 				return;
 
-			using( SqlConnection conn = GetConnection() )
+			SqlConnection conn = GetConnection();
+			try
 			{
 				conn.Open();
 
@@ -411,6 +412,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				conn.Close();
 			}
 
 		}
