@@ -207,7 +207,8 @@ namespace TalbeFen.DataAccess
       }
       // The insert, update and delete commands are built on this same shared connection, so the
       // adapter can run them inside the transaction begun on it.
-      using (SqlConnection conn = GetConnection())
+      SqlConnection conn = GetConnection();
+      try
       {
         conn.Open();
         using (SqlTransaction tran = conn.BeginTransaction())
@@ -246,6 +247,10 @@ namespace TalbeFen.DataAccess
             throw;
           }  
         }
+      }
+      finally
+      {
+        conn.Close();
       }
     }
 
