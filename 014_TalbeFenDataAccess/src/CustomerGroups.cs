@@ -235,7 +235,8 @@ namespace TalbeFen.DataAccess
 			
 			// The insert, update and delete commands share this connection, so it must be the one
 			// the transaction is begun on.
-			using (SqlConnection cn = GetConnection())
+			SqlConnection cn = GetConnection();
+			try
 			{
 				cn.Open();
 				using (SqlTransaction tran = cn.BeginTransaction())
@@ -281,6 +282,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				cn.Close();
 			}
 		}
 
