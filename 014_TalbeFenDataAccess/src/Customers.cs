@@ -39,6 +39,14 @@ namespace TalbeFen.DataAccess
 			return connection;
 		}
 
+		private void ReleaseSelectCmd()
+		{
+			if (selectCmd == null) return;
+			if (selectCmd.Connection != null) selectCmd.Connection.Dispose();
+			selectCmd.Dispose();
+			selectCmd = null;
+		}
+
 		#region Constructor and Destructor
 		public Customers()
 		{
@@ -134,6 +142,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetSelectAllCmd()
 		{
+			if (selectCmd != null && selectCmd.CommandText != "sp_all_Customer") ReleaseSelectCmd();
 			if (selectCmd == null)
 			{
 				selectCmd = new SqlCommand();
@@ -215,16 +224,16 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetCustNameCmd()
 		{
-			selectCmd = new SqlCommand();
-            selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
+			SqlCommand custNameCmd = new SqlCommand();
+            custNameCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 
-			selectCmd.CommandText = "sp_get_Customer_CustName";
-			selectCmd.Parameters.Add("@CustId", SqlDbType.Int);
-			selectCmd.CommandType = CommandType.StoredProcedure;
+			custNameCmd.CommandText = "sp_get_Customer_CustName";
+			custNameCmd.Parameters.Add("@CustId", SqlDbType.Int);
+			custNameCmd.CommandType = CommandType.StoredProcedure;
 			// The output size of 100 limits the name that can be read back to 100 characters.
-			selectCmd.Parameters.Add("@CustName", SqlDbType.VarChar, 100).Direction = ParameterDirection.Output;
+			custNameCmd.Parameters.Add("@CustName", SqlDbType.VarChar, 100).Direction = ParameterDirection.Output;
 
-			return selectCmd;
+			return custNameCmd;
 		}
 
 		//---------------------------------------------------------------
@@ -278,7 +287,8 @@ namespace TalbeFen.DataAccess
 
 			// Every insert, update and delete command below uses this same connection from
 			// GetConnection, so each of them can enlist in the transaction opened on it.
-			using (SqlConnection myConn = GetConnection())
+			SqlConnection myConn = GetConnection();
+			try
 			{
 				myConn.Open();
 				// The Customer rows and the CustomerAddress rows are written in one transaction,
@@ -348,6 +358,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				myConn.Close();
 			}
 		}
 
@@ -621,6 +635,7 @@ namespace TalbeFen.DataAccess
 
 		SqlCommand GetSchCustomerCmd()
 		{
+			if (selectCmd != null && selectCmd.CommandText != "sp_Sch_Customer") ReleaseSelectCmd();
 			if (selectCmd == null)
 			{
 				selectCmd = new SqlCommand();
@@ -662,6 +677,7 @@ namespace TalbeFen.DataAccess
 
 		SqlCommand GetSchCustomer2Cmd()
 		{
+			if (selectCmd != null && selectCmd.CommandText != "sp_Sch_Customer2") ReleaseSelectCmd();
 			if (selectCmd == null)
 			{
 				selectCmd = new SqlCommand();
@@ -704,6 +720,7 @@ namespace TalbeFen.DataAccess
 
 		SqlCommand GetSchCustomerListingCmd()
 		{
+			if (selectCmd != null && selectCmd.CommandText != "sp_print_CustomerListing") ReleaseSelectCmd();
 			if (selectCmd == null)
 			{
 				selectCmd = new SqlCommand();
@@ -750,6 +767,7 @@ namespace TalbeFen.DataAccess
 
 		SqlCommand GetCustomerInfoCmd()
 		{
+			if (selectCmd != null && selectCmd.CommandText != "sp_get_Customer_by_CustId") ReleaseSelectCmd();
 			if (selectCmd == null)
 			{
 				selectCmd = new SqlCommand();
