@@ -41,6 +41,19 @@ namespace TalbeFen.DataAccess
 			return	connection;
 		}
 
+		private	void	ReleaseSelectCmd(string commandText)
+		{
+			if (selectCmd != null && selectCmd.CommandText != commandText)
+			{
+				if (selectCmd.Connection != null)
+				{
+					selectCmd.Connection.Dispose();
+				}
+				selectCmd.Dispose();
+				selectCmd	= null;
+			}
+		}
+
 		public void Dispose()
 		{
 			Dispose(true);
@@ -148,11 +161,12 @@ namespace TalbeFen.DataAccess
 		}
 
 		/// <summary>
-		/// The command is built only when selectCmd is still null; once it exists it is returned as
-		/// it stands.
+		/// The command is built when selectCmd is null or was built for another procedure; otherwise
+		/// it is returned as it stands.
 		/// </summary>
 		private	SqlCommand	GetHourMinutesCmd()
 		{
+			ReleaseSelectCmd("sp_get_HourMinutes");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -189,11 +203,12 @@ namespace TalbeFen.DataAccess
 		}
 
 		/// <summary>
-		/// This builder, like the other list builders, only creates a command while selectCmd is
-		/// null and otherwise returns the stored one.
+		/// This builder, like the other list builders, creates a command when selectCmd is null or
+		/// was built for another procedure, and otherwise returns the stored one.
 		/// </summary>
 		private	SqlCommand	GetAllUseCardCmd()
 		{
+			ReleaseSelectCmd("sp_all_UseCard");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -225,6 +240,7 @@ namespace TalbeFen.DataAccess
 
 		private	SqlCommand	GetAllRemindTypeCmd()
 		{
+			ReleaseSelectCmd("sp_all_RemindType");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -256,6 +272,7 @@ namespace TalbeFen.DataAccess
 
 		private	SqlCommand	GetAllReportPeriodCmd()
 		{
+			ReleaseSelectCmd("sp_all_ReportPeriod");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -287,6 +304,7 @@ namespace TalbeFen.DataAccess
 
 		private	SqlCommand	GetAllFillTimeSheetTypeCmd()
 		{
+			ReleaseSelectCmd("sp_all_FillTimeSheetType");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -318,6 +336,7 @@ namespace TalbeFen.DataAccess
 
 		private	SqlCommand	GetAllPrivilegeCmd()
 		{
+			ReleaseSelectCmd("sp_all_Privilege");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -349,6 +368,7 @@ namespace TalbeFen.DataAccess
 
 		private	SqlCommand	GetAllTaxTypeCmd()
 		{
+			ReleaseSelectCmd("sp_all_TaxType");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -380,6 +400,7 @@ namespace TalbeFen.DataAccess
 
 		private	SqlCommand	GetAllTimeScaleCmd()
 		{
+			ReleaseSelectCmd("sp_all_TimeScale");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
@@ -418,6 +439,7 @@ namespace TalbeFen.DataAccess
 
 		private	SqlCommand GetServerDateTimeCmd()
 		{
+			ReleaseSelectCmd("sp_get_Server_CurrentDateTime");
 			if (selectCmd == null)
 			{
 				selectCmd				= new SqlCommand(); 
