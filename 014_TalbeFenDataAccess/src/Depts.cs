@@ -157,14 +157,13 @@ namespace TalbeFen.DataAccess {
 			da.Fill(dsdept);
 		}
 		private SqlCommand GetEmployerDeptCmd() {
-			if(selectCmd == null) {
-				selectCmd = new SqlCommand();
-				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
-				selectCmd.CommandText = "sp_get_EmployerDept";
-				selectCmd.CommandType = CommandType.StoredProcedure;
-				selectCmd.Parameters.Add("@EmpId", SqlDbType.Int);
-			}
-			return selectCmd;
+			// A new command is built on each call, so the cached command of GetAll is not reused.
+			SqlCommand empDeptCmd = new SqlCommand();
+			empDeptCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
+			empDeptCmd.CommandText = "sp_get_EmployerDept";
+			empDeptCmd.CommandType = CommandType.StoredProcedure;
+			empDeptCmd.Parameters.Add("@EmpId", SqlDbType.Int);
+			return empDeptCmd;
 		}
 		/// <summary>
 		/// 更新数据
@@ -174,7 +173,8 @@ namespace TalbeFen.DataAccess {
 			if(dsDept.Dept.Count==0) {
 				return;
 			}
-			using(SqlConnection conn = GetConnection()) {
+			SqlConnection conn = GetConnection();
+			try {
 				conn.Open();
 				using(SqlTransaction tran = conn.BeginTransaction()) {
 					try {
@@ -207,6 +207,8 @@ namespace TalbeFen.DataAccess {
 						throw;
 					}
 				}
+			} finally {
+				conn.Close();
 			}
 		}
 		private SqlCommand GetInsertCmd() {
