@@ -208,9 +208,10 @@ namespace TalbeFen.DataAccess
 				return;
 			}
 
-			// Disposing the shared connection at the end of the save leaves the cached commands
+			// Closing the shared connection at the end of the save leaves the cached commands
 			// holding a closed connection, which the next Update reopens.
-			using (SqlConnection cn = GetConnection())
+			SqlConnection cn = GetConnection();
+			try
 			{
 				cn.Open();
 				using (SqlTransaction tran = cn.BeginTransaction())
@@ -254,6 +255,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				cn.Close();
 			}
 		}
 
