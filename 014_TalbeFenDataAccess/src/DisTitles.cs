@@ -211,7 +211,8 @@ namespace TalbeFen.DataAccess
 
 			// Insert, update and delete commands all share this one cached connection, because a
 			// SqlTransaction only covers commands on its own connection.
-			using (SqlConnection cnn = GetConnection())
+			SqlConnection cnn = GetConnection();
+			try
 			{
 				cnn.Open();
 				using (SqlTransaction transaction = cnn.BeginTransaction())
@@ -255,6 +256,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				cnn.Close();
 			}
 		}
 		#endregion
