@@ -162,7 +162,8 @@ namespace TalbeFen.DataAccess
 			}
 			// GetConnection hands back the same cached connection every call, so every cached
 			// insert, update and delete command runs on the connection that owns this transaction.
-			using (SqlConnection cn = this.GetConnection()) {
+			SqlConnection cn = this.GetConnection();
+			try {
 				cn.Open();
 				// All three tables are saved under this one transaction, so a failure in any of
 				// them rolls back every row written before it.
@@ -227,6 +228,8 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			} finally {
+				cn.Close();
 			}
 		}
 		// ------------	Employer Table --------------------------------------
