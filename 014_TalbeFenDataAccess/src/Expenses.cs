@@ -21,7 +21,8 @@ namespace TalbeFen.DataAccess
 		private SqlDataAdapter da;
 		/// <summary>
 		/// Reused by several getters. Whichever getter runs first creates it and sets its
-		/// procedure. The later getters only build a new command when this field is null.
+		/// procedure. The later getters build a new command when this field is null or runs
+		/// another procedure.
 		/// </summary>
 		private SqlCommand selectCmd;
 		private SqlCommand insertCmd;
@@ -257,9 +258,8 @@ namespace TalbeFen.DataAccess
 			}
 
 			DsExpense dsExp = new DsExpense();
-			// GetAllCmd returns the cached selectCmd if one already exists. If another getter ran
-			// first, that command's procedure and parameters are used, and the @IncludeNil lookup
-			// can fail.
+			// GetAllCmd returns the cached selectCmd if it already runs this procedure; otherwise
+			// it builds a new one.
 			this.da.SelectCommand = GetAllCmd();
 			this.da.SelectCommand.Parameters["@IncludeNil"].Value = includeNil;
 			// Fills only the "Expense" table. Any TableMappings left by an earlier getter still
@@ -272,6 +272,7 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		private SqlCommand GetAllCmd()
 		{
+			ReleaseSelectCmd("sp_all_Expenses");
 			if (selectCmd == null) 
 			{
 				this.selectCmd = new SqlCommand();
@@ -318,8 +319,9 @@ namespace TalbeFen.DataAccess
 		}
 		private SqlCommand GetAll_With_DescriptionCmd()
 		{
-			// Shares the cached selectCmd. This procedure is set only when no earlier getter has
-			// created it.
+			// Shares the cached selectCmd. It is rebuilt when an earlier getter set another
+			// procedure.
+			ReleaseSelectCmd("sp_all_Expenses_with_ExpenseDescription");
 			if (selectCmd == null) 
 			{
 				this.selectCmd = new SqlCommand();
@@ -363,6 +365,7 @@ namespace TalbeFen.DataAccess
 		}
 		private SqlCommand GetExpenseDescriptionCmd() 
 		{
+			ReleaseSelectCmd("sp_get_ExpenseDescription");
 			if (selectCmd == null) 
 			{
 				this.selectCmd = new SqlCommand();
@@ -405,6 +408,7 @@ namespace TalbeFen.DataAccess
 		}
 		private SqlCommand GetExpenseInfoCmd() 
 		{
+			ReleaseSelectCmd("sp_get_Expense");
 			if (selectCmd == null) 
 			{
 				this.selectCmd = new SqlCommand();
@@ -500,16 +504,17 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		public void Update_Expense(DsExpense dsExp)
 		{
-			// If there are no expense rows, changes to the descriptions alone are not saved
-			// either.
-			if (dsExp.Expense.Count == 0) return;
+			// If there are neither expense rows nor description rows, there is nothing to save.
+			if (dsExp.Expense.Count == 0 && dsExp.ExpenseDescription.Count == 0) return;
 
-			// The using block disposes the shared connection field, but the field keeps the
-			// disposed object. GetConnection does not replace it, so a second call on the same
-			// instance fails when it opens.
-			using (SqlConnection connection = GetConnection()) 
+			DataSet saved = dsExp.Copy();
+
+			// The shared connection is opened here and closed at the end, so later calls on the
+			// same instance can open it again.
+			SqlConnection connection = GetConnection();
+			connection.Open();
+			try
 			{
-				connection.Open();
 
 				using (SqlTransaction transaction = connection.BeginTransaction()) 
 				{
@@ -572,13 +577,19 @@ namespace TalbeFen.DataAccess
 					} 
 					catch 
 					{
-						// Rollback covers both tables, but the DataRows already accepted in the
-						// first table stay marked as saved.
+						// Rollback covers both tables, and the dataset is put back as it was
+						// before the save.
 						transaction.Rollback();
+						dsExp.Clear();
+						dsExp.Merge(saved);
 
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				connection.Close();
 			}
 		}
 		/// <summary>
@@ -675,7 +686,8 @@ namespace TalbeFen.DataAccess
 		private SqlCommand GetTrackIdCmd()
 		{
 			// Always builds a new command and stores it in selectCmd. The command it replaces is
-			// not disposed, and the getters that cache will now find this one.
+			// disposed, and the getters that cache will rebuild their own.
+			ReleaseSelectCmd(null);
 			this.selectCmd = new SqlCommand();
 			this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 
@@ -707,7 +719,7 @@ namespace TalbeFen.DataAccess
 			{
 				expenseNameCmd.Connection.Close();
 			}
-			return (string) expenseNameCmd.Parameters["@ExpenseName"].Value;
+			return expenseNameCmd.Parameters["@ExpenseName"].Value as string;
 		}
 		/// <summary>
 		/// private SqlCommand GetExpenseNameCmd()
@@ -716,6 +728,7 @@ namespace TalbeFen.DataAccess
 		{
 			// Like GetTrackIdCmd, this replaces the shared selectCmd, which affects any getter
 			// that reuses it.
+			ReleaseSelectCmd(null);
 			this.selectCmd = new SqlCommand();
 			this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 
@@ -727,6 +740,20 @@ namespace TalbeFen.DataAccess
 			return selectCmd;
 		}
 		#endregion
+
+		/// <summary>
+		/// Disposes the cached selectCmd and its connection unless it runs the given procedure.
+		/// </summary>
+		private void ReleaseSelectCmd(string commandText)
+		{
+			if (selectCmd != null && selectCmd.CommandText != commandText)
+			{
+				if (selectCmd.Connection != null)
+					selectCmd.Connection.Dispose();
+				selectCmd.Dispose();
+				selectCmd = null;
+			}
+		}
 
 		/// <summary>
 		/// Disposes the resource used by this object.
