@@ -117,9 +117,10 @@ namespace TalbeFen.DataAccess
 			{
 				return;
 			}
-			// The using block disposes the shared connection when the save ends; the cached
+			// The finally block closes the shared connection when the save ends; the cached
 			// commands keep a reference to it, and a later Update reopens that same object.
-			using (SqlConnection cn = GetConnection())
+			SqlConnection cn = GetConnection();
+			try
 			{
 				cn.Open();
 				using (SqlTransaction tran = cn.BeginTransaction())
@@ -167,6 +168,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				cn.Close();
 			}
 		}
 
