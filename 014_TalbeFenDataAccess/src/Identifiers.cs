@@ -249,9 +249,10 @@ namespace TalbeFen.DataAccess
 				return;
 
 
-			// The using block disposes the shared connection at the end. GetConnection keeps
+			// The finally block closes the shared connection at the end. GetConnection keeps
 			// returning that same object, and the cached commands stay bound to it.
-			using( SqlConnection conn = this.GetConnection() )
+			SqlConnection conn = this.GetConnection();
+			try
 			{
 				conn.Open();
 
@@ -295,6 +296,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				conn.Close();
 			}
 
 		}
