@@ -24,8 +24,8 @@ namespace TalbeFen.DataAccess
     /// </summary>
     private SqlConnection   connection;
     /// <summary>
-    /// Shared by all the select helpers. Each getter fills it in only while it is null, so
-    /// whichever getter runs first sets its procedure and parameters.
+    /// Shared by all the select helpers. Each getter rebuilds it when it is null or holds another
+    /// procedure, so it always carries the caller's procedure and parameters.
     /// </summary>
     private SqlCommand      selectCmd;
     private SqlCommand      insertCmd;
@@ -75,12 +75,12 @@ namespace TalbeFen.DataAccess
     }
 
     /// <summary>
-    /// Caches into updateCmd, the same field GetEditCmd fills. The first of the two to run decides
-    /// which procedure the field holds.
+    /// Caches into updateCmd, the same field GetEditCmd fills. Each of the two rebuilds the field
+    /// when it holds the other's procedure.
     /// </summary>
     private SqlCommand GetEditJobLevelCmd()
     {
-      if (updateCmd == null)
+      if (updateCmd == null || updateCmd.CommandText != "sp_upd_JobLevel")
       {
         updateCmd = new SqlCommand();
         updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -123,7 +123,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetJobLevelCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_all_JobLevel")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -567,7 +567,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetAllBaseOnUserJobHandleCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_all_Jobs_BaseOn_UserJobHandle")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -606,7 +606,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetAllCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_all_Jobs")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -650,7 +650,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetAll2Cmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_all_Jobs2")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -707,7 +707,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetTitleInJobCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_TitleInJob")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -750,7 +750,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetJobIdCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_Job_JobId")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -801,7 +801,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetTitleInJob2Cmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_TitleInJob2")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -854,7 +854,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetStageInJob2Cmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_StageInJob2")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -903,7 +903,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetStageInJobCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_StageInJob")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -949,7 +949,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetCheckListInJobCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_CheckListInJob")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -998,7 +998,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetCheckListInJob2Cmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_CheckListInJob2")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1053,7 +1053,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetJobDetailCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_Job")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1280,9 +1280,10 @@ namespace TalbeFen.DataAccess
         return;
       }
 
-      // This is the shared connection every write command was bound to. The using block disposes
+      // This is the shared connection every write command was bound to. The finally block closes
       // it at the end, and later calls reopen the same object.
-      using (SqlConnection conn = this.GetConnection())
+      SqlConnection conn = this.GetConnection();
+      try
       {
         conn.Open();
         // Every command run by the adapter below has this transaction assigned. SqlClient rejects
@@ -1398,6 +1399,10 @@ namespace TalbeFen.DataAccess
           }
         }
       }
+      finally
+      {
+        conn.Close();
+      }
     }
     #endregion
 
@@ -1433,7 +1438,7 @@ namespace TalbeFen.DataAccess
     /// </summary>
     private SqlCommand GetEditCmd()
     {
-      if (updateCmd == null)
+      if (updateCmd == null || updateCmd.CommandText != "sp_upd_Job")
       {
         updateCmd = new SqlCommand();
         updateCmd.Connection = this.GetConnection();
