@@ -213,7 +213,8 @@ namespace TalbeFen.DataAccess
 
 			// All three change commands use this one shared connection, so they can run under the
 			// single transaction opened below.
-			using (SqlConnection cnn = GetConnection())
+			SqlConnection cnn = GetConnection();
+			try
 			{
 				cnn.Open();
 				using (SqlTransaction transaction = cnn.BeginTransaction())
@@ -256,6 +257,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				cnn.Close();
 			}
 		}
 		#endregion
