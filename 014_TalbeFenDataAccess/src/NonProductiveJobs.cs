@@ -121,8 +121,13 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetNPJobIdCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_NonProductiveJob_NPJobId")
 			{
+				if(selectCmd != null)
+				{
+					selectCmd.Connection.Dispose();
+					selectCmd.Dispose();
+				}
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_NonProductiveJob_NPJobId";
@@ -182,8 +187,13 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetAllCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_all_NonProductiveJobs")
 			{
+				if(selectCmd != null)
+				{
+					selectCmd.Connection.Dispose();
+					selectCmd.Dispose();
+				}
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_all_NonProductiveJobs";
@@ -202,7 +212,8 @@ namespace TalbeFen.DataAccess
 				return;
 			}
 			
-			using (SqlConnection conn = this.GetConnection())
+			SqlConnection conn = this.GetConnection();
+			try
 			{
 				conn.Open();
 				using (SqlTransaction tran = conn.BeginTransaction())
@@ -249,6 +260,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				conn.Close();
 			}
 		}
 
