@@ -186,7 +186,8 @@ namespace TalbeFen.DataAccess
             {
                 return;
             }
-            using (SqlConnection myConnection = this.GetConnection())
+            SqlConnection myConnection = this.GetConnection();
+            try
             {
                 myConnection.Open();
                 using (SqlTransaction myTransaction = myConnection.BeginTransaction())
@@ -230,6 +231,10 @@ namespace TalbeFen.DataAccess
                         throw;
                     }
                 }
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
 
@@ -365,7 +370,8 @@ namespace TalbeFen.DataAccess
             {
                 return;
             }
-            using (SqlConnection myConnection = this.GetConnection())
+            SqlConnection myConnection = this.GetConnection();
+            try
             {
                 myConnection.Open();
                 using (SqlTransaction myTransaction = myConnection.BeginTransaction())
@@ -399,6 +405,10 @@ namespace TalbeFen.DataAccess
                         throw;
                     }
                 }
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
 
@@ -526,7 +536,8 @@ namespace TalbeFen.DataAccess
             {
                 return;
             }
-            using (SqlConnection myConnection = this.GetConnection())
+            SqlConnection myConnection = this.GetConnection();
+            try
             {
                 myConnection.Open();
                 using (SqlTransaction myTransaction = myConnection.BeginTransaction())
@@ -602,6 +613,10 @@ namespace TalbeFen.DataAccess
                         throw;
                     }
                 }
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
 
@@ -822,7 +837,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetMaxStatusIdCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ProjectStatus_MaxStatusId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -838,7 +853,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetInsertPStatusCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_ProjectStatus")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = this.GetConnection();
@@ -857,7 +872,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetEditPStatusCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_ProjectStatus")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = this.GetConnection();
@@ -875,7 +890,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetDeletePStatusCmd()
         {
-            if (this.deleteCmd == null)
+            if (this.deleteCmd == null || this.deleteCmd.CommandText != "sp_del_ProjectStatus")
             {
                 this.deleteCmd = new SqlCommand();
                 this.deleteCmd.Connection = this.GetConnection();
@@ -902,7 +917,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetEmployerWorkHourCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Employer_WorkHour_By_DayId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -917,7 +932,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetProIdCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Project_by_CustId_JobId_TitleId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -933,7 +948,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetProjectWaitingAcknowLedgeCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Project_waiting_Acknowledge")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -946,7 +961,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetEditProjectWaitingKnowledgeCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Project_IsAccept")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = this.GetConnection();
@@ -962,7 +977,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetProjectCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Project")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -975,7 +990,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetSchProjectCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_Sch_Project")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1007,7 +1022,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetInsertCmd()
         {
-            if (this.insertCmd == null)
+            if (this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Project")
             {
                 this.insertCmd = new SqlCommand();
                 this.insertCmd.Connection = this.GetConnection();
@@ -1036,7 +1051,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetEditCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Project")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = this.GetConnection();
@@ -1205,7 +1220,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetAllProjectStatusCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_all_ProjectStatus")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1219,7 +1234,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetAllProjectStatus2Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_all_ProjectStatus2")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1233,7 +1248,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetDeleteProjectCmd()
         {
-            if (this.deleteCmd == null)
+            if (this.deleteCmd == null || this.deleteCmd.CommandText != "sp_del_Project")
             {
                 this.deleteCmd = new SqlCommand();
                 this.deleteCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1250,7 +1265,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetSchCustomerCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_Sch_Customer")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1275,7 +1290,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetUpdateIsProjectEndedCmd()
         {
-            if (this.updateCmd == null)
+            if (this.updateCmd == null || this.updateCmd.CommandText != "sp_upd_Project_IsProjectEnded")
             {
                 this.updateCmd = new SqlCommand();
                 this.updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
