@@ -189,7 +189,7 @@ namespace TalbeFen.DataAccess {
         }
 
         private SqlCommand GetAllYearCmd() {
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_PublicHoliday_Year") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_all_PublicHoliday_Year";
@@ -209,7 +209,7 @@ namespace TalbeFen.DataAccess {
         }
 
         private SqlCommand GetAllPublicHolidayCmd() {
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_all_PublicHoliday") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_all_PublicHoliday";
@@ -236,7 +236,7 @@ namespace TalbeFen.DataAccess {
         }
 
         private SqlCommand Get_PublicHolidayCmd() {
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_PublicHoliday_By_Year") {
                 selectCmd = new SqlCommand();
                 // Uses the shared connection that Update also opens and disposes.
                 selectCmd.Connection = this.GetConnection();
@@ -254,7 +254,8 @@ namespace TalbeFen.DataAccess {
         public void Update(DsPublicHoliday dsPH) {
             if (dsPH.PublicHoliday.Count == 0)
                 return;
-            using (SqlConnection conn = GetConnection()) {
+            SqlConnection conn = GetConnection();
+            try {
                 conn.Open();
                 using (SqlTransaction trans = conn.BeginTransaction()) {
                     try {
@@ -284,6 +285,9 @@ namespace TalbeFen.DataAccess {
                         throw;
                     }
                 }
+            }
+            finally {
+                conn.Close();
             }
         }
 
