@@ -81,7 +81,7 @@ namespace TalbeFen.DataAccess {
         }
 
         private SqlCommand GetDescIdCmd() {
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_SettingDesc_DescId") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_get_SettingDesc_DescId";
@@ -103,7 +103,7 @@ namespace TalbeFen.DataAccess {
             finally {
                 cmd.Connection.Close();
             }
-            return (string)cmd.Parameters["@CustomDesc"].Value;
+            return cmd.Parameters["@CustomDesc"].Value as string;
         }
 
         /// <summary>
@@ -150,7 +150,8 @@ namespace TalbeFen.DataAccess {
             if (DsSDesc.SettingDesc.Count == 0)
                 return;
 
-            using (SqlConnection conn = GetConnection()) {
+            SqlConnection conn = GetConnection();
+            try {
                 conn.Open();
                 using (SqlTransaction trans = conn.BeginTransaction()) {
                     try {
@@ -173,6 +174,9 @@ namespace TalbeFen.DataAccess {
                         throw;
                     }
                 }
+            }
+            finally {
+                conn.Close();
             }
         }
 
