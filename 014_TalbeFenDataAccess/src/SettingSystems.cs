@@ -92,7 +92,8 @@ namespace TalbeFen.DataAccess {
 			if(DsSS.SettingSystem.Count==0) {
 				return;
 			}
-			using(SqlConnection conn = GetConnection()) {
+			SqlConnection conn = GetConnection();
+			try {
 				conn.Open();
 				// SqlClient requires every command run on a connection with a pending local
 				// transaction to carry that transaction, so the update command is enlisted before
@@ -118,6 +119,8 @@ namespace TalbeFen.DataAccess {
 						throw;
 					}
 				}
+			} finally {
+				conn.Close();
 			}
 		}
 
