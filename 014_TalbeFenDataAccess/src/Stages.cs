@@ -224,7 +224,8 @@ namespace TalbeFen.DataAccess
                 return;
             }//if (dsStage.Stage.Count	==	0)
 
-            using (SqlConnection connection = GetConnection())
+            SqlConnection connection = GetConnection();
+            try
             {
                 connection.Open();
                 using (SqlTransaction transaction = connection.BeginTransaction())
@@ -266,7 +267,11 @@ namespace TalbeFen.DataAccess
                         throw;
                     }//try catch
                 }//using (SqlTransaction	transaction	=	connection.BeginTransaction())
-            }//using (SqlConnection connection = GetConnection())
+            }
+            finally
+            {
+                connection.Close();
+            }//try finally
         }//Update
             
         private System.Data.SqlClient.SqlCommand GetInsertCmd()
