@@ -104,7 +104,8 @@ namespace TalbeFen.DataAccess
 			if (dsMState.State.Count == 0)
 				return;
 
-			using (SqlConnection conn = GetConnection()) 
+			SqlConnection conn = GetConnection();
+			try
 			{
 				conn.Open();
 
@@ -148,6 +149,10 @@ namespace TalbeFen.DataAccess
                         throw;
                     }
 				}
+			}
+			finally
+			{
+				conn.Close();
 			}
 		}
 
