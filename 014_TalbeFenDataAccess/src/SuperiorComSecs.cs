@@ -16,8 +16,8 @@ namespace TalbeFen.DataAccess
 		private SqlDataAdapter da;
 
 		/// <summary>
-		/// Every select builder in this class shares this one field. Whichever builder runs first
-		/// keeps its procedure and parameters for the rest of the object's life.
+		/// Every select builder in this class shares this one field. A builder that finds another
+		/// procedure there replaces it with its own procedure and parameters.
 		/// </summary>
 		private SqlCommand selectCmd;
 		private SqlCommand updateCmd;
@@ -124,7 +124,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetSelectCompanyCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Company_by_CompId")
 			{
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ComSecConnectionString);
@@ -170,12 +170,20 @@ namespace TalbeFen.DataAccess
 			cmd.Parameters["@IsNonActive"].Value = isNonActive;
 
 			cmd.Connection.Open();
-			return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+			try
+			{
+				return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+			}
+			catch
+			{
+				cmd.Connection.Close();
+				throw;
+			}
 		}
 
 		private SqlCommand GetSelectCompaniesCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Companies")
 			{
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ComSecConnectionString);
@@ -205,7 +213,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetAllPlusNoneCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_Identifier_Include_None")
 			{ 
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ComSecConnectionString);
@@ -216,8 +224,8 @@ namespace TalbeFen.DataAccess
 		}
 
 		/// <summary>
-		/// The result is true when the User table holds at least one row after Fill. Fill adds to
-		/// whatever rows dsus already held, so rows left from an earlier call also count.
+		/// The result is true when the User table holds at least one row after Fill. Rows that
+		/// dsus.User already held are removed before Fill, so only this call's rows count.
 		/// </summary>
 		public bool IsValidUser(DsSuperiorComSec dsus, string loginName, string password)
 		{
@@ -240,6 +248,7 @@ namespace TalbeFen.DataAccess
 			da.SelectCommand.Parameters["@LoginName"].Value = loginName;
 			da.SelectCommand.Parameters["@Password"].Value = password;
 
+			dsus.User.Clear();
 			da.Fill(dsus);
 			
 			//find row
@@ -250,7 +259,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetValidUserCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_User_IsValidUser")
 			{
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ComSecConnectionString);
@@ -291,7 +300,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetCertificateCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyCertificate_by_CompName_upToDate")
 			{
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ComSecConnectionString);
@@ -332,7 +341,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetCompanyDirectorCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_by_CompName_upToDate")
 			{
 				selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ComSecConnectionString);
