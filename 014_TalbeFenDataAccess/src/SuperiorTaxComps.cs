@@ -119,7 +119,15 @@ namespace TalbeFen.DataAccess
       cmd.Parameters["@TaxRefNo1"].Value = taxRefNo1 == null? DBNull.Value:(object) taxRefNo1;
       cmd.Parameters["@TaxRefNo2"].Value = taxRefNo2 == null? DBNull.Value:(object) taxRefNo2;   
       cmd.Connection.Open(); 
-      return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+      try
+      {
+        return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+      }
+      catch
+      {
+        cmd.Connection.Close();
+        throw;
+      }
     }
     
     SqlCommand selectCmd;
@@ -127,12 +135,12 @@ namespace TalbeFen.DataAccess
     /// <summary>
     /// The command is cached in selectCmd, which GetSelectDistinctCmd, GetSelectCompanyDistrictCmd,
     /// GetSelectTaxIdCmd and the by-TaxId getters also use. Each getter builds its own procedure
-    /// only when the field is still null, and otherwise returns whatever command the field already
-    /// holds.
+    /// when the field is null or holds another procedure, and otherwise returns the cached
+    /// command.
     /// </summary>
     private SqlCommand GetSelectCmd()
     {
-      if(selectCmd == null)
+      if(selectCmd == null || selectCmd.CommandText != "sp_get_Personals_By_Distinct_PersonId_Business")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.TaxConnectionString);
@@ -177,12 +185,20 @@ namespace TalbeFen.DataAccess
       cmd.Parameters["@TaxRefNo2"].Value = taxRefNo2 == null? DBNull.Value:(object) taxRefNo2;
       
       cmd.Connection.Open(); 
-      return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+      try
+      {
+        return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+      }
+      catch
+      {
+        cmd.Connection.Close();
+        throw;
+      }
     }
 
     private SqlCommand GetSelectDistinctCmd()
     {
-      if(selectCmd == null)
+      if(selectCmd == null || selectCmd.CommandText != "sp_get_Personals_By_Distinct_PersonId")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.TaxConnectionString);
@@ -220,12 +236,20 @@ namespace TalbeFen.DataAccess
       cmd.Parameters["@TaxRefNo2"].Value = taxRefNo2 == null? DBNull.Value:(object) taxRefNo2;
       
       cmd.Connection.Open(); 
-      return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+      try
+      {
+        return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+      }
+      catch
+      {
+        cmd.Connection.Close();
+        throw;
+      }
     }
 
     private SqlCommand GetSelectCompanyDistrictCmd()
     {
-      if(selectCmd == null)
+      if(selectCmd == null || selectCmd.CommandText != "sp_get_Companies_By_Distinct_PersonId")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.TaxConnectionString);
@@ -266,7 +290,7 @@ namespace TalbeFen.DataAccess
 
     private SqlCommand GetSelectTaxIdCmd()
     {
-      if(selectCmd == null)
+      if(selectCmd == null || selectCmd.CommandText != "sp_get_Personal_TaxId")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.TaxConnectionString);
@@ -308,7 +332,7 @@ namespace TalbeFen.DataAccess
     }
     private SqlCommand GetSelectPerson2Cmd()
     {
-      if(selectCmd == null)
+      if(selectCmd == null || selectCmd.CommandText != "sp_get_Personal_by_TaxId")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.TaxConnectionString);
@@ -339,7 +363,7 @@ namespace TalbeFen.DataAccess
     }
     private SqlCommand GetSelectCompany2Cmd()
     {
-      if(selectCmd == null)
+      if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_by_TaxId")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.TaxConnectionString);
@@ -371,7 +395,7 @@ namespace TalbeFen.DataAccess
     }
     private SqlCommand GetSelectPartnership2Cmd()
     {
-      if(selectCmd == null)
+      if(selectCmd == null || selectCmd.CommandText != "sp_get_Partnership_by_TaxId")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.TaxConnectionString);
