@@ -108,16 +108,16 @@ namespace TalbeFen.DataAccess {
         }
 
         private SqlCommand GetTeamIdCmd() {
-            if (selectCmd == null) {
-                selectCmd = new SqlCommand();
-                selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
-                selectCmd.CommandText = "sp_get_Team_TeamId";
-                selectCmd.Parameters.Add("@TeamName", SqlDbType.VarChar, 500);
-                selectCmd.CommandType = CommandType.StoredProcedure;
-                selectCmd.Parameters.Add("@TeamId", SqlDbType.Int)
+            if (existCmd == null) {
+                existCmd = new SqlCommand();
+                existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
+                existCmd.CommandText = "sp_get_Team_TeamId";
+                existCmd.Parameters.Add("@TeamName", SqlDbType.VarChar, 500);
+                existCmd.CommandType = CommandType.StoredProcedure;
+                existCmd.Parameters.Add("@TeamId", SqlDbType.Int)
                          .Direction = ParameterDirection.Output;
             }
-            return selectCmd;
+            return existCmd;
         }
 
         /// <summary>
@@ -160,7 +160,8 @@ namespace TalbeFen.DataAccess {
             if (dsTeam.Team.Count == 0)
                 return;
 
-            using (SqlConnection conn = GetConnection()) {
+            SqlConnection conn = GetConnection();
+            try {
                 conn.Open();
 
                 using (SqlTransaction trans = conn.BeginTransaction()) {
@@ -191,6 +192,9 @@ namespace TalbeFen.DataAccess {
                         throw;
                     }
                 }
+            }
+            finally {
+                conn.Close();
             }
         }
 
