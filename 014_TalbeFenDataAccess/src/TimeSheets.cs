@@ -10,8 +10,8 @@ namespace TalbeFen.DataAccess
 	/// Data access for timesheet entries, expenses, reminders and project allocations, all through
 	/// stored procedures. Each instance caches at most one command per role (select, insert,
 	/// update, delete), so an instance should serve one kind of call. After the first select call,
-	/// every other Get method returns that same cached command. Its procedure name and parameters
-	/// do not change.
+	/// most other Get methods return that same cached command, and its procedure name and
+	/// parameters do not change.
 	/// </summary>
 	public class TimeSheets : IDisposable
 	{
@@ -62,13 +62,18 @@ namespace TalbeFen.DataAccess
 		#region GetConnection
 		/// <summary>
 		/// Creates the connection once and returns the same instance afterwards. A disposed
-		/// SqlConnection is not set back to null here, so later callers get the disposed object.
+		/// SqlConnection is not set back to null here; its connection string is restored so later
+		/// callers can open it again.
 		/// </summary>
 		private SqlConnection GetConnection()
 		{
 			if (connection == null)
 			{
 				connection = new SqlConnection(MyConfiguration.ConnectionString);
+			}
+			else if (string.IsNullOrEmpty(connection.ConnectionString))
+			{
+				connection.ConnectionString = MyConfiguration.ConnectionString;
 			}
 			return connection;
 		}
@@ -232,7 +237,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetTotalTaskCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_TimeSheet_TotalTask")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -364,7 +369,8 @@ namespace TalbeFen.DataAccess
 		/// <summary>
 		/// The command is cached in updateCmd. GetEditTimeSheetCmd, GetEditTimeSheetExpenseCmd,
 		/// GetEditReminderCmd and GetEditHandleByAllocateCmd use the same field, so the first one
-		/// called on an instance decides what that field holds.
+		/// called on an instance decides what that field holds, except that GetEditTimeSheetCmd
+		/// replaces a command for another procedure.
 		/// </summary>
 		private SqlCommand GetUpdateIsCompletedCmd()
 		{
@@ -597,11 +603,11 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetAllCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_TimeSheet_by_UserId" || !selectCmd.Parameters.Contains("@EndDate"))
 			{
 				// The same procedure as GetAllTestCmd, but with date parameters added. A cached
-				// command from the other method would lack @StartDate and @EndDate, and the
-				// indexer would throw.
+				// command from another reader, which lacks @StartDate and @EndDate, is replaced
+				// here.
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_TimeSheet_by_UserId";
@@ -870,7 +876,7 @@ namespace TalbeFen.DataAccess
 			}
 
 			// The using block disposes the shared connection at the end. The cached commands still
-			// reference it and would not work on a later call without new commands.
+			// reference it, and GetConnection makes it usable again on a later call.
 			using (SqlConnection conn = this.GetConnection())
 			{
 				conn.Open();
@@ -1091,7 +1097,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetEditTimeSheetCmd()
 		{
-			if (updateCmd == null)
+			if (updateCmd == null || updateCmd.CommandText != "sp_upd_TimeSheet")
 			{
 				updateCmd = new SqlCommand();
 				updateCmd.Connection = this.GetConnection();
