@@ -138,9 +138,14 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		private SqlCommand GetTitleIdCmd()
 		{
-			// GetTitleIdCmd and GetAllCmd share the cached selectCmd. Whichever getter runs first
-			// decides which procedure and parameters it has, so calling the other one afterwards
-			// on the same instance fails when it looks up its parameter.
+			// GetTitleIdCmd and GetAllCmd share the cached selectCmd, so each getter rebuilds it
+			// when it holds the other procedure.
+			if (selectCmd != null && selectCmd.CommandText != "sp_get_Title_TitleId")
+			{
+				selectCmd.Connection.Dispose();
+				selectCmd.Dispose();
+				selectCmd = null;
+			}
 			if (selectCmd == null) 
 			{
 				this.selectCmd = new SqlCommand();
@@ -240,6 +245,12 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		private SqlCommand GetAllCmd()
 		{
+			if (selectCmd != null && selectCmd.CommandText != "sp_all_Titles")
+			{
+				selectCmd.Connection.Dispose();
+				selectCmd.Dispose();
+				selectCmd = null;
+			}
 			if (selectCmd == null) 
 			{
 				this.selectCmd = new SqlCommand();
@@ -264,9 +275,10 @@ namespace TalbeFen.DataAccess
 			// transaction.
 			if (dsTitle.Title.Count == 0) return;
 
-			// Disposing this connection at the end of the block leaves the cached field pointing
-			// at a disposed object, so a later Update on the same instance cannot reopen it.
-			using (SqlConnection connection = GetConnection()) 
+			// The cached connection is closed, not disposed, at the end so that a later Update
+			// on the same instance can reopen it.
+			SqlConnection connection = GetConnection();
+			try
 			{
 				connection.Open();
 
@@ -313,6 +325,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				connection.Close();
 			}
 		}
 		/// <summary>
