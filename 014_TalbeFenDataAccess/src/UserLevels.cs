@@ -180,7 +180,8 @@ namespace TalbeFen.DataAccess
 			if (dsUserLevel.UserLevel.Count == 0)
 				return;
 
-			using (SqlConnection conn = GetConnection()) 
+			SqlConnection conn = GetConnection();
+			try
 			{
 				conn.Open();
 
@@ -226,6 +227,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				conn.Close();
 			}
 		}
 
