@@ -165,6 +165,21 @@ namespace TalbeFen.DataAccess
 				this.connection = new SqlConnection(MyConfiguration.ConnectionString);
 			return this.connection;
 		}
+
+		/// <summary>
+		/// A cached command built for a different procedure is released, keeping the shared
+		/// connection, so the caller builds its own. Returns true when a command must be built.
+		/// </summary>
+		private bool NeedsBuild(ref SqlCommand cmd, string commandText)
+		{
+			if (cmd != null && cmd.CommandText != commandText)
+			{
+				if (cmd.Connection != null && cmd.Connection != this.connection) cmd.Connection.Dispose();
+				cmd.Dispose();
+				cmd = null;
+			}
+			return cmd == null;
+		}
 		#endregion
 
 		#region UserJobHandle
@@ -190,7 +205,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetUserJobHandleCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_UserJobHandle"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -370,7 +385,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetPrivilegeIdCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_User_PrivilegeId"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -404,7 +419,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetTimeScaleCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_User_TimeScale"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -432,7 +447,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetSchUserCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_Sch_User"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -458,7 +473,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetUserByPrivilegeCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_User_by_Privilege"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -482,7 +497,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetUserByAllPrivilegeCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_User_by_AllPrivilege"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -506,7 +521,8 @@ namespace TalbeFen.DataAccess
 			if (dsUserDetails.EMainMenu.Count == 0 && 
 				dsUserDetails.EMainNavBar.Count == 0) return;
 
-			using (SqlConnection conn = this.GetConnection())
+			SqlConnection conn = this.GetConnection();
+			try
 			{
 				conn.Open();
 				using (SqlTransaction tran = conn.BeginTransaction())
@@ -564,6 +580,10 @@ namespace TalbeFen.DataAccess
 						throw;
 					}
 				}
+			}
+			finally
+			{
+				conn.Close();
 			}
 		}
 		
@@ -782,7 +802,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand Get_EMain_By_UserIdCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_EMain_By_UserId"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = this.GetConnection();
@@ -811,7 +831,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetRestrictItemsCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_User_Restriction_Items"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = this.GetConnection();
@@ -853,14 +873,22 @@ namespace TalbeFen.DataAccess
 			cmd.Connection.Open();
 			// CloseConnection ties the connection's lifetime to the reader, so the caller must
 			// close or dispose the reader to release the connection.
-			SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-			return dr;
+			try
+			{
+				SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+				return dr;
+			}
+			catch
+			{
+				cmd.Connection.Close();
+				throw;
+			}
 		}
 
 		private SqlCommand GetMainMenuCmd()
 		{
 			
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_MainMenu_By_UserId"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = this.GetConnection();
@@ -900,14 +928,22 @@ namespace TalbeFen.DataAccess
 			cmd.Connection.Open();
 			// Closing the returned reader also closes the connection, because the reader was
 			// opened with CloseConnection.
-			SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-			return dr;
+			try
+			{
+				SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+				return dr;
+			}
+			catch
+			{
+				cmd.Connection.Close();
+				throw;
+			}
 		}
 
 		private SqlCommand Get_MainNavBarCmd()
 		{
 			
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_MainNavBar_By_UserId"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = this.GetConnection();
@@ -932,7 +968,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetUserInfoCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_User_by_UserId"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -968,7 +1004,7 @@ namespace TalbeFen.DataAccess
 		private SqlCommand GetUserBelongCmd()
 		{
 			
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_UserBelong"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1004,7 +1040,7 @@ namespace TalbeFen.DataAccess
 		private SqlCommand GetUserSubOrdinateCmd()
 		{
 			
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_UserSubOrdinate"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1047,7 +1083,7 @@ namespace TalbeFen.DataAccess
 		private SqlCommand GetUserSubOrdinateInfoCmd()
 		{
 			
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_get_UserSubOrdinateInfo"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1085,7 +1121,7 @@ namespace TalbeFen.DataAccess
 		#region Function - GetSelectAll2Cmd
 		private SqlCommand GetSelectAll2Cmd()
 		{
-			if (this.selectAllCmd == null)
+			if (this.NeedsBuild(ref this.selectAllCmd, "sp_all_User2"))
 			{
 				this.selectAllCmd = new SqlCommand();
 				this.selectAllCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1102,7 +1138,7 @@ namespace TalbeFen.DataAccess
 		#region Get SelectAllCmd
 		private SqlCommand GetSelectAllCmd()
 		{
-			if (this.selectAllCmd == null)
+			if (this.NeedsBuild(ref this.selectAllCmd, "sp_all_User"))
 			{
 				this.selectAllCmd = new SqlCommand();
 				this.selectAllCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1156,6 +1192,7 @@ namespace TalbeFen.DataAccess
 			// A null DataSet is replaced with a local one, so validation still works, but the
 			// caller cannot see the loaded user or version rows.
 			if (dsus==null) dsus = new DsUser();
+			dsus.User.Clear();
 			da.TableMappings.Clear();
 			da.TableMappings.Add("Table", "User");
 			// The procedure returns two result sets. The first goes to User and the second to
@@ -1175,7 +1212,7 @@ namespace TalbeFen.DataAccess
 		#region Function - GetValidUserCmd
 		private SqlCommand GetValidUserCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.NeedsBuild(ref this.selectCmd, "sp_chk_User_IsValidUser"))
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -1295,7 +1332,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetUpdatePasswordCmd()
 		{
-			if (this.updateCmd == null)
+			if (this.NeedsBuild(ref this.updateCmd, "sp_upd_User_Password"))
 			{
 				this.updateCmd = new SqlCommand();
 				this.updateCmd.Connection			= new SqlConnection(MyConfiguration.ConnectionString);
@@ -1357,7 +1394,7 @@ namespace TalbeFen.DataAccess
 
 		private SqlCommand GetUpdateShowWorkTimeOnlyCmd()
 		{
-			if (this.updateCmd == null)
+			if (this.NeedsBuild(ref this.updateCmd, "sp_upd_User_ShowWorkTimeOnly"))
 			{
 				this.updateCmd = new SqlCommand();
 				// This command uses its own connection rather than the shared one, so it runs
@@ -1383,7 +1420,8 @@ namespace TalbeFen.DataAccess
 			if (ds_user.User.Count == 0)
 				return;
 
-			using (SqlConnection conn = this.GetConnection())
+			SqlConnection conn = this.GetConnection();
+			try
 			{
 				conn.Open();
 				using (SqlTransaction tran = conn.BeginTransaction())
@@ -1537,6 +1575,10 @@ namespace TalbeFen.DataAccess
 					}
 				}
 			}
+			finally
+			{
+				conn.Close();
+			}
 		}
 		#region User
 		private SqlCommand GetUser_InsertCmd()
@@ -1588,7 +1630,7 @@ namespace TalbeFen.DataAccess
 		
 		private SqlCommand GetUser_EditCmd()
 		{
-			if (this.updateCmd == null)
+			if (this.NeedsBuild(ref this.updateCmd, "sp_upd_User"))
 			{
 				this.updateCmd = new SqlCommand();
 				this.updateCmd.Connection		= this.GetConnection();
