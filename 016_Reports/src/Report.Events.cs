@@ -138,6 +138,8 @@ namespace Reports
         {
             // The division is done in decimal before rounding, so the result matches the designer
             // expression, such as 1500 / 1200 * 100 giving 125.00.
+            if ((decimal)StiReport.ChangeType(Text30_Sum2.GetValue(), typeof(decimal), true) == 0)
+                return Text30.TextFormat.Format(CheckExcelValue(sender, "-" + "\r\n"));
             return Text30.TextFormat.Format(CheckExcelValue(sender, System.Math.Round((decimal)StiReport.ChangeType(Text30_SumDistinct1.GetValue(), typeof(decimal), true) / (decimal)StiReport.ChangeType(Text30_Sum2.GetValue(), typeof(decimal), true) * 100, 2) + "\r\n"));
         }
 
