@@ -206,7 +206,8 @@ namespace TalbeFen.DataAccess
 
 			// This opens the shared connection. The cached commands are bound to it, so they can
 			// join the transaction begun here.
-			using( SqlConnection con = this.GetConnection() )
+			SqlConnection con = this.GetConnection();
+			try
 			{
 				con.Open();
 				using( SqlTransaction trans = con.BeginTransaction() )
@@ -254,12 +255,16 @@ namespace TalbeFen.DataAccess
 					}
 				}
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 		
 		private SqlCommand GetInsertInCmd()
 		{
-			// The command is built once and cached in insertCmd; later calls return it unchanged.
-			if( insertCmd == null )
+			// The command is cached in insertCmd; later calls return it unless it runs another procedure.
+			if( insertCmd == null || insertCmd.CommandText != "sp_add_DispatchIn" )
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnection();
@@ -295,7 +300,7 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		private SqlCommand GetEditInCmd()
 		{
-			if (updateCmd == null)
+			if (updateCmd == null || updateCmd.CommandText != "sp_upd_DispatchIn")
 			{
 				updateCmd = new SqlCommand();
 				updateCmd.Connection = GetConnection();
@@ -332,7 +337,7 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		private SqlCommand GetDeleteInCmd()
 		{
-			if (deleteCmd == null)
+			if (deleteCmd == null || deleteCmd.CommandText != "sp_del_DispatchIn")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = GetConnection();
@@ -364,7 +369,8 @@ namespace TalbeFen.DataAccess
 				
 			// This follows the same transaction pattern as Update_DispatchIn, applied to the
 			// DispatchOut table.
-			using( SqlConnection con = this.GetConnection() )
+			SqlConnection con = this.GetConnection();
+			try
 			{
 				con.Open();
 				using( SqlTransaction trans = con.BeginTransaction() )
@@ -401,13 +407,17 @@ namespace TalbeFen.DataAccess
 					}
 				}
 			}
+			finally
+			{
+				con.Close();
+			}
 		}
 		
 		private SqlCommand GetInsertOutCmd()
 		{
-			// The result is cached in insertCmd; once the field is set, the existing command is
-			// returned.
-			if( insertCmd == null )
+			// The result is cached in insertCmd; once the field holds this procedure, the existing
+			// command is returned.
+			if( insertCmd == null || insertCmd.CommandText != "sp_add_DispatchOut" )
 			{
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = this.GetConnection();
@@ -443,7 +453,7 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		private SqlCommand GetEditOutCmd()
 		{
-			if (updateCmd == null)
+			if (updateCmd == null || updateCmd.CommandText != "sp_upd_DispatchOut")
 			{
 				updateCmd = new SqlCommand();
 				updateCmd.Connection = GetConnection();
@@ -479,7 +489,7 @@ namespace TalbeFen.DataAccess
 		/// </summary>
 		private SqlCommand GetDeleteOutCmd()
 		{
-			if (deleteCmd == null)
+			if (deleteCmd == null || deleteCmd.CommandText != "sp_del_DispatchOut")
 			{
 				deleteCmd = new SqlCommand();
 				deleteCmd.Connection = GetConnection();
