@@ -57,7 +57,7 @@ namespace TalbeFen.DataAccess {
 			return (int)(cmd.Parameters["@MaxFolderId"].Value);
 		}
 		private SqlCommand GetMaxFolderIdCmd() {
-			if(selectCmd == null) {
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MailFolder_Max") {
 				// 初始化command
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -82,7 +82,7 @@ namespace TalbeFen.DataAccess {
 		}
 
 		private SqlCommand GetAllRecipientCmd() {
-			if(selectCmd == null) {
+			if(selectCmd == null || selectCmd.CommandText != "sp_all_Recipients") {
 				// 初始化command
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -108,7 +108,7 @@ namespace TalbeFen.DataAccess {
 			return (int)(cmd.Parameters["@TotalNewEmail"].Value);
 		}
 		private SqlCommand GetTotalNewEMailCmd() {
-			if(selectCmd == null) {
+			if(selectCmd == null || selectCmd.CommandText != "sp_chk_TotalNewEmail") {
 				// 初始化command
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -177,7 +177,7 @@ namespace TalbeFen.DataAccess {
 			return dsMail;
 		}
 		private SqlCommand GetMailCmd() {
-			if(selectCmd == null) {
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Mail") {
 				// 初始化command
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -193,7 +193,8 @@ namespace TalbeFen.DataAccess {
 			if(dsMail.MailFolder.Count==0) {
 				return;
 			}
-			using(SqlConnection conn = GetConnection()) {
+			SqlConnection conn = GetConnection();
+			try {
 				conn.Open();
 				using(SqlTransaction tran = conn.BeginTransaction()) {
 					try {
@@ -225,10 +226,12 @@ namespace TalbeFen.DataAccess {
 						throw;
 					}
 				}
+			} finally {
+				conn.Close();
 			}
 		}
 		private SqlCommand GetAddMailFolderCmd() {
-			if(insertCmd == null) {
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_MailFolder") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnection();
 				insertCmd.CommandText = "sp_add_MailFolder";
@@ -243,7 +246,7 @@ namespace TalbeFen.DataAccess {
 			return insertCmd;
 		}
 		private SqlCommand GetEditMailFolderCmd() {
-			if(updateCmd == null) {
+			if(updateCmd == null || updateCmd.CommandText != "sp_upd_MailFolder") {
 				updateCmd = new SqlCommand();
 				updateCmd.Connection = GetConnection();
 				updateCmd.CommandText = "sp_upd_MailFolder";
@@ -276,7 +279,8 @@ namespace TalbeFen.DataAccess {
 		public void Update(DsMail dsMail) {
 			// Unlike the other saves, this one has no empty check. It opens a connection and a
 			// transaction even when neither table has changes.
-			using(SqlConnection conn = GetConnection()) {
+			SqlConnection conn = GetConnection();
+			try {
 				conn.Open();
 				using(SqlTransaction tran = conn.BeginTransaction()) {
 					try {
@@ -312,11 +316,13 @@ namespace TalbeFen.DataAccess {
 						throw;
 					}
 				}
+			} finally {
+				conn.Close();
 			}
 		}
 
 		private SqlCommand GetInsertMailsCmd() {
-			if(insertCmd == null) {
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_MailMessage") {
 				insertCmd = new SqlCommand();
 				insertCmd.Connection = GetConnection();
 				insertCmd.CommandText = "sp_add_MailMessage";
@@ -350,7 +356,7 @@ namespace TalbeFen.DataAccess {
 		}
 
 		private SqlCommand GetEditMailsCmd() {
-			if(updateCmd == null) {
+			if(updateCmd == null || updateCmd.CommandText != "sp_upd_MailMessage") {
 				updateCmd = new SqlCommand();
 				updateCmd.Connection = GetConnection();
 				updateCmd.CommandText = "sp_upd_MailMessage";
