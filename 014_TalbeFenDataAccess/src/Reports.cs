@@ -129,12 +129,12 @@ namespace TalbeFen.DataAccess
         }
 
         /// <summary>
-        /// Builds the command only when none exists yet. Values are set per call by the caller, so
-        /// a cached command is reused with new values.
+        /// Builds the command when none exists yet or it runs another report. Values are set per
+        /// call by the caller, so a cached command is reused with new values.
         /// </summary>
         private SqlCommand GetRptJobPerformanceSummaryCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_JobPerformanceSummary")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -193,7 +193,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptProjectListingCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_ProjectListing")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -239,7 +239,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptDispatchSummaryCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_DispatchSummary")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -285,7 +285,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptProjectHandleByAllocateCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_ProjectHandleByAllocate")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -350,7 +350,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptTimeSheetCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_TimeSheet")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -402,7 +402,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptTimeSheetSummaryCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_TimeSheetSummary")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -453,7 +453,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptExpensesClaimFormCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_ExpensesClaimForm")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -497,7 +497,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptTimeSheetDetailCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_TimeSheetDetail")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -541,7 +541,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptTimeSheetShortTimeCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_TimeSheetShortTime")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -591,7 +591,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptTalbeFenBillingCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_TalbeFenBilling")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -636,7 +636,7 @@ namespace TalbeFen.DataAccess
 
         private SqlCommand GetRptExpenseScheduleCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_print_ExpenseSchedule")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
