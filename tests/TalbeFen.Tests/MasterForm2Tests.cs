@@ -459,11 +459,18 @@ namespace TalbeFen.Tests
 					Ui.Click(f, "btnEdit");
 					ui.When<frmViewRTF>(v => { Assert.Equal("Header " + run, Ui.Get<RichTextBox>(v, "richTextBox1").Text.TrimEnd()); Ui.Click(v, "btnCancel"); });
 					Ui.Click(f, "btnRtfHeader");
+					// An employer added next, its header never opened, starts without this one's.
+					Ui.Click(f, "btnCancel");
+					Ui.Click(f, "btnAdd");
+					Ui.Fill(f, "txtEmpName", emp + " B");
+					Ui.Click(f, "btnSave");
 					f.Close();
 				});
 				using (frmEmployer f = new frmEmployer()) f.ShowDialog();
 			});
-			Assert.Contains("Header " + run, (string)Rows.Find(info.All_Employers(false, false).Employer, "EmpName", emp)["RtfHeader"]);
+			DsEmployer saved = info.All_Employers(false, false);
+			Assert.Contains("Header " + run, (string)Rows.Find(saved.Employer, "EmpName", emp)["RtfHeader"]);
+			Assert.Equal("", Rows.Find(saved.Employer, "EmpName", emp + " B")["RtfHeader"]);
 		}
 	}
 }
