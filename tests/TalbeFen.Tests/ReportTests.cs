@@ -232,6 +232,11 @@ namespace TalbeFen.Tests
 						Rows.Add(ds.Tables["ProjectInfo2"], "ProId", 1, "UserId", 2, "UserName", "Bob", "CustId", 1, "CustName", "Acme", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
 							"StatusName", "Open", "EstimateHour", 10m, "BillAmt", 1000m, "OriBillAmt", 1000m, "NormalHour", 3m, "OTHour", 0m, "PHHour", 0m, "PHOTHour", 0m,
 							"TotalHour", 3m, "TalbeFenAmt", 150m, "RecoveryRate", 15m);
+						// A title with no TalbeFen amount yet has no recovery %.
+						if (name == "JobPerformanceSummary_ByCustomer")
+							Rows.Add(ds.Tables["ProjectInfo2"], "ProId", 3, "UserId", 2, "UserName", "Bob", "CustId", 3, "CustName", "Gamma", "JobId", 1, "JobName", "Audit", "TitleId", 1, "TitleName", "Tax",
+								"StatusName", "Open", "EstimateHour", 1m, "BillAmt", 300m, "OriBillAmt", 300m, "NormalHour", 0m, "OTHour", 0m, "PHHour", 0m, "PHOTHour", 0m,
+								"TotalHour", 0m, "TalbeFenAmt", 0m, "RecoveryRate", 0m);
 					}, "lblJob", "Job", "lblTitle", "Title", "printDate", "01-Feb-2024", "lblFromDateToDate", "From : 01-Jan-2024 To : 31-Jan-2024",
 						"lblJobStr", "All jobs", "lblStatusStr", "All", "lblInclusiveStr", "");
 					if (name == "JobPerformanceSummary_ByUser")
@@ -248,7 +253,8 @@ namespace TalbeFen.Tests
 						// Grouped by customer, job and title; the recovery % is the distinct billing over the TalbeFen amount.
 						AssertInOrder(Texts(report), "Job Performance Summary", "Acme", "1.", "Audit", "Tax", "Open", "10.00", "6.00", "7.00", "1.00", "700.00",
 							"70.00", "1,000.00", "Alice", "3.00", "3.00", "150.00", "15.00", "1,000.00", "Bob", "10.00", "1.00", "9.00", "850.00", "1,000.00", "117.65\r\n",
-							"Beta", "1.", "Audit", "Fees", "Open", "5.00", "2.00", "2.00", "200.00", "50.00", "400.00", "Alice", "2.00", "2.00", "200.00", "400.00", "200\r\n");
+							"Beta", "1.", "Audit", "Fees", "Open", "5.00", "2.00", "2.00", "200.00", "50.00", "400.00", "Alice", "2.00", "2.00", "200.00", "400.00", "200\r\n",
+							"Gamma", "Bob", "-\r\n");
 					}
 					break;
 				default:
