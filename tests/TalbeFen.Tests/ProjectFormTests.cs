@@ -21,17 +21,22 @@ namespace TalbeFen.Tests
 		public ProjectFormTests() { Database.Use(); }
 
 		/// <summary>A user picked in frmProjectHandleBy: searched by name, no membership (so
-		/// frmDialog01 asks), charged 80 an hour.</summary>
-		static void AddHandleBy(Ui ui, string name)
+		/// frmDialog01 asks), charged 80 an hour; then, if given, another user picked whose
+		/// membership choice is cancelled.</summary>
+		static void AddHandleBy(Ui ui, string name, string cancelled = null)
 		{
 			ui.When<frmProjectHandleBy>(h =>
 			{
 				Ui.Click(h, "btnbrUser");
+				if (cancelled != null) Ui.Click(h, "btnbrUser");
 				Ui.Fill(h, "txtChargePerHour", "80");
 				Ui.Click(h, "btnSave");
 			});
-			ui.When<frmSchUser>(u => { Ui.Fill(u, "txtUserName", name); Ui.Click(u, "btnSearch"); Ui.Click(u, "btnOK"); });
-			ui.When<frmDialog01>(d => Ui.Click(d, "btnOK"));
+			foreach (string user in new[] { name, cancelled }.Where(n => n != null))
+			{
+				ui.When<frmSchUser>(u => { Ui.Fill(u, "txtUserName", user); Ui.Click(u, "btnSearch"); Ui.Click(u, "btnOK"); });
+				ui.When<frmDialog01>(d => Ui.Click(d, user == name ? "btnOK" : "btnCancel"));
+			}
 		}
 
 		#region frmProject and frmSchProject
@@ -59,7 +64,8 @@ namespace TalbeFen.Tests
 					// One user at a time: a dialog waited for is handed to the next form of its type.
 					AddHandleBy(ui, "Lead " + run);
 					Ui.Click(p, "btnAddHandleBy");
-					AddHandleBy(ui, "Helper " + run);
+					// The lead picked again for the helper, its membership choice cancelled: the helper stays.
+					AddHandleBy(ui, "Helper " + run, "Lead " + run);
 					Ui.Click(p, "btnAddHandleBy");
 					Ui.Click(p, "btnSave");
 				});
