@@ -299,6 +299,11 @@ namespace TalbeFen.Tests
 						new[] { scheduler.Views.DayView.WorkTime.Start, scheduler.Views.DayView.WorkTime.End });
 					AddOnScheduler(ui, ts, w, 9, 0, 10, 0);
 					Assert.Equal("1", Ui.Get<Control>(ts, "lblTotalTask").Text);
+					// Made a leave day, it is frozen when shown again, as without a lock.
+					Ui.Get<CheckEdit>(ts, "chkIsLeave").Checked = true;
+					Go(ts, Monday);
+					Go(ts, Tuesday);
+					Assert.Null(scheduler.ContextMenuStrip);
 					ts.Close();
 
 					// A user whose own lock is a week back: that day is frozen for him.
