@@ -21,7 +21,7 @@ int GdipDisposeImage(void *image);
 #define SHGFI_SMALLICON 0x001
 #define SHGFI_ICON 0x100
 
-/* As frmTimeSheet.6.cs declares it: sequential, ANSI strings (UTF-8 under Mono), iIcon an IntPtr. */
+/* As frmTimeSheet.LeaveAndHolidays.cs declares it: sequential, ANSI strings (UTF-8 under Mono), iIcon an IntPtr. */
 typedef struct {
     void *hIcon;
     intptr_t iIcon;
