@@ -27,9 +27,9 @@ case "${1:-test}" in
     bash db/load.sh --keep
     build
     if [ -f stubs/SqlServer/start.sh ]; then bash stubs/SqlServer/start.sh; fi
-    exe=007_TalbeFen/bin/Debug/net48/TalbeFen.exe
+    exe=TalbeFen/bin/Debug/net48/TalbeFen.exe
     # The attachments' root on the server machine: two folder levels above the program.
-    mkdir -p 007_TalbeFen/bin/Debug/TalbeFenAttachment
+    mkdir -p TalbeFen/bin/Debug/TalbeFenAttachment
     if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
     ;;
   *) echo "usage: $0 test|start" >&2; exit 2 ;;
