@@ -268,7 +268,7 @@ namespace TalbeFen
             foreach (System.IO.FileInfo file in myDir.GetFiles())
             {
                 // Add Icon for ListView
-                Win32.SHGetFileInfo(file.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), 0x101);
+                Win32.SHGetFileInfo(file.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), Win32.SHGFI_ICON | Win32.SHGFI_SMALLICON);
                 System.Drawing.Icon _icon = System.Drawing.Icon.FromHandle(shfi.hIcon);
                 comunalItem = new ListViewItem(file.Name);
                 bool isExist = false;
@@ -412,7 +412,7 @@ namespace TalbeFen
                         return;
                     }
 
-                    Win32.SHGetFileInfo(Attach.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), 0x101);
+                    Win32.SHGetFileInfo(Attach.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), Win32.SHGFI_ICON | Win32.SHGFI_SMALLICON);
                     System.Drawing.Icon _icon = System.Drawing.Icon.FromHandle(shfi.hIcon);
                     comunalItem = new ListViewItem(Attach.Name);
 
@@ -732,7 +732,7 @@ namespace TalbeFen
                 // extension check.
                 string fileName = Attach.Extension.Length > 0 ? Attach.Name.Replace(Attach.Extension, "") : Attach.Name;
 
-                Win32.SHGetFileInfo(Attach.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), 0x101);
+                Win32.SHGetFileInfo(Attach.FullName, 0, ref shfi, (uint)Marshal.SizeOf(shfi), Win32.SHGFI_ICON | Win32.SHGFI_SMALLICON);
                 System.Drawing.Icon _icon = System.Drawing.Icon.FromHandle(shfi.hIcon);
                 comunalItem = new ListViewItem(Attach.Name);
 
