@@ -136,7 +136,7 @@ namespace TalbeFen.DataAccess
 			}
 
 			// A DBNull return value would make the int cast throw.
-			return (1 == (int)cmd.Parameters["@Return"].Value ? true : false);
+			return (1 == (int)cmd.Parameters["@Return"].Value);
 		}
 
 		private SqlCommand GetHaveLinkCmd()

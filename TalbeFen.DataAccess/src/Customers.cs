@@ -180,7 +180,7 @@ namespace TalbeFen.DataAccess
 			// The stored procedure's return value decides the result. Only 1 counts as success,
 			// and any other value gives false. The cast assumes the procedure always returns an
 			// integer.
-			bool isSuccess = (int)transferCustCmd.Parameters["@Return"].Value == 1 ? true : false;;
+			bool isSuccess = (int)transferCustCmd.Parameters["@Return"].Value == 1;
 
 			return isSuccess;
 		}
@@ -254,7 +254,7 @@ namespace TalbeFen.DataAccess
 			}
 
 			// 1 means the delete succeeded, and every other return value gives false.
-			bool isSuccess = (int)deleteCmd.Parameters["@Return"].Value == 1 ? true : false;
+			bool isSuccess = (int)deleteCmd.Parameters["@Return"].Value == 1;
 			return isSuccess;
 		}
 
@@ -526,7 +526,7 @@ namespace TalbeFen.DataAccess
 
 			// A return value of 1 means a customer with this name exists. Any other value means it
 			// does not.
-			return (int)existCustNameCmd.Parameters["@Return"].Value == 1 ? true : false;
+			return (int)existCustNameCmd.Parameters["@Return"].Value == 1;
 		}
 
 		//-------------------------------------------------
@@ -548,7 +548,7 @@ namespace TalbeFen.DataAccess
 
 			// This overload checks the name together with the reference number, through a separate
 			// procedure.
-			return (int)existCustNameCmd.Parameters["@Return"].Value == 1 ? true : false;
+			return (int)existCustNameCmd.Parameters["@Return"].Value == 1;
 		}
 
 		private SqlCommand GetExistCustNameOnlyCmd()
@@ -597,7 +597,7 @@ namespace TalbeFen.DataAccess
 
 			// A return value of 1 means the customer is in the system. Any other value gives
 			// false.
-			return (int)existInSystemCmd.Parameters["@Return"].Value == 1 ? true : false;
+			return (int)existInSystemCmd.Parameters["@Return"].Value == 1;
 		}
 
 		private SqlCommand GetExistInSystemCmd()

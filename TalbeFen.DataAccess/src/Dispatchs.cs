@@ -175,7 +175,7 @@ namespace TalbeFen.DataAccess
 			}
 			// The return parameter is filled once ExecuteNonQuery completes, so it can still be
 			// read after Close. If the value were DBNull, the int cast would throw.
-			return (1 == (int)cmd.Parameters["@Return"].Value ? true : false);
+			return (1 == (int)cmd.Parameters["@Return"].Value);
 		}
 
 		private SqlCommand GetExistInDispatchOutCmd()
