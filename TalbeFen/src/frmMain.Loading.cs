@@ -449,9 +449,7 @@ namespace TalbeFen
                     totalNewEmail = 0;
                     totalAlertEmail = 0;
                     barButtonEMail.Caption = "Mail";
-                    frmMain frmlogin = new frmMain();
 
-                    dsCurrentUser = new TalbeFen.Common.DsUser();
                     dsCurrentUser = frm.dsuser;
 
                     // Open child windows are closed before reloading, because they were built with
