@@ -109,16 +109,16 @@ namespace TalbeFen
             // write back to the database.
             if (! isLoadingData_Leave)
             {
-                // A fill type of 0 edits the calendar appointment; any other value edits the
-                // current row of the hourly list.
-                if (selectedFillTypeId == 0) //by Calendar
-                {
-                    UpdateLeaveName();
-                    return;
-                }
-
                 try
                 {
+                    // A fill type of 0 edits the calendar appointment; any other value edits the
+                    // current row of the hourly list.
+                    if (selectedFillTypeId == 0) //by Calendar
+                    {
+                        UpdateLeaveName();
+                        return;
+                    }
+
                     // Returns when no hourly list is bound, and a Position of -1 means no current
                     // row, so nothing is saved.
                     if (this.cmTimeSheetByHour == null) return;

@@ -173,6 +173,13 @@ namespace TalbeFen.Tests
 				Assert.Null(scheduler.ContextMenuStrip);
 				// Another kind of leave chosen for the day.
 				Ui.Get<LookUpEdit>(ts, "cbLeave").EditValue = 2;
+				// The leave changed by another user meanwhile: the next choice is refused with a message.
+				DsTimeSheet other = new TimeSheetInfo().GetAll(w.UserId, Monday, Monday.AddDays(1));
+				other.TimeSheet[0]["Note"] = "other";
+				new TimeSheetInfo().Update_TimeSheet(other);
+				int before = ui.MessageBoxes;
+				Ui.Get<LookUpEdit>(ts, "cbLeave").EditValue = 1;
+				Assert.Equal(before + 1, ui.MessageBoxes);
 
 				ts.Close();
 				ts = OpenFor(w.UserId);
